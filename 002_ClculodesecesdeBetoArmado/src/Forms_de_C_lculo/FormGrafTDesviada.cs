@@ -3,12 +3,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using Cálculo_de_secções_de_Betão_Armado.Dados_de_Cálculo;
-using Cálculo_de_secções_de_Betão_Armado.BancodeDados__SQLite_;
-using Cálculo_de_secções_de_Betão_Armado.Propriedades___Layout;
-using Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo.Cálculos;
-using Cálculo_de_secções_de_Betão_Armado.UserInterface;
-using Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo.Cálculos.CálculoTorsao;
 using library;
 
 namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo

@@ -11,7 +11,6 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 {
   public partial class FormVerifC : Form
     {
-        private System.ComponentModel.IContainer components = null;
 
         /*Criação dos objetos para os gráficos*/
         FormGrafCcomposta grafCompostaC = new FormGrafCcomposta();

@@ -1,5 +1,4 @@
 using Cálculo_de_secções_de_Betão_Armado;
-using Cálculo_de_secções_de_Betão_Armado.Forms_de_Gestão_dos_Dados;
 using System;
 using System.Linq;
 using System.Windows.Forms;

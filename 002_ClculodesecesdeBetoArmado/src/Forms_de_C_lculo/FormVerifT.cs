@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using ClassLibrary3;
 
 namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 {
