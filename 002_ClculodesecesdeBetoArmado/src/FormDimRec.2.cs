@@ -212,7 +212,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
                 // Bar area from a diameter in millimetres, in square metres. For example, 16 mm
                 // gives 0.016^2/4*pi = 2.011e-4, shown as 2.01 after multiplying by 10000.
-                double Areavaraoselecionado = System.Math.Pow(this.GetDouble(this.comboBoxDiamInf.Text) / 1000, 2) / 4 * System.Math.PI;
+                double Areavaraoselecionado = System.Math.Pow(GetDouble(this.comboBoxDiamInf.Text) / 1000, 2) / 4 * System.Math.PI;
                 int nvaraoAsinf;
                 if (asinf != 0)
                 {
@@ -230,7 +230,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 // over 3 bars of 2.011e-4 gives 83.
                 double efic = (asinf / asperc) * 100;
 
-                double Areavaraoselecionado1 = System.Math.Pow(this.GetDouble(this.comboBoxDiamSup.Text) / 1000, 2) / 4 * System.Math.PI;
+                double Areavaraoselecionado1 = System.Math.Pow(GetDouble(this.comboBoxDiamSup.Text) / 1000, 2) / 4 * System.Math.PI;
                 int nvaraoAssup;
                 if (assup != 0)
                 {
@@ -444,7 +444,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
                 // comboBox2 sets the diameter for the bottom bars (z[0]) and comboBox1 for the top
                 // bars (z[1]).
-                double Areavaraoselecionado = System.Math.Pow(this.GetDouble(this.comboBox2.Text) / 1000, 2) / 4 * System.Math.PI;
+                double Areavaraoselecionado = System.Math.Pow(GetDouble(this.comboBox2.Text) / 1000, 2) / 4 * System.Math.PI;
                 int nvaraoAsinf;
                 if (z[0] != 0)
                 {
@@ -457,7 +457,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 double asperc = nvaraoAsinf * Areavaraoselecionado;
                 double efic = (z[0] / asperc) * 100;
 
-                double Areavaraoselecionado1 = System.Math.Pow(this.GetDouble(this.comboBox1.Text) / 1000, 2) / 4 * System.Math.PI;
+                double Areavaraoselecionado1 = System.Math.Pow(GetDouble(this.comboBox1.Text) / 1000, 2) / 4 * System.Math.PI;
                 int nvaraoAssup;
                 if (z[1] != 0)
                 {
@@ -800,8 +800,8 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 ASlongTOTAL = Z.Sum();
                 // The diameter is read back from the result text box. Row bars count toward the
                 // Y-direction shear steel and side bars toward Z.
-                ASlongINF = numVaroesX * System.Math.Pow(this.GetDouble(this.textBoxDIAMacima.Text) / 1000, 2) / 4 * System.Math.PI;
-                ASlongINF_Z = numVaroesY * System.Math.Pow(this.GetDouble(this.textBoxDIAMacima.Text) / 1000, 2) / 4 * System.Math.PI;
+                ASlongINF = numVaroesX * System.Math.Pow(GetDouble(this.textBoxDIAMacima.Text) / 1000, 2) / 4 * System.Math.PI;
+                ASlongINF_Z = numVaroesY * System.Math.Pow(GetDouble(this.textBoxDIAMacima.Text) / 1000, 2) / 4 * System.Math.PI;
             }
             #endregion
 
@@ -823,7 +823,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
             this.labelVRDCtrans_Y.Text = aet.Vrdc.ToString("0.00");
             this.labelVRDmax_Y.Text = aet.VrdMAX.ToString("0.00");
 
-            double varaoTRANSdiam = this.GetDouble(this.comboBoxDIAMtransY.Text);
+            double varaoTRANSdiam = GetDouble(this.comboBoxDIAMtransY.Text);
             double numeroTRA = (double)this.numericUpDownTramos.Value;
 
             double areaTRANSVA = System.Math.Pow(varaoTRANSdiam / 1000, 2) / 4 * System.Math.PI * numeroTRA;
@@ -851,7 +851,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
             // The Z links use the same diameter selector as the Y links. Only the number of legs
             // differs.
-            double varaoTRANSdiam_z = this.GetDouble(this.comboBoxDIAMtransY.Text);
+            double varaoTRANSdiam_z = GetDouble(this.comboBoxDIAMtransY.Text);
             double numeroTRAMOS_z = (double)this.numericUpDownTramos_Z.Value;
 
             double areaTRANSVA_z = System.Math.Pow(varaoTRANSdiam_z / 1000, 2) / 4 * System.Math.PI * numeroTRAMOS_z;

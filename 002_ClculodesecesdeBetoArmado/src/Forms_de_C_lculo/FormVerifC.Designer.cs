@@ -155,3 +155,13 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo {
         }
     }
 }
+
+namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
+{
+    public partial class FormVerifC
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}

@@ -24,7 +24,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             FormVerifL interL = new FormVerifL();
             FormVerifPerso interPerso = new FormVerifPerso();
 
-            this.interv = new Intervalo_ábaco(interRect, this, interC, interL, interPerso);
+            interv = new Intervalo_ábaco(interRect, this, interC, interL, interPerso);
 
             intervaloGeracaoAngulos = FormParametros.IntervaloAngulosT;
             // Number of angle samples from 0 to 90 inclusive, using integer division. Example: a
@@ -438,7 +438,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
                     // Pre-fills the step box with the midpoint of the suggested range, using
                     // integer division.
-                    this.interv.textBox1.Text = Convert.ToString((MinimoIntervalo + MaximoIntervalo) / 2);
+                    interv.textBox1.Text = Convert.ToString((MinimoIntervalo + MaximoIntervalo) / 2);
                     interv.textBox1.SelectedText = "";
                     interv.textBox1.Focus();
                 }

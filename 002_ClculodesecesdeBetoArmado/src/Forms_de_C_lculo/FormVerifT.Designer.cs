@@ -955,3 +955,13 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
     
 }
+
+namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
+{
+    public partial class FormVerifT
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}

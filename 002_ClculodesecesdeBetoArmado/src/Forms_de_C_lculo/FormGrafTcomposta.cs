@@ -1,0 +1,14 @@
+using System;
+using System.Windows.Forms;
+
+namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
+{
+    public partial class FormGrafTcomposta : Form
+    {
+        public void buttonGERAR_Click(object sender, EventArgs e) { }
+
+        public FormGrafTcomposta()
+        {
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Windows.Forms;
+
+namespace Cálculo_de_secções_de_Betão_Armado
+{
+    static class Program
+    {
+        /// <summary>
+        /// Starts the main window. ClassOpenClose opens its tabs in F1, so F1 is set before any
+        /// file is read; a path given on the command line opens at once.
+        /// </summary>
+        [STAThread]
+        static void Main(string[] args)
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            FormPrincipal principal = new FormPrincipal();
+            ClassOpenClose.F1 = principal;
+            if (args.Length > 0)
+            {
+                ClassOpenClose.xmlRead(args[0]);
+            }
+            Application.Run(principal);
+        }
+    }
+}
