@@ -3,29 +3,325 @@ using System.Windows.Forms;
 
 namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 {
+    /// <summary>
+    /// Checking of a circular section: the circle is passed to the solver as a polygon and the
+    /// bars sit evenly on the ring at D/2 - cover, where Graficos.DrawSectionCirc draws them.
+    /// </summary>
     public partial class FormVerifCirc : Form
     {
-        public void btCalcular_Click_1(object sender, EventArgs e) { }
-        public void buttonSwitch_Click(object sender, EventArgs e) { }
-        public ComboBox comboBoxAço = new ComboBox();
-        public ComboBox comboBoxBetão = new ComboBox();
-        public ComboBox comboBoxDiamEstribos = new ComboBox();
-        public ComboBox comboBoxDiamVaroes = new ComboBox();
-        public NumericUpDown numericUpDown1 = new NumericUpDown();
-        public NumericUpDown numericUpDownNumVaroes = new NumericUpDown();
-        public RadioButton radioButtonComposta = new RadioButton();
-        public RadioButton radioButtonDesviada = new RadioButton();
-        public RadioButton radioButtonSimples = new RadioButton();
-        public TextBox textBoxDiametro = new TextBox();
-        public TextBox textBoxEsforçoAxial = new TextBox();
-        public TextBox textBoxEsforçoTransverso = new TextBox();
-        public TextBox textBoxEsforçoTransverso_Z = new TextBox();
-        public TextBox textBoxEspEstribos = new TextBox();
-        public TextBox textBoxMomentoY = new TextBox();
-        public TextBox textBoxMomentoZ = new TextBox();
+        /// <summary>
+        /// Number of sides of the polygon that stands for the circle. A multiple of 4, so the
+        /// polygon touches the bounding square at its four sides.
+        /// </summary>
+        private const int nLadosCirculo = 72;
+        private int contadorSwitch = 0;
 
         public FormVerifCirc()
         {
+            // Index 1 selects C16/20 and A400, as in FormVerifRect.
+            InitializeComponent();
+            comboBoxBetão.Items.AddRange(new object[] {"C12/15","C16/20","C20/25","C25/30","C30/37","C35/45","C40/50","C45/55","C50/60","C55/67","C60/75","C70/85","C80/95","C90/105"});
+            comboBoxAço.Items.AddRange(new object[] { "A235", "A400", "A500" });
+            comboBoxAço.SelectedIndex = 1;
+            comboBoxBetão.SelectedIndex = 1;
+        }
+
+        /// <summary>
+        /// Runs the bending check for the selected mode, then the shear check in both directions,
+        /// as FormVerifRect.btCalcular_Click does for the rectangle.
+        /// </summary>
+        public void btCalcular_Click_1(object sender, EventArgs e)
+        {
+            System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
+
+            library.Flexao_Desviada xd_CoSec_library = new library.Flexao_Desviada();
+
+            int intervaloGeracaoAngulos = FormParametros.IntervaloAngulos;
+            int NumIncrementosAngulos = (90 / intervaloGeracaoAngulos) + 1;
+            double[,] EsforçosParaDeterminadoNed = new double[NumIncrementosAngulos * 4, 5];
+
+            // Parâmetros do aço
+            double fydMPa = 0, fydkN = 0, EsGpa = 0;
+            library.Steel aco;
+            try
+            {
+                aco = library.Steel.GetSteel(comboBoxAço.Text, FormParametros.gS);
+                fydMPa = aco.Fyd;
+                fydkN = aco.Fyd * 1000;
+                EsGpa = aco.Es * 1000000;
+            }
+            catch
+            {
+                MessageBox.Show("The steel class is not well defined!", "Error",
+                                  MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                comboBoxAço.Text = "";
+                return;
+            }
+
+            // Parâmetros do material
+            double fcdMPa = 0, fcdkN = 0, fck = 0, Epscu2 = 0, Epsc2 = 0, n = 0;
+            double gC = FormParametros.gC;
+            library.Concrete betao;
+            try
+            {
+                betao = library.Concrete.GetConcrete(comboBoxBetão.Text, FormParametros.AlfaCC, gC);
+                fck = betao.Fck;
+                fcdkN = betao.FcdCalc * 1000;
+                fcdMPa = betao.FcdCalc;
+                Epscu2 = betao.Epscu2;
+                Epsc2 = betao.Epsc2;
+                n = betao.N;
+            }
+            catch
+            {
+                MessageBox.Show("The concrete class is not well defined!", "Error",
+                                  MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                comboBoxBetão.Text = "";
+                return;
+            }
+
+            // Geometria da secção (D in m, cover in cm on the form)
+            double D = 0;
+            try
+            {
+                D = FormVerifRect.GetDouble(textBoxDiametro.Text);
+                if (D < 0)
+                {
+                    throw new System.NotSupportedException();
+                }
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("The section dimensions are not well defined!", "Error",
+                                  MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+            double cob = (double)numericUpDown1.Value / 100;
+
+            // Forças de dimensionamento (the 0.001 keeps a moment of 0 away from the solver, as in FormVerifRect)
+            double MyEd = 0, MzEd = 0, VyEd = 0, VzEd = 0, NEd = 0;
+            try
+            {
+                MyEd = FormVerifRect.GetDouble(textBoxMomentoY.Text) + 0.001;
+                MzEd = FormVerifRect.GetDouble(textBoxMomentoZ.Text) + 0.001;
+                NEd = FormVerifRect.GetDouble(textBoxEsforçoAxial.Text);
+                VyEd = FormVerifRect.GetDouble(textBoxEsforçoTransverso.Text);
+                VzEd = FormVerifRect.GetDouble(textBoxEsforçoTransverso_Z.Text);
+            }
+            catch
+            {
+                MessageBox.Show("The load values are not well defined!", "Error",
+                                  MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+
+            // Armadura longitudinal e transversal
+            int numberRebar = 0;
+            double areaVarao = 0, As = 0, areaEstribo = 0, esp = 0, ASW_s = 0;
+            try
+            {
+                numberRebar = FormVerifRect.GetInt(numericUpDownNumVaroes.Text);
+                areaVarao = (Math.Pow(FormVerifRect.GetDouble(comboBoxDiamVaroes.Text) / 1000, 2) / 4) * Math.PI;
+                As = numberRebar * areaVarao;
+                if (numberRebar < 1)
+                {
+                    MessageBox.Show("No rebars were defined!", "Error",
+                                      MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
+                areaEstribo = Math.Pow(FormVerifRect.GetDouble(comboBoxDiamEstribos.Text) / 1000, 2) / 4 * Math.PI;
+                esp = FormVerifRect.GetDouble(textBoxEspEstribos.Text);
+                // A circular stirrup crosses any shear plane twice: two legs, in cm²/m.
+                ASW_s = (areaEstribo * 2 / esp) * 10000;
+                textBoxASWS.Text = ASW_s.ToString("0.0000");
+            }
+            catch
+            {
+                MessageBox.Show("An error was found in the reinforcement definition!", "Error",
+                                  MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+            desenhar();
+
+            // The circle as a polygon centred on (D/2, D/2): MalhaDePontos meshes from x = y = 0,
+            // and AreaPoligon gives the centroid right only for vertices in clockwise order.
+            int nPontos = nLadosCirculo;
+            double[] xa = new double[nPontos];
+            double[] ya = new double[nPontos];
+            for (int i = 0; i < nPontos; i++)
+            {
+                double ang = -i * 2 * Math.PI / nPontos;
+                xa[i] = D / 2 + D / 2 * Math.Cos(ang);
+                ya[i] = D / 2 + D / 2 * Math.Sin(ang);
+            }
+
+            // The bars, from the angle 0 on, as DrawSectionCirc places them.
+            double raioVaroes = D / 2 - cob;
+            double[] xi = new double[numberRebar];
+            double[] yi = new double[numberRebar];
+            double[] Asi = new double[numberRebar];
+            for (int i = 0; i < numberRebar; i++)
+            {
+                double ang = i * 2 * Math.PI / numberRebar;
+                xi[i] = D / 2 + raioVaroes * Math.Cos(ang);
+                yi[i] = D / 2 + raioVaroes * Math.Sin(ang);
+                Asi[i] = areaVarao;
+            }
+
+            double precisao = FormParametros.PrecisaoDivMalha;
+
+            double MyRd = 0, h1 = 0, dy1 = 0, dy = 0, area = 0, xT = 0, yT = 0;
+            var coordenadasPxfin = new double[1000000];
+            var coordenadasPyfin = new double[1000000];
+            var coordenadasNxfin = new double[1000000];
+            var coordenadasNyfin = new double[1000000];
+            int iInt = 0, cont2 = 0, cont3 = 0;
+            double xfin = 0, xArea = 0, yArea = 0;
+            double[] yi_ = new double[1000000];
+            double[] xi_ = new double[1000000];
+            double[] yi_plot = new double[1000000];
+            double[] xi_plot = new double[1000000];
+            double Nrd1 = 0, Nrd2 = 0;
+            double[] listaN = new double[FormParametros.IntervaloDivRECT + 4];
+            double[] listaM = new double[FormParametros.IntervaloDivRECT + 4];
+
+            int nPtosMalha = xd_CoSec_library.MalhaDePontos(nPontos, xa, ya, precisao, ref yi_, ref xi_, ref area, ref xT, ref yT);
+            double areaB = xd_CoSec_library.AreaPoligon(nPontos, xa, ya, ref xArea, ref yArea);
+
+            double Mx_Neg = 0, My_Neg = 0, M2D = 0;
+            bool excl = false;
+
+            // Flexão simples e composta: the same solver, with N = 0 for simple bending.
+            if (radioButtonSimples.Checked == true || radioButtonComposta.Checked == true)
+            {
+                if (MyEd < 0)
+                {
+                    MessageBox.Show(radioButtonSimples.Checked ? "For simple bending, the moment should be defined as positive."
+                                                               : "For uniaxial combined bending, the moment should be defined as positive.", "Error",
+                                      MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
+                if (radioButtonSimples.Checked == true)
+                {
+                    NEd = 0;
+                }
+                double Ned_para_graf = 0;
+                double[,] EsforçosParaDeterminadoNed1 = new double[0, 0];
+
+                excl = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(false, NEd, MyEd, nPontos, xa, ya, EsforçosParaDeterminadoNed1, precisao, yi_, xi_, ref yT, nPtosMalha,
+                                                                           ref iInt, ref xfin, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea,
+                                                                           ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
+                                                                           cont3, ref Mx_Neg, ref M2D, ref My_Neg, xT, ref Nrd1, ref Nrd2, ref Ned_para_graf, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, areaB);
+                textBoxNrdPos.Text = Math.Round(Nrd2, 2).ToString();
+                textBoxNrdNeg.Text = Math.Round(Nrd1, 2).ToString();
+                double Eficiencia = MyEd / MyRd * 100;
+                if (Eficiencia > 100)
+                {
+                    Eficiencia = (Eficiencia - 100) * -1;
+                }
+                labelCONCmy.Text = MyRd.ToString("0.00");
+                labelCONCmz.Text = 0.ToString("0.00");
+                labelCONCnrd.Text = NEd.ToString("0.00");
+                labelEficiencia.Text = Eficiencia.ToString("0.0");
+            }
+
+            // Flexão desviada: the My-Mz curve for NEd, then the load ray against it.
+            if (radioButtonDesviada.Checked == true)
+            {
+                double[,] EsforçosParaDeterminadoNedNulo = new double[1, 1];
+
+                excl = xd_CoSec_library.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNedNulo, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
+                                                                              nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea,
+                                                                              ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
+                                                                              cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed, xT, ref Nrd1, ref Nrd2, areaB);
+
+                double Eficiencia1 = 0, My_Final1 = 0, Mz_Final1 = 0;
+                xd_CoSec_library.interceccaoDiagrama(EsforçosParaDeterminadoNed, MyEd, MzEd, ref Eficiencia1, ref Mz_Final1, ref My_Final1);
+                if (Eficiencia1 > 100)
+                {
+                    Eficiencia1 = (Eficiencia1 - 100) * -1;
+                }
+                if (Eficiencia1 < -1000000)
+                {
+                    Eficiencia1 = 0;
+                }
+                labelCONCmy.Text = My_Final1.ToString("0.00");
+                labelCONCmz.Text = Mz_Final1.ToString("0.00");
+                labelCONCnrd.Text = NEd.ToString("0.00");
+                labelEficiencia.Text = Eficiencia1.ToString("0.0");
+                // Here the solver returns the compression limit in Nrd1 and the tension one in Nrd2.
+                textBoxNrdNeg.Text = Math.Round(Nrd2, 2).ToString();
+                textBoxNrdPos.Text = Math.Round(Nrd1, 2).ToString();
+            }
+
+            if (excl == true)
+            {
+                pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.true3_sem__fundo;
+            }
+            else
+            {
+                pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.Cópia_de_false_sem__fundo;
+            }
+
+            // Esforço transverso: the diameter is both the width and the depth of the section, and
+            // the bars of the tension half (half of them) are its longitudinal tension steel.
+            library.ArmadurasEsforçoTransversoRect VerifEsforçoTransverso = new library.ArmadurasEsforçoTransversoRect();
+            double necessarioASW_s = VerifEsforçoTransverso.ArmaduraDeEsforçoTransversoAlma(VyEd, NEd, fck, fcdkN, fydkN, As / 2, D, D, cob, gC);
+            labelASWnecessarioY.Text = (necessarioASW_s * 10000).ToString("0.0000");
+            labelcotTETAtransverso_Y.Text = (VerifEsforçoTransverso.cotTETA).ToString("0.00");
+            labelVRDmax_Y.Text = (VerifEsforçoTransverso.VrdMAX).ToString("0.00");
+            labelVRDC_Y.Text = (VerifEsforçoTransverso.Vrdc).ToString("0.00");
+
+            double ASW_s2 = VerifEsforçoTransverso.ArmaduraDeEsforçoTransversoAlma(VzEd, NEd, fck, fcdkN, fydkN, As / 2, D, D, cob, gC);
+            labelASWnecessarioZ.Text = (ASW_s2 * 10000).ToString("0.0000");
+            labelcotTETAtransverso_Z.Text = (VerifEsforçoTransverso.cotTETA).ToString("0.00");
+            labelVRDmax_Z.Text = (VerifEsforçoTransverso.VrdMAX).ToString("0.00");
+            labelVRDC_Z.Text = (VerifEsforçoTransverso.Vrdc).ToString("0.00");
+
+            if (ASW_s2 * 10000 < ASW_s && necessarioASW_s * 10000 < ASW_s)
+            {
+                pictureBox3.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.true3_sem__fundo;
+            }
+            else
+            {
+                pictureBox3.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.Cópia_de_false_sem__fundo;
+            }
+            System.Windows.Forms.Cursor.Current = Cursors.Default;
+        }
+
+        /// <summary>
+        /// Odd presses show the section drawing, even ones the static picture.
+        /// </summary>
+        public void buttonSwitch_Click(object sender, EventArgs e)
+        {
+            contadorSwitch++;
+            if (contadorSwitch % 2 != 0)
+            {
+                desenhar();
+                pictureBoxConfirm.BringToFront();
+            }
+            else
+            {
+                pictureBox1.BringToFront();
+            }
+        }
+
+        /// <summary>
+        /// Draws the section from the boxes into pictureBoxConfirm; text that does not parse
+        /// leaves the previous drawing.
+        /// </summary>
+        private void desenhar()
+        {
+            try
+            {
+                double D = FormVerifRect.GetDouble(textBoxDiametro.Text);
+                double diamVaroes = FormVerifRect.GetDouble(comboBoxDiamVaroes.Text) / 1000;
+                library.Graficos visualization = new library.Graficos();
+                visualization.DrawSectionCirc(pictureBoxConfirm, D, (int)numericUpDownNumVaroes.Value, diamVaroes, pictureBoxConfirm.Size.Height, pictureBoxConfirm.Size.Width, (double)numericUpDown1.Value / 100);
+            }
+            catch
+            {
+            }
         }
     }
 }
