@@ -114,6 +114,7 @@ namespace Tests
         [Fact]
         public void CalculateShearShowsRequiredStirrupsBelowTheProvided()
         {
+            form.textBoxEsforçoTransverso.Text = "300";
             Raise(Ui.Get<Button>(form, "btCalcular"), "OnClick");
             double needed = Num(Label("labelASWnecessarioBANZO"));
             Assert.True(needed > 0 && needed < Num(Label("textBoxASFS")));
