@@ -1,14 +1,21 @@
 using System;
-using System.Windows.Forms;
 
 namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 {
-    public partial class FormGrafCcomposta : Form
+    /// <summary>
+    /// N-M interaction chart of the C section: the chart of FormGrafComposta fed from the statics
+    /// that FormVerifC's N-M chart button fills.
+    /// </summary>
+    public partial class FormGrafCcomposta : FormGrafComposta
     {
-        public void buttonGERAR_Click(object sender, EventArgs e) { }
-
         public FormGrafCcomposta()
         {
+            InitializeComponent();
+        }
+
+        public override void buttonGERAR_Click(object sender, EventArgs e)
+        {
+            Traçar(FormVerifC.listaN, FormVerifC.listaM, FormVerifC.Ndado, FormVerifC.Mdado);
         }
     }
 }

@@ -32,24 +32,24 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             InitializeComponent();
         }
         
-        public void buttonGERAR_Click(object sender, EventArgs e)
+        public virtual void buttonGERAR_Click(object sender, EventArgs e)
         {
-            this.Text = "Interaction Diagram My/Mz for Ned=Nrd= " + FormVerifT.Ndado + " kN";
+            Traçar(FormVerifT.Ndado, FormVerifT.EsforçosParaDeterminadoNed1, FormVerifT.EsforçosParaDeterminadoNed2,
+                   FormVerifT.EsforçosParaDeterminadoNed3, FormVerifT.EsforçosParaDeterminadoNed4, FormVerifT.MyDado, FormVerifT.MzDado);
+        }
+
+        /// <summary>
+        /// Draws the My-Mz curve of the four angle tables (0º - 90º, 90º - 180º, 180º - 270º,
+        /// 270º - 360º) and the load point (MyDado, MzDado); the section forms pass their statics.
+        /// </summary>
+        protected void Traçar(double Ndado, double[,] EsforçosParaDeterminadoNed1, double[,] EsforçosParaDeterminadoNed2,
+                              double[,] EsforçosParaDeterminadoNed3, double[,] EsforçosParaDeterminadoNed4, double MyDado, double MzDado)
+        {
+            this.Text = "Interaction Diagram My/Mz for Ned=Nrd= " + Ndado + " kN";
 
             Cursor.Current = Cursors.WaitCursor;
             
             int i = 0;
-
-            double[,] EsforçosParaDeterminadoNed1 = FormVerifT.EsforçosParaDeterminadoNed1; //ângulo 0º - 90º
-
-            double[,] EsforçosParaDeterminadoNed2 = FormVerifT.EsforçosParaDeterminadoNed2; //ângulo 90º - 180º
-
-            double[,] EsforçosParaDeterminadoNed3 = FormVerifT.EsforçosParaDeterminadoNed3; // ângulo 180º - 270º
-            
-            double[,] EsforçosParaDeterminadoNed4 = FormVerifT.EsforçosParaDeterminadoNed4; // ângulo 270º - 360º
-
-            double MyDado = FormVerifT.MyDado;
-            double MzDado = FormVerifT.MzDado;
 
             // Each row of the source arrays has 5 columns, so Length / 5 is the row count. Only
             // column 1 (My) and column 2 (Mz) are plotted. Any branch with zero rows makes the

@@ -1,0 +1,27 @@
+namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
+{
+    partial class FormGrafRectComposta
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // FormGrafRectComposta
+            // 
+            this.Name = "FormGrafRectComposta";
+            this.Text = "Interaction Diagram N/M - rectangular section";
+            this.ResumeLayout(false);
+        }
+    }
+}
