@@ -73,13 +73,13 @@ namespace Cálculo_de_secções_de_Betão_Armado
             this.tableLayoutPanel1.Controls.Add(this.numericUpDownDivT, 1, 8);
             this.tableLayoutPanel1.Controls.Add(new System.Windows.Forms.Label() { Text = "N-M chart steps, rectangular design", AutoSize = true, Anchor = System.Windows.Forms.AnchorStyles.Left }, 0, 9);
             this.tableLayoutPanel1.Controls.Add(this.numericUpDownDivRECTdim, 1, 9);
-            this.tableLayoutPanel1.Controls.Add(new System.Windows.Forms.Label() { Text = "Mesh step, rectangular (m)", AutoSize = true, Anchor = System.Windows.Forms.AnchorStyles.Left }, 0, 10);
+            this.tableLayoutPanel1.Controls.Add(new System.Windows.Forms.Label() { Text = "Mesh division, rectangular (fraction of the size)", AutoSize = true, Anchor = System.Windows.Forms.AnchorStyles.Left }, 0, 10);
             this.tableLayoutPanel1.Controls.Add(this.numericUpDownMalha, 1, 10);
-            this.tableLayoutPanel1.Controls.Add(new System.Windows.Forms.Label() { Text = "Mesh step, C section (m)", AutoSize = true, Anchor = System.Windows.Forms.AnchorStyles.Left }, 0, 11);
+            this.tableLayoutPanel1.Controls.Add(new System.Windows.Forms.Label() { Text = "Mesh division, C section (fraction of the size)", AutoSize = true, Anchor = System.Windows.Forms.AnchorStyles.Left }, 0, 11);
             this.tableLayoutPanel1.Controls.Add(this.numericUpDownMalhaC, 1, 11);
-            this.tableLayoutPanel1.Controls.Add(new System.Windows.Forms.Label() { Text = "Mesh step, T section (m)", AutoSize = true, Anchor = System.Windows.Forms.AnchorStyles.Left }, 0, 12);
+            this.tableLayoutPanel1.Controls.Add(new System.Windows.Forms.Label() { Text = "Mesh division, T section (fraction of the size)", AutoSize = true, Anchor = System.Windows.Forms.AnchorStyles.Left }, 0, 12);
             this.tableLayoutPanel1.Controls.Add(this.numericUpDownMalhaT, 1, 12);
-            this.tableLayoutPanel1.Controls.Add(new System.Windows.Forms.Label() { Text = "Mesh step, rectangular design (m)", AutoSize = true, Anchor = System.Windows.Forms.AnchorStyles.Left }, 0, 13);
+            this.tableLayoutPanel1.Controls.Add(new System.Windows.Forms.Label() { Text = "Mesh division, rectangular design (fraction of the size)", AutoSize = true, Anchor = System.Windows.Forms.AnchorStyles.Left }, 0, 13);
             this.tableLayoutPanel1.Controls.Add(this.numericUpDownMalhaRECTdim, 1, 13);
             this.tableLayoutPanel1.Controls.Add(new System.Windows.Forms.Label() { Text = "Simple bending design, maximum x/d with compression rebars", AutoSize = true, Anchor = System.Windows.Forms.AnchorStyles.Left }, 0, 14);
             this.tableLayoutPanel1.Controls.Add(this.numericUpDownUmax, 1, 14);

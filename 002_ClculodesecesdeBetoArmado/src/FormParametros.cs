@@ -26,7 +26,8 @@ namespace Cálculo_de_secções_de_Betão_Armado
         public static int IntervaloDivT = 50;
         public static int IntervaloDivRECTdim = 50;
 
-        // Step, in m, of the mesh of points that discretizes the concrete
+        // Mesh of points that discretizes the concrete: each cell is this fraction of the
+        // section's width and height (0.01 gives 100 x 100 cells)
         public static double PrecisaoDivMalha = 0.01;
         public static double PrecisaoDivMalhaC = 0.01;
         public static double PrecisaoDivMalhaT = 0.01;
