@@ -1068,7 +1068,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 form1.numericUpDownNumVaroesInf.Value = Convert.ToDecimal(GetInt(listCH[7].InnerText));
                 form1.comboBoxDiamSup.Text = listCH[8].InnerText;
                 form1.comboBoxDiamInt.Text = listCH[9].InnerText;
-                form1.comboBoxDiamInf.Text = listCH[10].InnerText;
+                form1.ccomboBoxDiamInf.Text = listCH[10].InnerText;
                 form1.comboBoxDiamEstribos.Text = listCH[11].InnerText;
                 form1.textBoxEspEstribos.Text = listCH[12].InnerText;
                 form1.numericUpDownTramos.Value = Convert.ToDecimal(GetInt(listCH[13].InnerText));

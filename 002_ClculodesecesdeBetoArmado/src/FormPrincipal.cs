@@ -93,7 +93,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     FormVerifRect rect = (FormVerifRect)tp.Controls[0];
                     ClassOpenClose.xmlWriteRECT(tp.Name, rect.numericUpDown1.Value.ToString(), rect.textBoxAltura.Text, rect.textBoxLargura.Text, rect.comboBoxBetão.Text, rect.comboBoxAço.Text,
                         (int)rect.nnumericUpDownNumVaroesSup.Value, (int)rect.nnumericUpDownNumVaroesInt.Value, (int)rect.numericUpDownNumVaroesInf.Value,
-                        rect.comboBoxDiamSup.Text, rect.comboBoxDiamInt.Text, rect.comboBoxDiamInf.Text, rect.comboBoxDiamEstribos.Text, rect.textBoxEspEstribos.Text,
+                        rect.comboBoxDiamSup.Text, rect.comboBoxDiamInt.Text, rect.ccomboBoxDiamInf.Text, rect.comboBoxDiamEstribos.Text, rect.textBoxEspEstribos.Text,
                         rect.numericUpDownTramos.Value.ToString(), rect.numericUpDownTramosZ.Value.ToString(),
                         rect.textBoxEsforçoAxial.Text, rect.textBoxMomentoY.Text, rect.textBoxMomentoZ.Text, rect.textBoxEsforçoTransverso.Text, rect.textBoxEsforçoTransversoZ.Text,
                         gC, gS, alfaCC, rect.radioButtonSimples.Checked, rect.radioButtonComposta.Checked, rect.radioButtonDesviada.Checked, ref novoNome);
