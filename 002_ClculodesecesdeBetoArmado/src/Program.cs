@@ -7,7 +7,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
     {
         /// <summary>
         /// Starts the main window. ClassOpenClose opens its tabs in F1, so F1 is set before any
-        /// file is read; a path given on the command line opens at once.
+        /// file is read; a path given on the command line opens in a tab.
         /// </summary>
         [STAThread]
         static void Main(string[] args)
@@ -18,7 +18,8 @@ namespace Cálculo_de_secções_de_Betão_Armado
             ClassOpenClose.F1 = principal;
             if (args.Length > 0)
             {
-                ClassOpenClose.xmlRead(args[0]);
+                // Opened once the window is shown, as the Open button would.
+                principal.Shown += delegate { ClassOpenClose.xmlRead(args[0]); };
             }
             Application.Run(principal);
         }
