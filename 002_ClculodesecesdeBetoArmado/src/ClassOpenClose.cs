@@ -1518,9 +1518,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 TabPage tp1 = new TabPage();
                 tp1.Parent = formPrinc.tabControl1;
                 tp1.Text = Path.GetFileNameWithoutExtension(fileName) + "     ";
-                // This second assignment replaces the padded text, so sizing tabs show the bare
-                // name and tp1.Name keeps its default.
-                tp1.Text = Path.GetFileNameWithoutExtension(fileName);
+                tp1.Name = Path.GetFileNameWithoutExtension(fileName);
                 formPrinc.tabControl1.SelectTab(tp1);
                 tp1.ForeColor = Color.Black;
                 tp1.Tag = "DimRec";
@@ -1606,7 +1604,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 TabPage tp1 = new TabPage();
                 tp1.Parent = formPrinc.tabControl1;
                 tp1.Text = Path.GetFileNameWithoutExtension(fileName) + "     ";
-                tp1.Text = Path.GetFileNameWithoutExtension(fileName);
+                tp1.Name = Path.GetFileNameWithoutExtension(fileName);
                 formPrinc.tabControl1.SelectTab(tp1);
                 tp1.ForeColor = Color.Black;
                 tp1.Tag = "DimCirc";
@@ -1662,7 +1660,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 TabPage tp1 = new TabPage();
                 tp1.Parent = formPrinc.tabControl1;
                 tp1.Text = Path.GetFileNameWithoutExtension(fileName) + "     ";
-                tp1.Text = Path.GetFileNameWithoutExtension(fileName);
+                tp1.Name = Path.GetFileNameWithoutExtension(fileName);
                 formPrinc.tabControl1.SelectTab(tp1);
                 tp1.ForeColor = Color.Black;
                 tp1.Tag = "DimT";
