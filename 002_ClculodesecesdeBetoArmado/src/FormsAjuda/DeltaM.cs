@@ -7,6 +7,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.FormsAjuda
     {
         public DeltaM()
         {
+            InitializeComponent();
         }
     }
 }
