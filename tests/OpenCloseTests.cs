@@ -16,6 +16,7 @@ namespace Tests
         [InlineData("circ.xcs", "VerifCirc", "textBoxDiametro", "0.5", "labelEficiencia")]
         [InlineData("rect.xcs", "VerifRec", "ccomboBoxDiamInf", "20", "labelEficiencia")]
         [InlineData("t.xcs", "VerifT", "textBoxDeltaM", "40", null)]
+        [InlineData("perso.xcs", "VerifPerso", "textBoxN", "300", "labelEficiencia")]
         [InlineData("l.xcs", "VerifL", "textBox8", "0.6", null)]
         [InlineData("c.xcs", "VerifC", "textBoxEbanzo", "0.15", null)]
         [InlineData("dimcirc.xcs", "DimCirc", "textBoxMomentoZ", "50", "labelAsTotal")]
