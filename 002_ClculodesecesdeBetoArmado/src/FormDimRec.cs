@@ -47,7 +47,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
         // Switch between the section drawing and the picture, and the angle table of the
         // biaxial design (four quadrants of 90/interval + 1 angles, 5 values a row).
-        private static int contadorSwitch = 0;
+        private int contadorSwitch = 0;
         private int intervaloGeracaoAngulos = FormParametros.IntervaloAngulos;
         private double[,] EsforçosParaDeterminadoNed = new double[(90 / FormParametros.IntervaloAngulos + 1) * 4, 5];
 
