@@ -17,6 +17,7 @@ namespace Tests
         [InlineData("rect.xcs", "VerifRec", "ccomboBoxDiamInf", "20", "labelEficiencia")]
         [InlineData("t.xcs", "VerifT", "textBoxDeltaM", "40", null)]
         [InlineData("perso.xcs", "VerifPerso", "textBoxN", "300", "labelEficiencia")]
+        [InlineData("dimrect.xcs", "DimRec", "textBoxTorção", "0", "labelAsInf")]
         [InlineData("l.xcs", "VerifL", "textBox8", "0.6", null)]
         [InlineData("c.xcs", "VerifC", "textBoxEbanzo", "0.15", null)]
         [InlineData("dimcirc.xcs", "DimCirc", "textBoxMomentoZ", "50", "labelAsTotal")]
