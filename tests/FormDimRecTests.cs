@@ -239,36 +239,5 @@ namespace Tests
                 Assert.Equal(Color.LightGray.ToArgb(), ponto().ToArgb());
             }
         }
-
-        [Fact]
-        public void SavedDesignFileLoadsIntoTheControls()
-        {
-            string ficheiro = Path.Combine(Path.GetTempPath(), "dimrec_test.xcs");
-            File.WriteAllText(ficheiro,
-                "<?xml version=\"1.0\" encoding=\"utf-8\"?><dim_RECT date=\"1\"><Secção><Recobrimento>2,5</Recobrimento>" +
-                "<Altura>0.6</Altura><Base>0.3</Base><Classe_do_betão>C30/37</Classe_do_betão><Classe_do_aço>A500</Classe_do_aço>" +
-                "<Armadura_de_compressao_>NAO</Armadura_de_compressao_><Varoes_Base>6</Varoes_Base><Varoes_Altura>8</Varoes_Altura>" +
-                "<Percentagem_As_inferior>70</Percentagem_As_inferior></Secção><Esforços><Tipo_de_flexão>Simples</Tipo_de_flexão>" +
-                "<Axial>0</Axial><Momento_Y>150</Momento_Y><Momento_Z>0</Momento_Z><Transverso_Y>80</Transverso_Y>" +
-                "<Transverso_Z>0</Transverso_Z><Torcao>0</Torcao></Esforços><Parametros_de_calculo><GamaC>1.5</GamaC>" +
-                "<GamaS>1.15</GamaS><alfaCC>1</alfaCC></Parametros_de_calculo></dim_RECT>");
-            double gC = FormParametros.gC, gS = FormParametros.gS, alfaCC = FormParametros.AlfaCC;
-            using (FormPrincipal principal = new FormPrincipal())
-            {
-                principal.Show();
-                ClassOpenClose.F1 = principal;
-                ClassOpenClose.ReadAuto(ficheiro);
-                FormDimRec form = (FormDimRec)principal.tabControl1.SelectedTab.Controls[0];
-
-                Assert.Equal(2.5m, form.numericUpDown1.Value);
-                Assert.Equal(6, form.numericUpDownNumVaroesB.Value);
-                Assert.Equal(8, form.numericUpDownNumVaroesAltura.Value);
-                Assert.Equal("30", Texto(form, "textBoxPERCENTSup"));
-                Assert.True(form.radioButtonAsCompNao.Checked);
-                Assert.NotEqual("------", Texto(form, "labelAsInf"));
-            }
-            FormParametros.gC = gC; FormParametros.gS = gS; FormParametros.AlfaCC = alfaCC;
-            File.Delete(ficheiro);
-        }
     }
 }

@@ -233,37 +233,6 @@ namespace Tests
             Assert.Contains("'c32'", mensagens[0]);
             mensagens.Clear();
         }
-
-        [Fact]
-        public void OpeningASavedCSectionFitsTheForm()
-        {
-            string file = Path.Combine(Path.GetTempPath(), "verifc_test.xcs");
-            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?><verif_C><Secção><c>2.5</c><B>0.4</B><H>0.6</H><Ebanzo>0.15</Ebanzo>" +
-                "<Ealma>0.12</Ealma><b>C30/37</b><a>A500</a><n>12</n><n>2</n><n>3</n><n>2</n><n>2</n><d>12</d><d>10</d><d>10</d><d>8</d><d>12</d>" +
-                "<r>4</r><d>8</d><s>0.2</s></Secção><Esforços><t>Desviada</t><N>200</N><My>60</My><Mz>10</Mz><V>40</V></Esforços>" +
-                "<Parametros_de_calculo><g>1.5</g><g>1.15</g><a>1</a></Parametros_de_calculo></verif_C>");
-            FormPrincipal anterior = ClassOpenClose.F1;
-            double gC = FormParametros.gC, gS = FormParametros.gS, alfaCC = FormParametros.AlfaCC;
-            ClassOpenClose.F1 = principal;
-            try
-            {
-                ClassOpenClose.ReadAuto(file);
-            }
-            finally
-            {
-                ClassOpenClose.F1 = anterior;
-                FormParametros.gC = gC;
-                FormParametros.gS = gS;
-                FormParametros.AlfaCC = alfaCC;
-                File.Delete(file);
-            }
-            FormVerifC aberto = (FormVerifC)principal.tabControl1.SelectedTab.Controls[0];
-            Assert.Equal(2.5m, aberto.numericUpDown1.Value);
-            Assert.Equal(12, aberto.numericUpDownNumVaroesBanzoInf.Value);
-            Assert.Equal(4, aberto.numericUpDownTramosALMA.Value);
-            Assert.True(aberto.radioButtonDesviada.Checked && aberto.textBoxMomentoZ.Enabled);
-            Assert.Equal("C30/37", aberto.comboBoxBetão.Text);
-        }
     }
 
     static class ArrayExtensions

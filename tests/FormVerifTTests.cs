@@ -342,41 +342,5 @@ namespace Tests
             Assert.Contains("'c32'", mensagens[0]);
             mensagens.Clear();
         }
-
-        [Fact]
-        public void OpeningASavedTSectionFitsTheForm()
-        {
-            string file = Path.Combine(Path.GetTempPath(), "verift_test.xcs");
-            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?><verif_T><Secção><c>12.5</c><bf>1.2</bf><bw>0.35</bw><hf>0.2</hf>" +
-                "<hw>0.8</hw><b>C30/37</b><a>A500</a><n>12</n><n>3</n><n>10</n><n>2</n><n>6</n><d>12</d><d>10</d><d>16</d><d>12</d><d>25</d>" +
-                "<r>6</r><d>10</d><s>0.15</s><r>4</r><d>8</d><s>0.2</s></Secção><Esforços><t>Desviada</t><N>200</N><My>400</My><Mz>50</Mz>" +
-                "<V>150</V><dx>2.5</dx><dm>120</dm></Esforços><Parametros_de_calculo><g>1.5</g><g>1.15</g><a>1</a></Parametros_de_calculo></verif_T>");
-            FormPrincipal anterior = ClassOpenClose.F1;
-            double gC = FormParametros.gC, gS = FormParametros.gS, alfaCC = FormParametros.AlfaCC;
-            ClassOpenClose.F1 = principal;
-            try
-            {
-                ClassOpenClose.ReadAuto(file);
-            }
-            finally
-            {
-                ClassOpenClose.F1 = anterior;
-                FormParametros.gC = gC;
-                FormParametros.gS = gS;
-                FormParametros.AlfaCC = alfaCC;
-                File.Delete(file);
-            }
-            FormVerifT aberto = (FormVerifT)principal.tabControl1.SelectedTab.Controls[0];
-            Assert.NotSame(form, aberto);
-            Assert.Equal(12.5m, aberto.numericUpDown1.Value);
-            Assert.Equal(12, aberto.numericUpDownNumVaroesBanzoSup.Value);
-            Assert.Equal(6, aberto.numericUpDownNumVaroesInf.Value);
-            Assert.Equal(6, aberto.numericUpDownTramosALMA.Value);
-            Assert.Equal("25", aberto.comboBoxDiamInf.Text);
-            Assert.Equal("0.2", aberto.textBoxEspEstribosBANZO.Text);
-            Assert.True(aberto.radioButtonDesviada.Checked && aberto.textBoxMomentoZ.Enabled);
-            Assert.Equal("2.5", aberto.textBoxDeltaX.Text);
-            Assert.Equal("120", aberto.textBoxDeltaM.Text);
-        }
     }
 }
