@@ -34,12 +34,6 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
         {
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
-            library.Flexao_Desviada xd_CoSec_library = new library.Flexao_Desviada();
-
-            int intervaloGeracaoAngulos = FormParametros.IntervaloAngulos;
-            int NumIncrementosAngulos = (90 / intervaloGeracaoAngulos) + 1;
-            double[,] EsforçosParaDeterminadoNed = new double[NumIncrementosAngulos * 4, 5];
-
             // Parâmetros do aço
             double fydMPa = 0, fydkN = 0, EsGpa = 0;
             library.Steel aco;
@@ -168,99 +162,11 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 Asi[i] = areaVarao;
             }
 
-            double precisao = FormParametros.PrecisaoDivMalha;
-
-            double MyRd = 0, h1 = 0, dy1 = 0, dy = 0, area = 0, xT = 0, yT = 0;
-            var coordenadasPxfin = new double[1000000];
-            var coordenadasPyfin = new double[1000000];
-            var coordenadasNxfin = new double[1000000];
-            var coordenadasNyfin = new double[1000000];
-            int iInt = 0, cont2 = 0, cont3 = 0;
-            double xfin = 0, xArea = 0, yArea = 0;
-            double[] yi_ = new double[1000000];
-            double[] xi_ = new double[1000000];
-            double[] yi_plot = new double[1000000];
-            double[] xi_plot = new double[1000000];
-            double Nrd1 = 0, Nrd2 = 0;
-            double[] listaN = new double[FormParametros.IntervaloDivRECT + 4];
-            double[] listaM = new double[FormParametros.IntervaloDivRECT + 4];
-
-            int nPtosMalha = xd_CoSec_library.MalhaDePontos(nPontos, xa, ya, precisao, ref yi_, ref xi_, ref area, ref xT, ref yT);
-            double areaB = xd_CoSec_library.AreaPoligon(nPontos, xa, ya, ref xArea, ref yArea);
-
-            double Mx_Neg = 0, My_Neg = 0, M2D = 0;
-            bool excl = false;
-
-            // Flexão simples e composta: the same solver, with N = 0 for simple bending.
-            if (radioButtonSimples.Checked == true || radioButtonComposta.Checked == true)
+            // The bending check is FormVerifPerso's, for the circle as a polygon.
+            if (!FormVerifPerso.VerificarFlexao(xa, ya, xi, yi, Asi, fydMPa, EsGpa, fcdMPa, Epscu2, Epsc2, n, radioButtonSimples.Checked, radioButtonDesviada.Checked,
+                                                MyEd, MzEd, ref NEd, textBoxNrdPos, textBoxNrdNeg, labelCONCmy, labelCONCmz, labelCONCnrd, labelEficiencia, pictureBox2))
             {
-                if (MyEd < 0)
-                {
-                    MessageBox.Show(radioButtonSimples.Checked ? "For simple bending, the moment should be defined as positive."
-                                                               : "For uniaxial combined bending, the moment should be defined as positive.", "Error",
-                                      MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    return;
-                }
-                if (radioButtonSimples.Checked == true)
-                {
-                    NEd = 0;
-                }
-                double Ned_para_graf = 0;
-                double[,] EsforçosParaDeterminadoNed1 = new double[0, 0];
-
-                excl = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(false, NEd, MyEd, nPontos, xa, ya, EsforçosParaDeterminadoNed1, precisao, yi_, xi_, ref yT, nPtosMalha,
-                                                                           ref iInt, ref xfin, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea,
-                                                                           ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
-                                                                           cont3, ref Mx_Neg, ref M2D, ref My_Neg, xT, ref Nrd1, ref Nrd2, ref Ned_para_graf, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, areaB);
-                textBoxNrdPos.Text = Math.Round(Nrd2, 2).ToString();
-                textBoxNrdNeg.Text = Math.Round(Nrd1, 2).ToString();
-                double Eficiencia = MyEd / MyRd * 100;
-                if (Eficiencia > 100)
-                {
-                    Eficiencia = (Eficiencia - 100) * -1;
-                }
-                labelCONCmy.Text = MyRd.ToString("0.00");
-                labelCONCmz.Text = 0.ToString("0.00");
-                labelCONCnrd.Text = NEd.ToString("0.00");
-                labelEficiencia.Text = Eficiencia.ToString("0.0");
-            }
-
-            // Flexão desviada: the My-Mz curve for NEd, then the load ray against it.
-            if (radioButtonDesviada.Checked == true)
-            {
-                double[,] EsforçosParaDeterminadoNedNulo = new double[1, 1];
-
-                excl = xd_CoSec_library.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNedNulo, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
-                                                                              nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea,
-                                                                              ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
-                                                                              cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed, xT, ref Nrd1, ref Nrd2, areaB);
-
-                double Eficiencia1 = 0, My_Final1 = 0, Mz_Final1 = 0;
-                xd_CoSec_library.interceccaoDiagrama(EsforçosParaDeterminadoNed, MyEd, MzEd, ref Eficiencia1, ref Mz_Final1, ref My_Final1);
-                if (Eficiencia1 > 100)
-                {
-                    Eficiencia1 = (Eficiencia1 - 100) * -1;
-                }
-                if (Eficiencia1 < -1000000)
-                {
-                    Eficiencia1 = 0;
-                }
-                labelCONCmy.Text = My_Final1.ToString("0.00");
-                labelCONCmz.Text = Mz_Final1.ToString("0.00");
-                labelCONCnrd.Text = NEd.ToString("0.00");
-                labelEficiencia.Text = Eficiencia1.ToString("0.0");
-                // Here the solver returns the compression limit in Nrd1 and the tension one in Nrd2.
-                textBoxNrdNeg.Text = Math.Round(Nrd2, 2).ToString();
-                textBoxNrdPos.Text = Math.Round(Nrd1, 2).ToString();
-            }
-
-            if (excl == true)
-            {
-                pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.true3_sem__fundo;
-            }
-            else
-            {
-                pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.Cópia_de_false_sem__fundo;
+                return;
             }
 
             // Esforço transverso: the diameter is both the width and the depth of the section, and

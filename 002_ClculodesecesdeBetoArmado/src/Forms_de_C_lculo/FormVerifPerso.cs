@@ -125,10 +125,6 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
         public void btCalcular_Click_1(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            Flexao_Desviada calculo = new Flexao_Desviada();
-            int intervaloGeracaoAngulos = FormParametros.IntervaloAngulos;
-            double[,] EsforçosParaDeterminadoNed = new double[((90 / intervaloGeracaoAngulos) + 1) * 4, 5];
-
             double fydMPa = 0, EsKPa = 0;
             try
             {
@@ -206,6 +202,31 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             }
             double[] xa, ya, xi, yi, Asi;
             Seccao(vertices, varoes, out xa, out ya, out xi, out yi, out Asi);
+            if (!VerificarFlexao(xa, ya, xi, yi, Asi, fydMPa, EsKPa, fcdMPa, Epscu2, Epsc2, nBetao, radioButton1.Checked, radioButtonDesviada.Checked,
+                                 MyEd, MzEd, ref NEd, textBoxNrdPos, textBoxNrdNeg, labelCONCmy, labelCONCmz, labelCONCnrd, labelEficiencia, pictureBox2))
+            {
+                return;
+            }
+            Cursor.Current = Cursors.Default;
+        }
+
+        /// <summary>
+        /// The bending check of a polygonal section, for this form and for FormVerifCirc: vertices
+        /// xa, ya and bars xi, yi (m, lowest X and Y at 0) with areas Asi (m²), fyd and fcd in MPa,
+        /// Es in kPa, simple bending (N = 0, so NEd comes back as 0), composed or biaxial. Shows
+        /// NRd+ and NRd-, MRd,y, MRd,z, NEd, the efficiency and the verified picture in the
+        /// controls passed in. A negative moment in uniaxial bending is refused with a message
+        /// and false, before anything is shown.
+        /// </summary>
+        internal static bool VerificarFlexao(double[] xa, double[] ya, double[] xi, double[] yi, double[] Asi,
+            double fydMPa, double EsKPa, double fcdMPa, double Epscu2, double Epsc2, double nBetao,
+            bool simples, bool desviada, double MyEd, double MzEd, ref double NEd,
+            TextBox textBoxNrdPos, TextBox textBoxNrdNeg, Label labelCONCmy, Label labelCONCmz,
+            Label labelCONCnrd, Label labelEficiencia, PictureBox pictureBox2)
+        {
+            Flexao_Desviada calculo = new Flexao_Desviada();
+            int intervaloGeracaoAngulos = FormParametros.IntervaloAngulos;
+            double[,] EsforçosParaDeterminadoNed = new double[((90 / intervaloGeracaoAngulos) + 1) * 4, 5];
             int nPontos = xa.Length, numberRebar = xi.Length;
 
             // AreaPoligon gives the centroid for vertices listed clockwise; listed counterclockwise,
@@ -234,7 +255,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             bool ok;
             double Eficiencia = 0, My_Final = 0, Mz_Final = 0;
 
-            if (radioButtonDesviada.Checked)
+            if (desviada)
             {
                 double[] malhaXcomp = new double[1000000], malhaYcomp = new double[1000000];
                 ok = calculo.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, new double[1, 1], precisao, malhaX, malhaY,
@@ -251,12 +272,12 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 if (MyEd < 0)
                 {
-                    MessageBox.Show(radioButton1.Checked ? "For simple bending, the moment should be defined as positive."
-                                                         : "For uniaxial combined bending, the moment should be defined as positive.", "Error",
+                    MessageBox.Show(simples ? "For simple bending, the moment should be defined as positive."
+                                             : "For uniaxial combined bending, the moment should be defined as positive.", "Error",
                                       MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    return;
+                    return false;
                 }
-                if (radioButton1.Checked)
+                if (simples)
                 {
                     NEd = 0;
                 }
@@ -280,12 +301,14 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 pictureBox2.Image = Properties.Resources.Cópia_de_false_sem__fundo;
             }
-            // Above 100 % the excess is shown as a negative number, as in the other checks.
+            // Above 100 % the excess is shown as a negative number, as in the other checks. As in
+            // FormVerifRect, only the biaxial check shows an infinite excess (NEd beyond NRd, so the
+            // My-Mz curve shrinks to the origin) as 0.
             if (Eficiencia > 100)
             {
                 Eficiencia = (Eficiencia - 100) * -1;
             }
-            if (Eficiencia < -1000000)
+            if (desviada && Eficiencia < -1000000)
             {
                 Eficiencia = 0;
             }
@@ -295,7 +318,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             labelCONCmz.Text = Mz_Final.ToString("0.00");
             labelCONCnrd.Text = NEd.ToString("0.00");
             labelEficiencia.Text = Eficiencia.ToString("0.0");
-            Cursor.Current = Cursors.Default;
+            return true;
         }
     }
 }
