@@ -122,43 +122,20 @@ namespace Cálculo_de_secções_de_Betão_Armado
             double xCM = 0, sirSol = 0, valorxTRAC = 0;
             int contvertcalc = 0;
 
-            int numAng = 40;
-            int oplus = 0, onondernudo = 0;
-            double[] v1 = new double[numAng], v2 = new double[numAng], v3 = new double[numAng];
-            v2[0] = 0.1 * areaTotal;
-            v3[0] = (v2[0] - v1[0]) / 2;
-            double asTotal = 0;
-            for (int contcal = 0; contcal < numAng - 1; contcal++)
+            bool oplus, onondernudo;
+            double asTotal = FormDimRec.AreaPorBissecao(0.1 * areaTotal, area =>
             {
                 for (int i = 0; i < numVaroes; i++)
                 {
-                    Z[i] = v3[contcal] / numVaroes;
+                    Z[i] = area / numVaroes;
                 }
-                bool resiste = fd.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, EsforçoAxial, MomentoFlectorY, MomentoFlectorZ, NumVerticesCirculo, nodesX, nodesY, new double[0, 0], FormParametros.PrecisaoDivRECTdim, xbetao, ybetao, ref xbetaodt, ref ybetaodt, Dmalha, numeroLinhas, ref contvertcalc, ref pormen, epscu2, epsc2, n, fcd, numVaroes, Z, X, Y, fsd, es_kPa, XAG, YAG, ref x3, ref y3, ref x4, ref y4, ref valorxVERDE, ref valorx, ref valory, (double)intervaloGeracaoAngulos, 0, ref xCM, ref sirSol, ref valorxTRAC, ref EsforçosParaDeterminadoNed, dA, ref pos1, ref pos2, areaTotal);
-                if (resiste)
-                {
-                    v1[contcal + 1] = v1[contcal];
-                    v2[contcal + 1] = (v1[contcal] + v2[contcal]) / 2;
-                    oplus = 1;
-                }
-                else
-                {
-                    v1[contcal + 1] = (v1[contcal] + v2[contcal]) / 2;
-                    v2[contcal + 1] = v2[contcal];
-                    onondernudo = 1;
-                }
-                v3[contcal + 1] = (v2[contcal + 1] + v1[contcal + 1]) / 2;
-                if ((Math.Abs(v3[contcal] - v3[contcal + 1]) < 0.00000001) && (oplus == 1) && (onondernudo == 1))
-                {
-                    asTotal = v3[contcal];
-                    break;
-                }
-            }
+                return fd.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, EsforçoAxial, MomentoFlectorY, MomentoFlectorZ, NumVerticesCirculo, nodesX, nodesY, new double[0, 0], FormParametros.PrecisaoDivRECTdim, xbetao, ybetao, ref xbetaodt, ref ybetaodt, Dmalha, numeroLinhas, ref contvertcalc, ref pormen, epscu2, epsc2, n, fcd, numVaroes, Z, X, Y, fsd, es_kPa, XAG, YAG, ref x3, ref y3, ref x4, ref y4, ref valorxVERDE, ref valorx, ref valory, (double)intervaloGeracaoAngulos, 0, ref xCM, ref sirSol, ref valorxTRAC, ref EsforçosParaDeterminadoNed, dA, ref pos1, ref pos2, areaTotal);
+            }, out oplus, out onondernudo);
 
             // The smallest listed diameter whose bar holds the area each bar needs, as FormDimRec
             // chooses it; 0 above 32 mm.
             double diamVarao = 0;
-            if ((oplus == 1) && (onondernudo == 1))
+            if (oplus && onondernudo)
             {
                 double valort = Math.Pow(asTotal / numVaroes * 1000000 * 4 / Math.PI, 0.5);
                 diamVarao = new double[] { 6, 8, 10, 12, 16, 20, 25, 32 }.FirstOrDefault(dv => dv >= valort);
@@ -170,7 +147,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
             else
             {
                 asTotal = 0;
-                if (oplus == 1)
+                if (oplus)
                 {
                     MessageBox.Show("Such load/geometry settings just require to set a minimal reinforcerment defined in EC2. Note that the calculation of this value depends of the element type.", "Design Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }

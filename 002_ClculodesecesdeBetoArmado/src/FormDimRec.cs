@@ -294,6 +294,39 @@ namespace Cálculo_de_secções_de_Betão_Armado
             this.desenharSemArmadura();
         
         }
+
+        /// <summary>
+        /// The bisection of btCalcular_Click on the total steel area, between 0 and areaMaxima over
+        /// 40 trials: a trial the section resists halves the area from above, one it does not from
+        /// below. Returns the area where two trials agree to 1e-8 m²; resistiu and falhou tell
+        /// whether each outcome was seen (only one of them: minimal or too much steel).
+        /// </summary>
+        internal static double AreaPorBissecao(double areaMaxima, Func<double, bool> resiste, out bool resistiu, out bool falhou)
+        {
+            double v1 = 0, v2 = areaMaxima, v3 = areaMaxima / 2;
+            resistiu = falhou = false;
+            for (int contcal = 0; contcal < 39; contcal++)
+            {
+                if (resiste(v3))
+                {
+                    v2 = (v1 + v2) / 2;
+                    resistiu = true;
+                }
+                else
+                {
+                    v1 = (v1 + v2) / 2;
+                    falhou = true;
+                }
+                double seguinte = (v1 + v2) / 2;
+                if (Math.Abs(v3 - seguinte) < 0.00000001 && resistiu && falhou)
+                {
+                    return v3;
+                }
+                v3 = seguinte;
+            }
+            return 0;
+        }
+
         /// <summary>
         /// Accepts either a point or a comma as decimal mark, so "3,5" and "3.5" both give 3.5. If
         /// the text holds a point, any commas are left alone and the invariant parse treats them as

@@ -136,43 +136,20 @@ namespace Cálculo_de_secções_de_Betão_Armado
             int contvertcalc = 0;
             double[] listaN = null, listaM = null;
 
-            int numeroMedicoesRota = 40;
-            int oplus = 0, onondernudo = 0;
-            double[] valoresRotaMIN = new double[numeroMedicoesRota];
-            double[] valoresRotaMAX = new double[numeroMedicoesRota];
-            double[] valoresRotaNC = new double[numeroMedicoesRota];
-            valoresRotaMAX[0] = 0.1 * areaTotal;
-            valoresRotaNC[0] = (valoresRotaMAX[0] - valoresRotaMIN[0]) / 2;
-            for (int valorCalculo = 0; valorCalculo < (numeroMedicoesRota - 1); valorCalculo++)
+            bool oplus, onondernudo;
+            FormDimRec.AreaPorBissecao(0.1 * areaTotal, area =>
             {
-                z[0] = valoresRotaNC[valorCalculo] * percInf;
-                z[1] = valoresRotaNC[valorCalculo] * percBanzo;
-                bool solucaoValida = fd.SolucaoIterativaCompostaMyPositivo(false, EsforçoAxial, MomentoFlectorY, numgrandeza, nodesX, nodesY, new double[0, 0], pres, xbetao, ybetao, ref Dmalha, numeroLinhas, ref contvertcalc, ref fusão, epscu2, epsc2, n, fcd, 2, z, x, y, fsd, es_kPa, XAG, YAG, ref x3, ref y3, ref x4, ref y4, ref valorxVERDE, ref valorx, ref valory, (double)FormParametros.IntervaloAngulosT, 0, ref xCM, ref kfinal, ref yCM, dA, ref pos1, ref pos2, ref deter, ref listaN, ref listaM, FormParametros.IntervaloDivT, areaTotal);
-                if (solucaoValida)
-                {
-                    valoresRotaMIN[valorCalculo + 1] = valoresRotaMIN[valorCalculo];
-                    valoresRotaMAX[valorCalculo + 1] = (valoresRotaMAX[valorCalculo] + valoresRotaMIN[valorCalculo]) / 2;
-                    oplus = 1;
-                }
-                else
-                {
-                    valoresRotaMIN[valorCalculo + 1] = (valoresRotaMAX[valorCalculo] + valoresRotaMIN[valorCalculo]) / 2;
-                    valoresRotaMAX[valorCalculo + 1] = valoresRotaMAX[valorCalculo];
-                    onondernudo = 1;
-                }
-                valoresRotaNC[valorCalculo + 1] = (valoresRotaMAX[valorCalculo + 1] + valoresRotaMIN[valorCalculo + 1]) / 2;
-                if ((Math.Abs(valoresRotaNC[valorCalculo] - valoresRotaNC[valorCalculo + 1]) < 0.00000001) && (oplus == 1) && (onondernudo == 1))
-                {
-                    break;
-                }
-            }
+                z[0] = area * percInf;
+                z[1] = area * percBanzo;
+                return fd.SolucaoIterativaCompostaMyPositivo(false, EsforçoAxial, MomentoFlectorY, numgrandeza, nodesX, nodesY, new double[0, 0], pres, xbetao, ybetao, ref Dmalha, numeroLinhas, ref contvertcalc, ref fusão, epscu2, epsc2, n, fcd, 2, z, x, y, fsd, es_kPa, XAG, YAG, ref x3, ref y3, ref x4, ref y4, ref valorxVERDE, ref valorx, ref valory, (double)FormParametros.IntervaloAngulosT, 0, ref xCM, ref kfinal, ref yCM, dA, ref pos1, ref pos2, ref deter, ref listaN, ref listaM, FormParametros.IntervaloDivT, areaTotal);
+            }, out oplus, out onondernudo);
 
             // With only one outcome ever seen the bracket never closed: nothing or too much steel.
-            if ((oplus == 1 && onondernudo == 0) || (oplus == 0 && onondernudo == 1))
+            if (oplus != onondernudo)
             {
                 z = new double[2];
                 fusão = 0;
-                if (oplus == 1)
+                if (oplus)
                 {
                     MessageBox.Show("Such load/geometry settings just require to set a minimal reinforcerment defined in EC2. Note that the calculation of this value depends of the element type.", "Design Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
