@@ -18,6 +18,19 @@ namespace Tests
                 Ui.Call(principal, "toolStripButtonFecharTab_Click");
                 Assert.Equal(0, principal.tabControl1.TabCount);
                 Assert.False(principal.toolStripButtonGuardar.Enabled);
+                // The focus inside the last, selected page; then the first page, selected, closes
+                principal.Show();
+                principal.NovaTab(new Form(), "x", "VerifRec");
+                Form ultima = new Form();
+                ultima.Controls.Add(new TextBox());
+                principal.NovaTab(ultima, "y", "VerifT");
+                Ui.Call(principal, "toolStripButtonFecharTab_Click");
+                Assert.Equal(1, principal.tabControl1.TabCount);
+                Assert.True(principal.toolStripButtonGuardar.Enabled);
+                principal.NovaTab(new Form(), "z", "VerifC");
+                principal.tabControl1.SelectedIndex = 0;
+                Ui.Call(principal, "toolStripButtonFecharTab_Click");
+                Assert.True(principal.tabControl1.SelectedTab.Visible);
             }
         }
 

@@ -56,7 +56,10 @@ namespace Cálculo_de_secções_de_Betão_Armado
         {
             if (tabControl1.TabCount > 0)
             {
-                tabControl1.SelectedTab.Dispose();
+                // Another page is selected before this one goes (Mono's TabControl fails on the selected page's removal)
+                TabPage tp = tabControl1.SelectedTab;
+                tabControl1.SelectedIndex = tabControl1.SelectedIndex > 0 ? tabControl1.SelectedIndex - 1 : Math.Min(1, tabControl1.TabCount - 1);
+                tp.Dispose();
             }
             tabControl1_SelectedIndexChanged(sender, e);
         }
