@@ -111,8 +111,13 @@ namespace Tests
             form.textBoxEsforçoAxial.Text = "2700";
             form.btCalcular_Click_1(null, null);
             double falha = Num(Ui.Get<Label>(form, "labelEficiencia"));
+            // Just above NRd+ (2651.2 kN): the solver's own limit, not the mesh's.
+            form.textBoxEsforçoAxial.Text = "2652";
+            form.btCalcular_Click_1(null, null);
+            double acima = Num(Ui.Get<Label>(form, "labelEficiencia"));
             Assert.InRange(ok, 0, 100);
             Assert.False(falha >= 0 && falha <= 100, "efficiency " + falha);
+            Assert.False(acima >= 0 && acima <= 100, "efficiency " + acima);
         }
 
         [Fact]

@@ -138,33 +138,34 @@ namespace library
             int indicePontoValido = 0;
 
 
-            // The loop runs while the cell's start is ≤ J, so it can create one extra row and
-            // column whose centres lie beyond the box. PointIsIn rejects those points. MalhaX and
-            // MalhaY must be sized by the caller for the largest possible count, since nothing
-            // here grows them.
+            // The cells start at the lowest vertex X and Y, so the mesh covers the polygon's box
+            // wherever it lies. The loop runs while the cell's start is ≤ J, so it can create one
+            // extra row and column whose centres lie beyond the box. PointIsIn rejects those
+            // points. MalhaX and MalhaY must be sized by the caller for the largest possible
+            // count, since nothing here grows them.
             for (indiceY = 0; indiceY * Ydiv <= J; indiceY++)
             {
-                double currentY = (indiceY * Ydiv + Ydiv / 2);
+                double currentY = (VertexY.Min() + indiceY * Ydiv + Ydiv / 2);
                 // A centre landing exactly on the box boundary is nudged 1e-13 inwards, so the
                 // half-open crossing test does not classify an edge point by accident.
-                if (currentY == 0)//para evitar os "beta"
+                if (currentY == VertexY.Min())//para evitar os "beta"
                 {
-                    currentY = 1e-13;
+                    currentY = VertexY.Min() + 1e-13;
                 }
-                if (currentY == J)//para evitar os "beta"
+                if (currentY == VertexY.Max())//para evitar os "beta"
                 {
-                    currentY = J - 1e-13;
+                    currentY = VertexY.Max() - 1e-13;
                 }
                 for (indiceX = 0; indiceX * Xdiv <= I; indiceX++)
                 {
-                    double currentX = (indiceX * Xdiv + Xdiv / 2);
-                    if (currentX == 0)//para evitar os "beta"
+                    double currentX = (VertexX.Min() + indiceX * Xdiv + Xdiv / 2);
+                    if (currentX == VertexX.Min())//para evitar os "beta"
                     {
-                        currentX = 1e-13;
+                        currentX = VertexX.Min() + 1e-13;
                     }
-                    if (currentX == I)//para evitar os "beta"
+                    if (currentX == VertexX.Max())//para evitar os "beta"
                     {
-                        currentX = I - 1e-13;
+                        currentX = VertexX.Max() - 1e-13;
                     }
 
                     if (PointIsIn(NVertex, VertexX, VertexY, currentX, currentY))
@@ -259,10 +260,8 @@ namespace library
                 }
             }
 
-            // The return value is the result of the last edge tested. It is true when the loop
-            // stopped on a second hit, but it can also be true after a single hit on the final
-            // edge.
-            return exists;
+            // True only when the loop stopped on a second hit.
+            return indicePontoInterseccao == 2;
         } // fim da função PolygonLineIntersect
 
         /*
@@ -347,14 +346,13 @@ namespace library
             {
                 if (I == Nvertex - 1)
                 {
-                    // Centroid terms use −1/(6|A|) instead of 1/(6A). These agree with the signed
-                    // centroid formula only when the signed area is negative, that is, when the
-                    // vertices are listed clockwise.
-                    xi_yi1_cg_x = -(1 / (6 * sysFunction.Abs(area))) * (xVertex[I] + xVertex[0]) * (xVertex[I] * yVertex[0] - xVertex[0] * yVertex[I]);
+                    // Centroid terms use 1/(6A) with the signed area A, so the centroid comes out
+                    // the same for clockwise and counterclockwise vertex order.
+                    xi_yi1_cg_x = (1 / (6 * area)) * (xVertex[I] + xVertex[0]) * (xVertex[I] * yVertex[0] - xVertex[0] * yVertex[I]);
                 }
                 else
                 {
-                    xi_yi1_cg_x = -(1 / (6 * sysFunction.Abs(area))) * (xVertex[I] + xVertex[I + 1]) * (xVertex[I] * yVertex[I + 1] - xVertex[I + 1] * yVertex[I]);
+                    xi_yi1_cg_x = (1 / (6 * area)) * (xVertex[I] + xVertex[I + 1]) * (xVertex[I] * yVertex[I + 1] - xVertex[I + 1] * yVertex[I]);
                 }
                 // The centroid is added onto cg_X and cg_Y, so the caller must pass them in as 0.
                 // The same applies to cg_Y below.
@@ -364,11 +362,11 @@ namespace library
             {
                 if (I == Nvertex - 1)
                 {
-                    xi_yi1_cg_y = -(1 / (6 * sysFunction.Abs(area))) * (yVertex[I] + yVertex[0]) * (xVertex[I] * yVertex[0] - xVertex[0] * yVertex[I]);
+                    xi_yi1_cg_y = (1 / (6 * area)) * (yVertex[I] + yVertex[0]) * (xVertex[I] * yVertex[0] - xVertex[0] * yVertex[I]);
                 }
                 else
                 {
-                    xi_yi1_cg_y = -(1 / (6 * sysFunction.Abs(area))) * (yVertex[I] + yVertex[I + 1]) * (xVertex[I] * yVertex[I + 1] - xVertex[I + 1] * yVertex[I]);
+                    xi_yi1_cg_y = (1 / (6 * area)) * (yVertex[I] + yVertex[I + 1]) * (xVertex[I] * yVertex[I + 1] - xVertex[I + 1] * yVertex[I]);
                 }
                 cg_Y += xi_yi1_cg_y;
             }
@@ -441,7 +439,7 @@ namespace library
                 // Distances of compressed points are taken as absolute values, so they are never
                 // negative even for a point lying exactly on the line.
                 distanciaCentro[i] = sysFunction.Abs(((Linha_P0_Y - Linha_P1_Y) * MalhaXcomp[i] + (Linha_P1_X - Linha_P0_X) * MalhaYcomp[i] + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (sysFunction.Sqrt(sysFunction.Pow((Linha_P1_X - Linha_P0_X), 2) + sysFunction.Pow((Linha_P1_Y - Linha_P0_Y), 2))));
-                if (i > 0 && distanciaCentro[i] > distanciaCentro[i - 1])
+                if (distanciaCentro[i] > distanciaCentro[IndiceDoPontoMaisAfastadoDoEixo])
                 {
                     IndiceDoPontoMaisAfastadoDoEixo = i;
                 }
@@ -572,8 +570,8 @@ namespace library
             double epsilon_s2 = (0.01); //Valor da deformação das armaduras 1% pg132 do Bulletin 65
             // Altura reaches from the most compressed fibre (X above the axis) to the bar furthest
             // on the other side. Bar distances there are negative, hence the Abs of the minimum.
-            // With no bars, Min throws on the empty array.
-            double Altura = X + sysFunction.Abs(DistanciaDasArmadurasAoEixo.Min());//Altura;
+            // With no bars, Altura is X, so the strains pivot on εcu2 at the top fibre.
+            double Altura = X + sysFunction.Abs(DistanciaDasArmadurasAoEixo.DefaultIfEmpty(0).Min());//Altura;
 
             /*
              * Determinação da distância máxima de betão comprimido vou utilizar como parâmetro de definição da extensão máxima do betão:
@@ -2148,7 +2146,7 @@ namespace library
                     ref DistCG_X_aco, ref DistCG_Y_aco, ref EsforçoAxialInterno, ref MomentoFlectorInterno_Y,
                     ref MomentoFlectorInterno_Z, intervaloGeracaoAngulos, NeixosDesviada,
                     ref MzIter, ref NresultanteEixo[RCount], ref ALFA, ref EsforçosParaDeterminadoNed,
-                    AreaElementar, ref NrdNeg, ref NrdPos, AreaSeccao);
+                    AreaElementar, ref NrdPos, ref NrdNeg, AreaSeccao);
 
                 // A passing area halves the interval from the right, and a failing area moves the
                 // left bound to the midpoint, bisecting towards the smallest passing area.
@@ -2169,10 +2167,10 @@ namespace library
                     NresultanteDir[RCount + 1] = NresultanteDir[RCount];
                     Rmin = 1;
                 }
-                // The search stops only after some area has passed (Rmax) and the next entry
-                // differs by less than 1e-7. Otherwise it runs to RLimite−1 passes, and the whole
-                // Rn history is returned.
-                if (Math.Abs(Rn[RCount] - Rn[RCount + 1]) < 1e-7 && Rmax == 1)
+                // The search stops only after some area has passed (Rmax) and the entry differs
+                // from the previous one by less than 1e-7. Otherwise it runs to RLimite−1 passes,
+                // and the whole Rn history is returned.
+                if (Math.Abs(Rn[RCount] - Rn[RCount - 1]) < 1e-7 && Rmax == 1)
                 {
                     break;
                 }
@@ -2302,13 +2300,12 @@ namespace library
             NrdNeg = NRDneg(AreaVarao, fyd_MPa * 1000);
             NrdPos = NRDpos(AreaVarao, fyd_MPa * 1000, AreaSeccao, fcd_Mpa * 1000, EpsilonC2, ModElastAco);
 
-            // Outside the axial capacity, flag stays false. The search condition that follows is a
-            // separate test, not an else branch.
+            // Outside the axial capacity, flag stays false and the search does not run.
             if (!grafico && (Ned > NrdPos || Ned < NrdNeg))
             {
                 flag = false;
             }
-            if (!grafico && (Ned < NrdPos || Ned > NrdNeg))
+            if (!grafico && (Ned <= NrdPos && Ned >= NrdNeg))
             {
                 for (i = 2; i < limiteXnd - 1; i++)
                 {
@@ -2382,11 +2379,11 @@ namespace library
                 NpontosComp_i = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(x1, y1, x2, y2, Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp0, ref Malha_Y_Comp0, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref listaN[nIntervCalcGraf + 1], ref listaM[nIntervCalcGraf + 1], ref MomentoFlectorInterno_Z, AreaElementar);
                 x1 = 0; x2 = 1; y1 = -1000; y2 = -1000;
                 NpontosComp_i = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(x1, y1, x2, y2, Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp0, ref Malha_Y_Comp0, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref listaN[nIntervCalcGraf + 2], ref listaM[nIntervCalcGraf + 2], ref MomentoFlectorInterno_Z, AreaElementar);
-                for (i = 2; i < nIntervCalcGraf + 2; i++)
+                for (i = 2; i < nIntervCalcGraf + 1; i++)
                 {
-                    // The intermediate lines step down from V by V/nIntervalosDEcalculo each time.
-                    // Slots 2..nIntervCalcGraf+1 receive the N and My of each.
-                    x1 = 0; x2 = 1; y1 = V - i * spacePT9; y2 = V - i * spacePT9;
+                    // The intermediate lines step down from V by V/nIntervalosDEcalculo each time,
+                    // down to y = 0. Slots 2..nIntervCalcGraf receive the N and My of each.
+                    x1 = 0; x2 = 1; y1 = V - (i - 1) * spacePT9; y2 = V - (i - 1) * spacePT9;
                     NpontosComp_i = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(x1, y1, x2, y2, Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp0, ref Malha_Y_Comp0, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref listaN[i], ref listaM[i], ref MomentoFlectorInterno_Z, AreaElementar);
                 }
             }

@@ -124,7 +124,13 @@ namespace library
                         aux1 + 1 + (int)((CGx * 1) * ratio), aux2 - 15 + (int)((Yvertex.Max() - Yvertex.Min() - CGy) * ratio));
                     }
                 }
+                g.Dispose();
+                Image imagemAnterior = janelaDesenho.Image;
                 janelaDesenho.Image = bmp;
+                if (imagemAnterior != null)
+                {
+                    imagemAnterior.Dispose();
+                }
             }
         }
 
@@ -174,7 +180,13 @@ namespace library
                 g.DrawArc(new Pen(Color.DarkRed, 1), new Rectangle(aux1 + (int)((aux1c[i] - DiamVaroes / 2) * ratio),
                 aux2 + (int)((aux2c[i] - DiamVaroes / 2) * ratio), Math.Max((int)(DiamVaroes * ratio), 1), Math.Max((int)(DiamVaroes * ratio), 1)), 0, 360);
             }
+            g.Dispose();
+            Image imagemAnterior = janelaDesenho.Image;
             janelaDesenho.Image = bmp;
+            if (imagemAnterior != null)
+            {
+                imagemAnterior.Dispose();
+            }
         }
 
 
@@ -198,7 +210,13 @@ namespace library
             //escreve titulo
             g.DrawString("Current Section Representation",
                             new Font("Arial", 13, FontStyle.Bold), new SolidBrush(Color.Black), 85, 10);
+            g.Dispose();
+            Image imagemAnterior = janelaDesenho.Image;
             janelaDesenho.Image = bmp;
+            if (imagemAnterior != null)
+            {
+                imagemAnterior.Dispose();
+            }
         }
 
         /// <summary>
@@ -265,7 +283,13 @@ namespace library
                         aux1 + 1 + (int)((CGx * 1) * ratio), aux2 - 15 + (int)((Yvertex.Max() - Yvertex.Min() - CGy) * ratio));
                     }
                 }
+                g.Dispose();
+                Image imagemAnterior = janelaDesenho.Image;
                 janelaDesenho.Image = bmp;
+                if (imagemAnterior != null)
+                {
+                    imagemAnterior.Dispose();
+                }
             }
         }
 
@@ -356,7 +380,13 @@ namespace library
                         aux1 + 1 + (int)((CGx * 1) * ratio), aux2 - 15 + (int)((Yvertex.Max() - Yvertex.Min() - CGy) * ratio));
                     }
                 }
+                g.Dispose();
+                Image imagemAnterior = janelaDesenho.Image;
                 janelaDesenho.Image = bmp;
+                if (imagemAnterior != null)
+                {
+                    imagemAnterior.Dispose();
+                }
             }
         }
 
@@ -378,23 +408,29 @@ namespace library
             double ratio = Math.Min(ratioX, ratioY);
             int aux1 = Convert.ToInt32(larguraPictBox - larg * ratio) / 2;
             int aux2 = Convert.ToInt32(alturaPictBox * 1.05 - alt * ratio) / 2;
+            Pen canetaPontos = new Pen(Color.Blue, 1);
             for (i = 0; i < NpointsDiscret; i++)
             {
-                // Y is only negated here, with no alt offset, so points and outline use a
-                // different vertical placement from the other methods. Both share the same
-                // transform, so they stay aligned with each other. Each point is drawn as a
-                // 1-pixel circle.
-                g.DrawArc(new Pen(Color.Blue, 1), new Rectangle(aux1 + (int)((pointX[i]) * ratio), aux2 + (int)((-1 * pointY[i]) * ratio), 1, 1), 0, 360);
+                // Y is flipped with the height, y' = alt - y, as in the other methods, for the
+                // points and the outline alike. Each point is drawn as a 1-pixel circle.
+                g.DrawArc(canetaPontos, new Rectangle(aux1 + (int)((pointX[i]) * ratio), aux2 + (int)((-1 * pointY[i] + alt) * ratio), 1, 1), 0, 360);
                 //draw points
             }
 
             for (i = 0; i < Nvertex - 1; i++)
             {
-                g.DrawLine(new Pen(Color.Black, 1), aux1 + (int)((Xvertex[i]) * ratio), aux2 + (int)((-1 * Yvertex[i]) * ratio), aux1 + (int)((Xvertex[i + 1]) * ratio), aux2 + (int)((-1 * Yvertex[i + 1]) * ratio));
+                g.DrawLine(new Pen(Color.Black, 1), aux1 + (int)((Xvertex[i]) * ratio), aux2 + (int)((-1 * Yvertex[i] + alt) * ratio), aux1 + (int)((Xvertex[i + 1]) * ratio), aux2 + (int)((-1 * Yvertex[i + 1] + alt) * ratio));
             }
-            g.DrawLine(new Pen(Color.Black, 1), aux1 + (int)((Xvertex[Nvertex - 1]) * ratio), aux2 + (int)((-1 * Yvertex[Nvertex - 1]) * ratio), aux1 + (int)((Xvertex[0]) * ratio), aux2 + (int)((-1 * Yvertex[0]) * ratio));
+            g.DrawLine(new Pen(Color.Black, 1), aux1 + (int)((Xvertex[Nvertex - 1]) * ratio), aux2 + (int)((-1 * Yvertex[Nvertex - 1] + alt) * ratio), aux1 + (int)((Xvertex[0]) * ratio), aux2 + (int)((-1 * Yvertex[0] + alt) * ratio));
+            canetaPontos.Dispose();
+            g.Dispose();
 
+            Image imagemAnterior = janelaDesenho.Image;
             janelaDesenho.Image = bmp;
+            if (imagemAnterior != null)
+            {
+                imagemAnterior.Dispose();
+            }
         }
 
         /// <summary>
@@ -414,8 +450,9 @@ namespace library
             //Save the bitmap that contains a copy of the form's visual content.
             bm.Save(fileName);
 
-            //Dispose of the bitmap object.
+            //Dispose of the bitmap and graphics objects.
             bm.Dispose();
+            gr.Dispose();
         }
     }
 }

@@ -137,8 +137,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             }
             desenhar();
 
-            // The circle as a polygon centred on (D/2, D/2): MalhaDePontos meshes from x = y = 0,
-            // and AreaPoligon gives the centroid right only for vertices in clockwise order.
+            // The circle as a polygon centred on (D/2, D/2), with its lowest X and Y at 0 as the
+            // other checks place their sections.
             int nPontos = nLadosCirculo;
             double[] xa = new double[nPontos];
             double[] ya = new double[nPontos];

@@ -80,7 +80,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
         /// <summary>
         /// The section as Flexao_Desviada and Graficos take it: moved so that its lowest X and Y
-        /// are 0 (the mesh of MalhaDePontos and the drawing start there), with bar areas in m².
+        /// are 0 (the drawing starts there), with bar areas in m².
         /// </summary>
         private static void Seccao(List<double[]> vertices, List<double[]> varoes,
             out double[] xa, out double[] ya, out double[] xi, out double[] yi, out double[] Asi)
@@ -229,17 +229,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double[,] EsforçosParaDeterminadoNed = new double[((90 / intervaloGeracaoAngulos) + 1) * 4, 5];
             int nPontos = xa.Length, numberRebar = xi.Length;
 
-            // AreaPoligon gives the centroid for vertices listed clockwise; listed counterclockwise,
-            // they are taken in the reverse order.
             double cgX = 0, cgY = 0;
             double areaB = calculo.AreaPoligon(nPontos, xa, ya, ref cgX, ref cgY);
-            if (cgX < 0)
-            {
-                Array.Reverse(xa);
-                Array.Reverse(ya);
-                cgX = -cgX;
-                cgY = -cgY;
-            }
 
             // Mesh, with the buffers sized as in FormVerifRect.
             double precisao = FormParametros.PrecisaoDivMalha;
