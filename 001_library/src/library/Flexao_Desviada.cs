@@ -2371,19 +2371,20 @@ namespace library
                 // anything.
                 x1 = 0; x2 = 1; y1 = 1000; y2 = 1000;
                 int NpontosComp_i = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(x1, y1, x2, y2, Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp0, ref Malha_Y_Comp0, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref listaN[0], ref listaM[0], ref MomentoFlectorInterno_Z, AreaElementar);
-                x1 = 0; x2 = 1; y1 = V; y2 = V;
+                x1 = 0; x2 = 1; y1 = maxY; y2 = maxY;
                 NpontosComp_i = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(x1, y1, x2, y2, Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp0, ref Malha_Y_Comp0, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref listaN[1], ref listaM[1], ref MomentoFlectorInterno_Z, AreaElementar);
-                x1 = 0; x2 = 1; y1 = -V; y2 = -V;
-                // The lines at −V and −1000 fill slots nIntervCalcGraf+1 and +2, so listaN and
-                // listaM need nIntervalosDEcalculo+4 entries.
+                x1 = 0; x2 = 1; y1 = maxY - 2 * V; y2 = maxY - 2 * V;
+                // The lines a depth V below the section and at −1000 fill slots nIntervCalcGraf+1
+                // and +2, so listaN and listaM need nIntervalosDEcalculo+4 entries.
                 NpontosComp_i = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(x1, y1, x2, y2, Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp0, ref Malha_Y_Comp0, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref listaN[nIntervCalcGraf + 1], ref listaM[nIntervCalcGraf + 1], ref MomentoFlectorInterno_Z, AreaElementar);
                 x1 = 0; x2 = 1; y1 = -1000; y2 = -1000;
                 NpontosComp_i = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(x1, y1, x2, y2, Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp0, ref Malha_Y_Comp0, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref listaN[nIntervCalcGraf + 2], ref listaM[nIntervCalcGraf + 2], ref MomentoFlectorInterno_Z, AreaElementar);
                 for (i = 2; i < nIntervCalcGraf + 1; i++)
                 {
-                    // The intermediate lines step down from V by V/nIntervalosDEcalculo each time,
-                    // down to y = 0. Slots 2..nIntervCalcGraf receive the N and My of each.
-                    x1 = 0; x2 = 1; y1 = V - (i - 1) * spacePT9; y2 = V - (i - 1) * spacePT9;
+                    // The intermediate lines step down from the top by V/nIntervalosDEcalculo each
+                    // time, down to the bottom of the section. Slots 2..nIntervCalcGraf receive the
+                    // N and My of each.
+                    x1 = 0; x2 = 1; y1 = maxY - (i - 1) * spacePT9; y2 = maxY - (i - 1) * spacePT9;
                     NpontosComp_i = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(x1, y1, x2, y2, Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp0, ref Malha_Y_Comp0, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref listaN[i], ref listaM[i], ref MomentoFlectorInterno_Z, AreaElementar);
                 }
             }
