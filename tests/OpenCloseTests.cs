@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Cálculo_de_secções_de_Betão_Armado;
 using Xunit;
@@ -47,6 +50,48 @@ namespace Tests
                 FormParametros.PrecisaoDivRECTdim = malha;
                 FormParametros.PrecisaoDivMalhaT = malhaT;
                 principal.Dispose();
+            }
+        }
+
+        [Fact]
+        public void OpenPolygonWithoutBarsKeepsItsVertices()
+        {
+            // perso.xcs without its bar blocks: the list ends with the vertice_Y block.
+            string ficheiro = Path.Combine(Path.GetTempPath(), "perso_sem_varoes.xcs");
+            File.WriteAllLines(ficheiro, File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "perso.xcs"))
+                .Where(linha => !linha.Contains("armadura_") && !linha.Contains("diametro_V")));
+            // The check that follows the opening refuses a section without bars with a message
+            // box, closed and kept here ("caption: text").
+            List<string> mensagens = new List<string>();
+            Timer guarda = new Timer { Interval = 100 };
+            guarda.Tick += (s, e) =>
+            {
+                foreach (Form aberto in Application.OpenForms)
+                    if (aberto.GetType().Name == "MessageBoxForm")
+                    {
+                        FieldInfo texto = aberto.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        mensagens.Add(aberto.Text + ": " + (texto == null ? "" : texto.GetValue(aberto)));
+                        aberto.Close();
+                        return;
+                    }
+            };
+            guarda.Start();
+            FormPrincipal principal = new FormPrincipal();
+            ClassOpenClose.F1 = principal;
+            try
+            {
+                ClassOpenClose.xmlRead(ficheiro);
+                TabPage tp = principal.tabControl1.SelectedTab;
+                Assert.Equal("VerifPerso", tp.Tag);
+                DataGridView vertices = Ui.Get<DataGridView>(tp.Controls[0], "dataGridViewVERTICES");
+                Assert.Equal("0.5", vertices.Rows[3].Cells[2].Value);
+                Assert.Equal(new[] { "Error: An error was found in the reinforcement definition!" }, mensagens);
+            }
+            finally
+            {
+                guarda.Dispose();
+                principal.Dispose();
+                File.Delete(ficheiro);
             }
         }
     }

@@ -1421,20 +1421,20 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 // Each loop consumes elements while the name keeps its prefix, then leaves var at
                 // the start of the next block. This only works because the writer emits the blocks
                 // contiguously and in this order.
-                while (listCH[var].Name.Substring(0, 9) == "vertice_X")
+                while (var < listCH.Count && listCH[var].Name.Substring(0, 9) == "vertice_X")
                 {                  
                     // The numeric suffix is the 1-based row number, so vertice_X7 goes to row 6.
                     int d = GetInt(listCH[var].Name.Substring(9));
                     form1.dataGridViewVERTICES.Rows[d - 1].Cells[1].Value = listCH[var].InnerText; 
                     var++;
-                    // Stops at the end of the children so the next prefix test does not index past
-                    // them.
+                    // Stops at the end of the children. Every loop tests var first, so a file whose
+                    // last block is not the diameter block (a section without bars) still opens.
                     if (var >= listCH.Count)
                     {
                         break;
                     }
                 }
-                while (listCH[var].Name.Substring(0, 9) == "vertice_Y")
+                while (var < listCH.Count && listCH[var].Name.Substring(0, 9) == "vertice_Y")
                 {
                     int d = GetInt(listCH[var].Name.Substring(9));
                     form1.dataGridViewVERTICES.Rows[d - 1].Cells[2].Value = listCH[var].InnerText;
@@ -1446,7 +1446,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 }
                 // The armadura and diametro prefixes are 10 characters long, against 9 for
                 // vertice.
-                while (listCH[var].Name.Substring(0,10) == "armadura_X")
+                while (var < listCH.Count && listCH[var].Name.Substring(0,10) == "armadura_X")
                 {
                     int d = GetInt(listCH[var].Name.Substring(10));
                     form1.dataGridViewARMADURA.Rows[d - 1].Cells[1].Value = listCH[var].InnerText;
@@ -1456,7 +1456,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                         break;
                     }
                 }
-                while (listCH[var].Name.Substring(0, 10) == "armadura_Y")
+                while (var < listCH.Count && listCH[var].Name.Substring(0, 10) == "armadura_Y")
                 {
                     int d = GetInt(listCH[var].Name.Substring(10));
                     form1.dataGridViewARMADURA.Rows[d - 1].Cells[2].Value = listCH[var].InnerText;
@@ -1466,7 +1466,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                         break;
                     }
                 }
-                while (listCH[var].Name.Substring(0, 10) == "diametro_V")
+                while (var < listCH.Count && listCH[var].Name.Substring(0, 10) == "diametro_V")
                 {
                     int d = GetInt(listCH[var].Name.Substring(10));
                     form1.dataGridViewARMADURA.Rows[d - 1].Cells[3].Value = listCH[var].InnerText;
