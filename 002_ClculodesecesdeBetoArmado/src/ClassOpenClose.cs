@@ -85,7 +85,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
         public static void xmlWriteCIRC(string name, string c, string D, string betao, string aco, int nVar, String DiamVar, String DiamEstribos, String EspEsribos, String N, String My, String Mz, String Vy, String Vz, String gC, String gS, String alfaCC, bool simp, bool comp, bool des, ref String novoNome)
         {
             SaveFileDialog fs = new SaveFileDialog();
-            fs.InitialDirectory = Convert.ToString(Environment.SpecialFolder.Desktop);
+            fs.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             // The suggested name drops any extension from the current tab name, and the filter
             // adds .xcs when the user confirms.
             fs.FileName = Path.GetFileNameWithoutExtension(name);
@@ -169,7 +169,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
         public static void xmlWriteRECT(string name, string c, string h, string b, string betao, string aco, int nVarSup, int nVarMid, int nVarInf, String DiamVarSup, String DiamVarMid, String DiamVarInf, String DiamEstribos, String EspEstribos, String NramosY, String NramosZ, String N, String My, String Mz, String Vy, String Vz, String gC, String gS, String alfaCC, bool simp, bool comp, bool des, ref String novoNome)
         {
             SaveFileDialog fS = new SaveFileDialog();
-            fS.InitialDirectory = Convert.ToString(Environment.SpecialFolder.Desktop);
+            fS.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             fS.FileName = Path.GetFileNameWithoutExtension(name);
             fS.Filter = "XD-CoSec v1.1 Files (*.xcs)|*.xcs";
             XmlWriterSettings settings = new XmlWriterSettings();
@@ -247,7 +247,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
         public static void xmlWriteT(string name, string c, string bf, string bw, string hf, string hw, string betao, string aco, int nVarBanzoSup, int nVarAlma, int nVarBanzoInf, int nVarBanzo, int nVarInf, string DiamVarBanzoSup, string DiamVarAlma, string DiamVarBanzoInf, string DiamVarBanzo, string DiamVarInf, int NramosAlma, String DiamEstribosAlma, String EspEstribosAlma, int NramosBanzo, String DiamEstribosBanzo, String EspEstribosBanzo, String N, String My, String Mz, String Vy, String DeltaM, String DeltaX, String gC, String gS, String alfaCC, bool simp, bool comp, bool des, ref String novoNome)
         {
             SaveFileDialog fS = new SaveFileDialog();
-            fS.InitialDirectory = Convert.ToString(Environment.SpecialFolder.Desktop);
+            fS.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             fS.FileName = Path.GetFileNameWithoutExtension(name);
             fS.Filter = "XD-CoSec v1.1 Files (*.xcs)|*.xcs";
             XmlWriterSettings settings = new XmlWriterSettings();
@@ -339,7 +339,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
         public static void xmlWriteL(string name, string c, string bf, string bw, string hf, string hw, string betao, string aco, int nVar1, int nVar2, int nVar3, int nVar4, int nVar5, int nVar6, string DiamVar1, string DiamVar2, string DiamVar3, string DiamVar4, string DiamVar5, string DiamVar6, int NramosAlma, String DiamEstribosAlma, String EspEstribosAlma, int NramosBanzo, String DiamEstribosBanzo, String EspEstribosBanzo, String N, String My, String Mz, String Vy, String Vz, String gC, String gS, String alfaCC, bool simp, bool comp, bool des, ref String novoNome)
         {
             SaveFileDialog fS = new SaveFileDialog();
-            fS.InitialDirectory = Convert.ToString(Environment.SpecialFolder.Desktop);
+            fS.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             fS.FileName = Path.GetFileNameWithoutExtension(name);
             fS.Filter = "XD-CoSec v1.1 Files (*.xcs)|*.xcs";
             XmlWriterSettings settings = new XmlWriterSettings();
@@ -428,7 +428,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
         public static void xmlWriteC(string name, string c, string b, string h, string eBanzo, string eAlma, string betao, string aco, int nVarBanzoInf, int nVarBanzoInf_int, int nVarAlma, int nVarAlma_int, int nVarEsup, string DiamVarBanzoInf, string DiamVarBanzoInf_int, string DiamVarAlma, string DiamVarAlma_int, string DiamVarEsup, int NramosAlma, String DiamEstribosAlma, String EspEstribosAlma, String N, String My, String Mz, String Vy, String gC, String gS, String alfaCC, bool simp, bool comp, bool des, ref String novoNome)
         { 
             SaveFileDialog fS = new SaveFileDialog();
-            fS.InitialDirectory = Convert.ToString(Environment.SpecialFolder.Desktop);
+            fS.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             fS.FileName = Path.GetFileNameWithoutExtension(name);
             fS.Filter = "XD-CoSec v1.1 Files (*.xcs)|*.xcs";
             XmlWriterSettings settings = new XmlWriterSettings();
@@ -511,7 +511,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
         public static void xmlWritePERSO(string name, string betao, string aco, DataGridView vertices, DataGridView varoes, string numVertices, string numVaroes, String N, String My, String Mz, String gC, String gS, String alfaCC, bool simp, bool comp, bool des, ref String novoNome)
         {
             SaveFileDialog fS = new SaveFileDialog();
-            fS.InitialDirectory = Convert.ToString(Environment.SpecialFolder.Desktop);
+            fS.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             fS.FileName = Path.GetFileNameWithoutExtension(name);
             fS.Filter = "XD-CoSec v1.1 Files (*.xcs)|*.xcs";
             XmlWriterSettings settings = new XmlWriterSettings();
@@ -641,7 +641,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
         public static void xmlWriteDimRECT(string name, string c, string h, string b, string betao, string aco, RadioButton AsCompSim, int nVarBase, int nVarAltura, double percentAsInf, String N, String My, String Mz, String Vy, String Vz, String T, String gC, String gS, String alfaCC, bool simp, bool comp, bool des, ref string novoNome)
         {
             SaveFileDialog fS = new SaveFileDialog();
-            fS.InitialDirectory = Convert.ToString(Environment.SpecialFolder.Desktop);
+            fS.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             fS.FileName = Path.GetFileNameWithoutExtension(name);
             fS.Filter = "XD-CoSec v1.1 Files (*.xcs)|*.xcs";
             XmlWriterSettings settings = new XmlWriterSettings();
@@ -723,7 +723,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
         public static void xmlWriteDimCIRC(string name, string c, string D, string betao, string aco, int nVar, String N, String My, String Mz, String Vy, String Vz, String T, String gC, String gS, String alfaCC, ref String novoNome)
         {
             SaveFileDialog fS = new SaveFileDialog();
-            fS.InitialDirectory = Convert.ToString(Environment.SpecialFolder.Desktop);
+            fS.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             fS.FileName = Path.GetFileNameWithoutExtension(name);
             fS.Filter = "XD-CoSec v1.1 Files (*.xcs)|*.xcs";
             XmlWriterSettings settings = new XmlWriterSettings();
@@ -774,7 +774,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
         public static void xmlWriteDimT(string name, string c, string bf, string bw, string hf, string hw, string betao, string aco, double percentAsBanzoSup, double percentAsInf, String N, String My, String Vy, String DeltaM, String DeltaX, String gC, String gS, String alfaCC, bool simp, bool comp, ref String novoNome)
         {
             SaveFileDialog fS = new SaveFileDialog();
-            fS.InitialDirectory = Convert.ToString(Environment.SpecialFolder.Desktop);
+            fS.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             fS.FileName = Path.GetFileNameWithoutExtension(name);
             fS.Filter = "XD-CoSec v1.1 Files (*.xcs)|*.xcs";
             XmlWriterSettings settings = new XmlWriterSettings();
@@ -847,7 +847,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
             /// Abertura de Ficheiro
             OpenFileDialog fo = new OpenFileDialog();
             // The filter restricts the picker to .xcs project files.
-            fo.InitialDirectory = Convert.ToString(Environment.SpecialFolder.Desktop);
+            fo.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             fo.Filter = "XD-CoSec v1.1 Files (*.xcs)|*.xcs";
             if (fo.ShowDialog() == DialogResult.OK)
             {
