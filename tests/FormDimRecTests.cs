@@ -156,6 +156,30 @@ namespace Tests
         }
 
         [Fact]
+        public void ShearInZAfterABiaxialRunUsesNoSideBars()
+        {
+            using (FormPrincipal principal = new FormPrincipal())
+            {
+                FormDimRec form = Abrir(principal);
+                form.radioButtonFlexDesviada.Checked = true;
+                form.textBoxEsforçoAxial.Text = "100";
+                form.textBoxMomentoY.Text = "100";
+                form.textBoxMomentoZ.Text = "50";
+                form.textBoxEsforçoTransversoZ.Text = "150";
+                // 6 bars on each h face: 4 side bars, enough to raise VRd,c of the Z links.
+                Ui.Get<NumericUpDown>(form, "numericUpDownNumVaroesAltura").Value = 6;
+                CalcularMalhaGrossa(form);
+
+                // Simple bending places bars on the b faces only: the Z links get no side-bar steel.
+                form.radioButtonFlexSimples.Checked = true;
+                Ui.Call(form, "btCalcular_Click");
+                ArmadurasEsforçoTransversoRect z = new ArmadurasEsforçoTransversoRect();
+                z.ArmaduraDeEsforçoTransversoAlma(150, 0, 25, 25 / 1.5 * 1000, 400 / 1.15 * 1000, 0, 0.5, 0.3, 0.04, 1.5);
+                Assert.Equal(z.Vrdc.ToString("0.00"), Texto(form, "labelvrdc_Z"));
+            }
+        }
+
+        [Fact]
         public void TorsionDesignsLongitudinalAndLinkSteel()
         {
             using (FormPrincipal principal = new FormPrincipal())

@@ -145,6 +145,10 @@ namespace Cálculo_de_secções_de_Betão_Armado
             }
             #endregion
 
+            // Only the biaxial design places side bars; simple and combined bending leave none for
+            // the Z-direction links, whatever an earlier biaxial run found.
+            ASlongINF_Z = 0;
+
             #region Flexão Simples em Y
             if (this.radioButtonFlexSimples.Checked == true)
             {
@@ -455,7 +459,9 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     nvaraoAsinf = 0;
                 }
                 double asperc = nvaraoAsinf * Areavaraoselecionado;
-                double efic = (z[0] / asperc) * 100;
+                // A face with no steel (percentage 0 or 100) has no bars and shows 0, as in simple
+                // bending.
+                double efic = z[0] != 0 ? (z[0] / asperc) * 100 : 0;
 
                 double Areavaraoselecionado1 = System.Math.Pow(GetDouble(this.comboBox1.Text) / 1000, 2) / 4 * System.Math.PI;
                 int nvaraoAssup;
@@ -468,7 +474,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     nvaraoAssup = 0;
                 }
                 double asperc1 = nvaraoAssup * Areavaraoselecionado1;
-                double efic2 = (z[1] / asperc1) * 100;
+                double efic2 = z[1] != 0 ? (z[1] / asperc1) * 100 : 0;
 
                 // If only one outcome was ever seen, the bracket never closed. If every trial
                 // passed, even near-zero steel is enough. If every trial failed, even 10% of the
@@ -840,8 +846,8 @@ namespace Cálculo_de_secções_de_Betão_Armado
             #region Calculo da armadura transversal em Z
 
             // Width and height are swapped relative to the Y call, so the same routine designs
-            // links for the other direction. ASlongINF_Z is assigned only in the biaxial branch.
-            // In the other modes this call uses the field's current value.
+            // links for the other direction. ASlongINF_Z is the side-bar steel of the biaxial
+            // branch, and 0 in the other modes.
             double asTransSec_z = aet.ArmaduraDeEsforçoTransversoAlma(EsforçoTransversoZ, EsforçoAxial, fck, fcd_kPa, fsd_kPa, ASlongINF_Z, alt, larg, d2, f3);
 
             this.labelasw_z.Text = (asTransSec_z * 10000).ToString("0.000000");
@@ -873,12 +879,21 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
 
             // The section-capacity check takes precedence over the sign check. When it fails, the
-            // torsion labels keep their previous text.
+            // torsion labels are zeroed as for a negative torsion.
             if (at.A_Seccao_Da_Sim_ou_Nao == false)
             {
                 MessageBox.Show("The dimension of the cross section is not enough for such torsion level!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 ASlongTORÇAO = 0;
                 ASwTORÇAO = 0;
+                labelAsLongTor.Text = (0).ToString("0.00");
+                labelAsTransTor.Text = (0).ToString("0.00");
+                labelcotTETAtorcao.Text = (0).ToString("0.00");
+                labelUK.Text = (0).ToString("0.000");
+                labelAK.Text = (0).ToString("0.000");
+                labelVEDi.Text = (0).ToString("0.00");
+                labelVERIF_V_T.Text = (0).ToString("0.00");
+                labelTRAmax.Text = (0).ToString("0.00");
+                labelVRDmax.Text = (0).ToString("0.00");
             }
 
             else if(torsao < 0)
