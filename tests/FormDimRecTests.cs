@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Cálculo_de_secções_de_Betão_Armado;
 using library;
@@ -262,6 +264,39 @@ namespace Tests
                 Ui.Call(form, "textBoxLargura_TextChanged");
                 Assert.Equal(Color.LightGray.ToArgb(), ponto().ToArgb());
             }
+        }
+
+        [Fact]
+        public void LeavingASizeBoxEmptyShowsNoMessage()
+        {
+            // Every message box is closed and kept here ("caption: text").
+            List<string> mensagens = new List<string>();
+            Timer guarda = new Timer { Interval = 100 };
+            guarda.Tick += (s, e) =>
+            {
+                foreach (Form aberto in Application.OpenForms)
+                    if (aberto.GetType().Name == "MessageBoxForm")
+                    {
+                        FieldInfo texto = aberto.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        mensagens.Add(aberto.Text + ": " + (texto == null ? "" : texto.GetValue(aberto)));
+                        aberto.Close();
+                        return;
+                    }
+            };
+            guarda.Start();
+            using (FormPrincipal principal = new FormPrincipal())
+            {
+                FormDimRec form = Abrir(principal);
+                // Emptied to retype it: nothing to say yet.
+                form.textBoxLargura.Text = "";
+                Ui.Call(form, "textBoxLargura_TextChanged");
+                Assert.Empty(mensagens);
+
+                form.textBoxLargura.Text = "a";
+                Ui.Call(form, "textBoxLargura_TextChanged");
+                Assert.Equal(new[] { "Error: The section dimensions are not well defined!" }, mensagens);
+            }
+            guarda.Dispose();
         }
     }
 }

@@ -108,6 +108,11 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 double altura = 0;
                 double largura = 0;
 
+                // A box emptied to retype its value draws nothing and shows no message.
+                if (textBoxLargura.Text == "" || textBoxAltura.Text == "")
+                {
+                    return;
+                }
                 try
                 {
                     largura = GetDouble(textBoxLargura.Text);
