@@ -93,10 +93,10 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // The largest absolute My across all four angle branches sets the vertical extent of
             // the plot.
             double Iimax =  Math.Max(Math.Abs(Math.Max(Math.Max(My.Max(), My2.Max()), Math.Max(My3.Max(), My4.Max()))), 
-                            Math.Abs(Math.Min(Math.Max(My.Min(), My2.Min()), Math.Min(My3.Min(), My4.Min()))));
+                            Math.Abs(Math.Min(Math.Min(My.Min(), My2.Min()), Math.Min(My3.Min(), My4.Min()))));
 
             double Ijmax = Math.Max(Math.Abs(Math.Max(Math.Max(Mz.Max(), Mz2.Max()), Math.Max(Mz3.Max(), Mz4.Max()))),
-                           Math.Abs(Math.Min(Math.Max(Mz.Min(), Mz2.Min()), Math.Min(Mz3.Min(), Mz4.Min()))));
+                           Math.Abs(Math.Min(Math.Min(Mz.Min(), Mz2.Min()), Math.Min(Mz3.Min(), Mz4.Min()))));
 
             // Each half-axis gets a pixel budget: 250 px for My and 325 px for Mz, from the
             // largest absolute moment on that axis. Example: Iimax = 400 gives 500/400/2 = 0.625
@@ -393,6 +393,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // The design load (MyDado, MzDado) is drawn last, so its red marker stays on top of
             // the curves.
             g.DrawRectangle(new Pen(Color.Red, 4), y - 1 + (int)(MzDado * escala_Mz), (x - 1 - (int)(MyDado * escala_My)), 3, 3);
+            g.Dispose();
 
             pictureBoxGraf.Image = imagembit;
             Cursor.Current = Cursors.Default;
