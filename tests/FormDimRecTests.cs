@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Cálculo_de_secções_de_Betão_Armado;
 using library;
@@ -156,6 +158,30 @@ namespace Tests
         }
 
         [Fact]
+        public void ShearInZAfterABiaxialRunUsesNoSideBars()
+        {
+            using (FormPrincipal principal = new FormPrincipal())
+            {
+                FormDimRec form = Abrir(principal);
+                form.radioButtonFlexDesviada.Checked = true;
+                form.textBoxEsforçoAxial.Text = "100";
+                form.textBoxMomentoY.Text = "100";
+                form.textBoxMomentoZ.Text = "50";
+                form.textBoxEsforçoTransversoZ.Text = "150";
+                // 6 bars on each h face: 4 side bars, enough to raise VRd,c of the Z links.
+                Ui.Get<NumericUpDown>(form, "numericUpDownNumVaroesAltura").Value = 6;
+                CalcularMalhaGrossa(form);
+
+                // Simple bending places bars on the b faces only: the Z links get no side-bar steel.
+                form.radioButtonFlexSimples.Checked = true;
+                Ui.Call(form, "btCalcular_Click");
+                ArmadurasEsforçoTransversoRect z = new ArmadurasEsforçoTransversoRect();
+                z.ArmaduraDeEsforçoTransversoAlma(150, 0, 25, 25 / 1.5 * 1000, 400 / 1.15 * 1000, 0, 0.5, 0.3, 0.04, 1.5);
+                Assert.Equal(z.Vrdc.ToString("0.00"), Texto(form, "labelvrdc_Z"));
+            }
+        }
+
+        [Fact]
         public void TorsionDesignsLongitudinalAndLinkSteel()
         {
             using (FormPrincipal principal = new FormPrincipal())
@@ -238,6 +264,39 @@ namespace Tests
                 Ui.Call(form, "textBoxLargura_TextChanged");
                 Assert.Equal(Color.LightGray.ToArgb(), ponto().ToArgb());
             }
+        }
+
+        [Fact]
+        public void LeavingASizeBoxEmptyShowsNoMessage()
+        {
+            // Every message box is closed and kept here ("caption: text").
+            List<string> mensagens = new List<string>();
+            Timer guarda = new Timer { Interval = 100 };
+            guarda.Tick += (s, e) =>
+            {
+                foreach (Form aberto in Application.OpenForms)
+                    if (aberto.GetType().Name == "MessageBoxForm")
+                    {
+                        FieldInfo texto = aberto.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        mensagens.Add(aberto.Text + ": " + (texto == null ? "" : texto.GetValue(aberto)));
+                        aberto.Close();
+                        return;
+                    }
+            };
+            guarda.Start();
+            using (FormPrincipal principal = new FormPrincipal())
+            {
+                FormDimRec form = Abrir(principal);
+                // Emptied to retype it: nothing to say yet.
+                form.textBoxLargura.Text = "";
+                Ui.Call(form, "textBoxLargura_TextChanged");
+                Assert.Empty(mensagens);
+
+                form.textBoxLargura.Text = "a";
+                Ui.Call(form, "textBoxLargura_TextChanged");
+                Assert.Equal(new[] { "Error: The section dimensions are not well defined!" }, mensagens);
+            }
+            guarda.Dispose();
         }
     }
 }
