@@ -224,6 +224,33 @@ namespace Tests
             Assert.True(Ui.Get<Form>(form, "abaco").Visible);
         }
 
+        /// <summary>Starts a job as the user does: its button, or for the abacus the step dialog's OK.</summary>
+        void Correr(string botao)
+        {
+            if (botao == "GERAR_ABACO")
+            {
+                Intervalo_ábaco.InterAbaco = 1500;
+                form.GERAR_ABACO();
+            }
+            else
+                Raise(Ui.Get<Button>(form, botao), "OnClick");
+        }
+
+        [Theory]
+        [InlineData("btCalcular", "radioButtonSimples")]
+        [InlineData("buttonGraf", "radioButtonComposta")]
+        [InlineData("buttonGrafDesviada", "radioButtonDesviada")]
+        [InlineData("button3", "radioButtonDesviada")]
+        [InlineData("GERAR_ABACO", "radioButtonDesviada")]
+        public void EmptyBarDiameterStopsAfterItsMessage(string botao, string flexao)
+        {
+            Ui.Get<RadioButton>(form, flexao).Checked = true;
+            form.comboBoxDiamVarAlma.Text = "";
+            Correr(botao);
+            Assert.Equal(new[] { "Error: An error was found in the reinforcement definition!" }, mensagens);
+            mensagens.Clear();
+        }
+
         [Fact]
         public void HelpPictureExplainsUserDefinedClasses()
         {

@@ -11,7 +11,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
         /// <summary>
         /// Builds the axial-force/moment interaction data for combined bending about one axis and
         /// opens the matching diagram. Each input group is parsed in turn; a bad steel, concrete,
-        /// dimension or load entry shows a message and stops, while cover and reinforcement errors
+        /// dimension, load or bar entry shows a message and stops, while cover and stirrup errors
         /// only show a message and the calculation goes on with the values read so far.
         /// </summary>
         private void buttonGraf_Click_1(object sender, EventArgs e)
@@ -205,6 +205,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             catch
             {
                 MessageBox.Show("An error was found in the reinforcement definition!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
             }
             
             //esforços transversos
@@ -557,6 +558,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             catch
             {
                 MessageBox.Show("An error was found in the reinforcement definition!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
             }
             //esforços transversos
             double At = 0, E = 0, tetha = 0, ctgTetha = 0, tgTetha = 0, S0 = 0, nVarEs = 0, SalmaS0 = 0;

@@ -12,8 +12,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
         /// <summary>
         /// Handler for the channel-section check. Order matters: material classes, dimensions,
         /// cover, loads and bar layout are read first, and every later placement and resistance
-        /// step reads those values. A bad steel, concrete, dimension or load entry shows a message
-        /// and stops the handler; cover, bar layout and stirrup errors only show a message and then
+        /// step reads those values. A bad steel, concrete, dimension, load or bar layout entry shows
+        /// a message and stops the handler; cover and stirrup errors only show a message and then
         /// continue with whatever values were set before the failure.
         /// </summary>
         public void button3_Click(object sender, System.EventArgs e)
@@ -285,6 +285,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 System.Windows.Forms.MessageBox.Show("An error was found in the reinforcement definition!", "Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
             }
 
 

@@ -189,6 +189,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             catch
             {
                 MessageBox.Show("An error was found in the reinforcement definition!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
             }
 
             //**Shear reinforcement inputs:

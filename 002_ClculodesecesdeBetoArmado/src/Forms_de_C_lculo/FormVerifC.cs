@@ -251,6 +251,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 MessageBox.Show("An error was found in the reinforcement definition!",
                                   "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
             }
 
             double asw, ast, ntramos_alma, tramos;
