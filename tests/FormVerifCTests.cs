@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Cálculo_de_secções_de_Betão_Armado;
@@ -249,6 +250,42 @@ namespace Tests
             Correr(botao);
             Assert.Equal(new[] { "Error: An error was found in the reinforcement definition!" }, mensagens);
             mensagens.Clear();
+        }
+
+        [Theory]
+        [InlineData("btCalcular", "radioButtonSimples")]
+        [InlineData("buttonGraf", "radioButtonComposta")]
+        [InlineData("buttonGrafDesviada", "radioButtonDesviada")]
+        [InlineData("GERAR_ABACO", "radioButtonDesviada")]
+        public void SingleBottomBarsGiveRealResults(string botao, string flexao)
+        {
+            Ui.Get<RadioButton>(form, flexao).Checked = true;
+            form.numericUpDownNumVaroesBanzoInf.Value = 1;
+            form.numericUpDownNumVaroesBanzoInf_int.Value = 1;
+            Correr(botao);
+            double[][,] quadrantes = { FormVerifC.EsforçosParaDeterminadoNed1, FormVerifC.EsforçosParaDeterminadoNed2,
+                                       FormVerifC.EsforçosParaDeterminadoNed3, FormVerifC.EsforçosParaDeterminadoNed4 };
+            // The moments each job shows: the check's My, the N-M curve, the My and Mz of the quadrant tables.
+            IEnumerable<double> momentos =
+                botao == "btCalcular" ? new[] { Num(Label("labelCONCmy")) } :
+                botao == "buttonGraf" ? FormVerifC.listaM :
+                quadrantes.SelectMany(q => Enumerable.Range(0, q.GetLength(0)).SelectMany(i => new[] { q[i, 1], q[i, 2] }));
+            Assert.All(momentos, m => Assert.False(double.IsNaN(m) || double.IsInfinity(m)));
+            Assert.Contains(momentos, m => m > 0);
+        }
+
+        [Fact]
+        public void SingleBottomBarsAreDrawnMidWidth()
+        {
+            form.numericUpDownNumVaroesBanzoInf.Value = 1;
+            form.numericUpDownNumVaroesBanzoInf_int.Value = 1;
+            Raise(form.numericUpDownNumVaroesBanzoInf, "OnLeave");
+            Bitmap desenho = (Bitmap)Ui.Get<PictureBox>(form, "pictureBoxConfirm").Image;
+            // Down the middle of the section only the two bottom rows have bars, some 30 px apart.
+            List<int> vermelhos = Enumerable.Range(0, desenho.Height)
+                .Where(y => desenho.GetPixel(desenho.Width / 2, y).ToArgb() == Color.DarkRed.ToArgb()).ToList();
+            Assert.NotEmpty(vermelhos);
+            Assert.True(vermelhos.Last() - vermelhos.First() > 20);
         }
 
         [Fact]

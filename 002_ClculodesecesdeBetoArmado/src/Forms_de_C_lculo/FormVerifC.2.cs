@@ -183,8 +183,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 
                 // Bottom bars span the full width between covers, so the end bars sit at the
                 // corners. With nSbi = 1 the divisor is 0; in double arithmetic this gives
-                // Infinity or NaN rather than an exception, and the single bar at j = 0 still
-                // lands at the cover.
+                // Infinity or NaN rather than an exception, and the placement loop puts the
+                // single bar mid-way between the covers instead.
                 deltaXBAI = (S - coverture * 2) / (nSbi - 1);
                 // Spacing for the bars along the inner face of the flange, between the two webs;
                 // nSba = 1 gives a zero divisor as above.
@@ -273,7 +273,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             //1
             for (j = 0, contador = 0; contador < nSbi; j++,contador++)
             {
-                Zstl[contador] = Zcont[0] + coverture + (j * deltaXBAI);
+                Zstl[contador] = Zcont[0] + coverture + (nSbi == 1 ? (S - coverture * 2) / 2 : j * deltaXBAI);
                 Ystl[contador] = Ycont[0] + coverture;
                 Ast[contador] = ASbi;
             }
@@ -282,7 +282,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 // Inner flange bars run from the inner face of the left web at height E_banzo
                 // minus cover, starting from Zcont[3] - coverture.
-                Zstl[contador] = Zcont[3] - coverture + (j * deltaXBAS);
+                Zstl[contador] = Zcont[3] - coverture + (nSba == 1 ? (S - E_alma * 2 + coverture * 2) / 2 : j * deltaXBAS);
                 Ystl[contador] = Ycont[3] - coverture;
                 Ast[contador] = ASba;
             }
@@ -621,14 +621,14 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 //1
                 for (j = 0, contador = 0; contador < nSbi; j++, contador++)
                 {
-                    Zstl[contador] = Zcont[0] + coverture + (j * deltaXBAI);
+                    Zstl[contador] = Zcont[0] + coverture + (nSbi == 1 ? (S - coverture * 2) / 2 : j * deltaXBAI);
                     Ystl[contador] = Ycont[0] + coverture;
                     Ast[contador] = ASbi;
                 }
                 //2
                 for (j = 0; contador < nSbi + nSba; j++, contador++)
                 {
-                    Zstl[contador] = Zcont[3] - coverture + (j * deltaXBAS);
+                    Zstl[contador] = Zcont[3] - coverture + (nSba == 1 ? (S - E_alma * 2 + coverture * 2) / 2 : j * deltaXBAS);
                     Ystl[contador] = Ycont[3] - coverture;
                     Ast[contador] = ASba;
                 }

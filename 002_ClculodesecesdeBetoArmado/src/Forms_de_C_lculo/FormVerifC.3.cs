@@ -370,8 +370,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 while (ia < CB1_n_var)
                 {
                     // The bottom row starts one cover in from the left edge and steps by ys1B1.
-                    // The first bar is at x = d1.
-                    V_x[ia] = polyX[0] + d1 + ip * ys1B1;
+                    // The first bar is at x = d1; a single bar sits mid-way between the covers.
+                    V_x[ia] = polyX[0] + d1 + (CB1_n_var == 1 ? (B - 2 * d1) / 2 : ip * ys1B1);
                     V_y[ia] = polyY[0] + d1;
                     ip += 1;
                     V_diam[ia] = varDiamB1;
@@ -385,7 +385,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 ia = CB1_n_var;
                 while (ia < CB1_n_var + CB2_n_var_int)
                 {
-                    V_x[ia] = polyX[3] - d1 + ip * ys2B1;
+                    V_x[ia] = polyX[3] - d1 + (CB2_n_var_int == 1 ? (B - hf * 2 + 2 * d1) / 2 : ip * ys2B1);
                     V_y[ia] = polyY[3] - d1;
                     ip += 1;
                     V_diam[ia] = varDiamB2; // diâmetro do varão (m)

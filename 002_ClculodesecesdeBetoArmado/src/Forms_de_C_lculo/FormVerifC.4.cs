@@ -256,8 +256,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             while (k < N1)
             {
                 // The bottom row starts at cover and steps by e1. Its first bar uses w = 0, so it
-                // sits at the corner.
-                pontX[k] = X[0] + Rec + w * (e1);
+                // sits at the corner; a single bar sits mid-way between the covers.
+                pontX[k] = X[0] + Rec + (N1 == 1 ? (Base - 2 * Rec) / 2 : w * (e1));
                 pontY[k] = Y[0] + Rec;
                 w = w + 1;
                 dbarra[k] = d1;
@@ -269,7 +269,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             k = N1;
             while (k < (N1 + N2))
             {
-                pontX[k] = X[3] - Rec + w * (e2);
+                pontX[k] = X[3] - Rec + (N2 == 1 ? (Base - Aan * 2 + 2 * Rec) / 2 : w * (e2));
                 pontY[k] = Y[3] - Rec;
                 w = w + 1;
                 dbarra[k] = d2;
@@ -718,7 +718,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 k = 0;
                 while (k < Nbanzoinf)
                 {
-                    varX[k] = X[0] + Rec + z * (espVar_BsupInt);
+                    varX[k] = X[0] + Rec + (Nbanzoinf == 1 ? (Base - 2 * Rec) / 2 : z * (espVar_BsupInt));
                     varY[k] = Y[0] + Rec;
                     z = z + 1;
                     dbarra[k] = DiamBanzoinf;
@@ -730,7 +730,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 k = Nbanzoinf;
                 while (k < (Nbanzoinf + Nbanzoinf_interior))
                 {
-                    varX[k] = X[3] - Rec + z * (espVar_BinfInt);
+                    varX[k] = X[3] - Rec + (Nbanzoinf_interior == 1 ? (Base - Aan * 2 + 2 * Rec) / 2 : z * (espVar_BinfInt));
                     varY[k] = Y[3] - Rec;
                     z = z + 1;
                     dbarra[k] = DiambanzoInf_interior;

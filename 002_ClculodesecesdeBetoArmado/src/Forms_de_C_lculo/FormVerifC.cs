@@ -236,7 +236,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
                 // Spacing over n-1 gaps spreads n bars from cover to cover, so a single bar
                 // divides by zero; in double arithmetic this gives infinity instead of an
-                // exception.
+                // exception, and the loops below place a single bar mid-way instead.
                 esp_voes_BancoInf = (base1 - 2 * cover) / (voes_BancoInf - 1);//ESPAÇAMENTOS
                 esp_voes_BancoInf_int = (base1 - (bw * 2) + 2 * cover) / (voes_BancoInf_int - 1);//ESPAÇAMENTOS
                 // The web spacing is divided by n rather than n+1, so the loops, which start at j
@@ -321,7 +321,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // groups placed so far.
             for (; i < voes_BancoInf; i++)
             {
-                VmmY[i] = (Ymm[0] + cover) + (j * esp_voes_BancoInf);
+                VmmY[i] = (Ymm[0] + cover) + (voes_BancoInf == 1 ? (base1 - 2 * cover) / 2 : j * esp_voes_BancoInf);
                 VmmZ[i] = Zmm[0] + cover;
                 j++;
                 Diam_Armadura[i] = As_BancoInf;
@@ -335,7 +335,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 // Inner bottom bars start at the inner face of the left web and sit one cover
                 // below the flange's upper face.
-                VmmY[i] = (Ymm[3] - cover) + (j * esp_voes_BancoInf_int);
+                VmmY[i] = (Ymm[3] - cover) + (voes_BancoInf_int == 1 ? (base1 - (bw * 2) + 2 * cover) / 2 : j * esp_voes_BancoInf_int);
                 VmmZ[i] = Zmm[3] - cover;
                 j++;
                 Diam_Armadura[i] = As_BancoInf_int;
