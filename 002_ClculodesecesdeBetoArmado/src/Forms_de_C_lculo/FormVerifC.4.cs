@@ -553,7 +553,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // The bar is forced to 100 to absorb the remainder lost by the integer share per
                 // curve.
                 form1.progressBar1.Value = 100;
-                form1.Hide();
+                form1.Close();
 
                 // NumIncrementosAngulos is passed twice, once in the angle count position and once
                 // as the last argument.

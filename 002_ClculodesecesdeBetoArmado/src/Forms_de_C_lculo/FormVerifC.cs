@@ -279,6 +279,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 MessageBox.Show("An error was found in the reinforcement definition!",
                                   "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
             }
 
             // Eight vertices trace the U outline, starting at the bottom-left, going up the left
