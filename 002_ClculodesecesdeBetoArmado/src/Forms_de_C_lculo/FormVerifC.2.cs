@@ -11,7 +11,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
         /// <summary>
         /// Builds the axial-force/moment interaction data for combined bending about one axis and
         /// opens the matching diagram. Each input group is parsed in turn; a bad steel, concrete,
-        /// dimension or load entry shows a message and stops, while cover and reinforcement errors
+        /// dimension, load or bar entry shows a message and stops, while cover and stirrup errors
         /// only show a message and the calculation goes on with the values read so far.
         /// </summary>
         private void buttonGraf_Click_1(object sender, EventArgs e)
@@ -183,8 +183,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 
                 // Bottom bars span the full width between covers, so the end bars sit at the
                 // corners. With nSbi = 1 the divisor is 0; in double arithmetic this gives
-                // Infinity or NaN rather than an exception, and the single bar at j = 0 still
-                // lands at the cover.
+                // Infinity or NaN rather than an exception, and the placement loop puts the
+                // single bar mid-way between the covers instead.
                 deltaXBAI = (S - coverture * 2) / (nSbi - 1);
                 // Spacing for the bars along the inner face of the flange, between the two webs;
                 // nSba = 1 gives a zero divisor as above.
@@ -205,6 +205,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             catch
             {
                 MessageBox.Show("An error was found in the reinforcement definition!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
             }
             
             //esforços transversos
@@ -272,7 +273,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             //1
             for (j = 0, contador = 0; contador < nSbi; j++,contador++)
             {
-                Zstl[contador] = Zcont[0] + coverture + (j * deltaXBAI);
+                Zstl[contador] = Zcont[0] + coverture + (nSbi == 1 ? (S - coverture * 2) / 2 : j * deltaXBAI);
                 Ystl[contador] = Ycont[0] + coverture;
                 Ast[contador] = ASbi;
             }
@@ -281,7 +282,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 // Inner flange bars run from the inner face of the left web at height E_banzo
                 // minus cover, starting from Zcont[3] - coverture.
-                Zstl[contador] = Zcont[3] - coverture + (j * deltaXBAS);
+                Zstl[contador] = Zcont[3] - coverture + (nSba == 1 ? (S - E_alma * 2 + coverture * 2) / 2 : j * deltaXBAS);
                 Ystl[contador] = Ycont[3] - coverture;
                 Ast[contador] = ASba;
             }
@@ -557,6 +558,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             catch
             {
                 MessageBox.Show("An error was found in the reinforcement definition!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
             }
             //esforços transversos
             double At = 0, E = 0, tetha = 0, ctgTetha = 0, tgTetha = 0, S0 = 0, nVarEs = 0, SalmaS0 = 0;
@@ -619,14 +621,14 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 //1
                 for (j = 0, contador = 0; contador < nSbi; j++, contador++)
                 {
-                    Zstl[contador] = Zcont[0] + coverture + (j * deltaXBAI);
+                    Zstl[contador] = Zcont[0] + coverture + (nSbi == 1 ? (S - coverture * 2) / 2 : j * deltaXBAI);
                     Ystl[contador] = Ycont[0] + coverture;
                     Ast[contador] = ASbi;
                 }
                 //2
                 for (j = 0; contador < nSbi + nSba; j++, contador++)
                 {
-                    Zstl[contador] = Zcont[3] - coverture + (j * deltaXBAS);
+                    Zstl[contador] = Zcont[3] - coverture + (nSba == 1 ? (S - E_alma * 2 + coverture * 2) / 2 : j * deltaXBAS);
                     Ystl[contador] = Ycont[3] - coverture;
                     Ast[contador] = ASba;
                 }
