@@ -170,6 +170,31 @@ namespace Tests
         }
 
         [Fact]
+        public void OneBarInARowSitsAtTheMiddleOfTheRow()
+        {
+            // One bottom bar of 20 mm: the check gives a third of the three bars' moment.
+            form.numericUpDownNumVaroesInf.Value = 1;
+            Calcular();
+            double x = As_fyd / 3 / (0.81 * 0.8 * fcd);
+            Assert.InRange(Num("labelCONCmy"), 0.98 * As_fyd / 3 * (d - 0.416 * x), 1.02 * As_fyd / 3 * (d - 0.416 * x));
+
+            // The drawing puts the bar under the middle of the section.
+            Raise(form.textBoxHw, "OnLeave");
+            Bitmap desenho = (Bitmap)Ui.Get<PictureBox>(form, "pictureBoxConfirm").Image;
+            Assert.InRange(RectTests.Meio(desenho, c => c.R > 100 && c.G < 40 && c.B < 40) - RectTests.Meio(desenho, c => c.ToArgb() == Color.LightGray.ToArgb()), -2, 2);
+
+            // The abacus solves its levels with that bar.
+            form.radioButtonDesviada.Checked = true;
+            Raise(Ui.Get<Button>(form, "button1"), "OnClick");
+            Intervalo_ábaco dialogo = Ui.Get<Intervalo_ábaco>(form, "interv");
+            dialogo.textBox1.Text = "2000";
+            Ui.Call(dialogo, "buttonOK_Click");
+            foreach (double[,] quadrante in new[] { FormVerifT.EsforçosParaDeterminadoNed1, FormVerifT.EsforçosParaDeterminadoNed2,
+                                                    FormVerifT.EsforçosParaDeterminadoNed3, FormVerifT.EsforçosParaDeterminadoNed4 })
+                Assert.True(Math.Abs(quadrante[0, 1]) + Math.Abs(quadrante[0, 2]) > 1);
+        }
+
+        [Fact]
         public void BendingChoiceEnablesItsLoadsAndCharts()
         {
             Button graf = Ui.Get<Button>(form, "buttonGraf"), desviada = Ui.Get<Button>(form, "buttonGrafDesviada"), abaco = Ui.Get<Button>(form, "button1");

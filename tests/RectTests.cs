@@ -57,6 +57,20 @@ namespace Tests
 
         static bool Vermelho(Color c) { return c.R > 200 && c.G < 60 && c.B < 60; }
 
+        /// <summary>The middle of the columns that hold a pixel of the colour.</summary>
+        internal static double Meio(Bitmap b, Func<Color, bool> cor)
+        {
+            int min = b.Width, max = -1;
+            for (int i = 0; i < b.Width; i++)
+                for (int j = 0; j < b.Height; j++)
+                    if (cor(b.GetPixel(i, j)))
+                    {
+                        min = Math.Min(min, i);
+                        max = Math.Max(max, i);
+                    }
+            return (min + max) / 2.0;
+        }
+
         /// <summary>The chart's picture (the chart forms declare it in their base form).</summary>
         internal static Image Imagem(Form grafico)
         {
@@ -85,6 +99,39 @@ namespace Tests
             }
             Assert.NotNull(Ui.Get<PictureBox>(form, "pictureBox2").Image);
             Assert.NotNull(Ui.Get<PictureBox>(form, "pictureBox3").Image);
+        }
+
+        [Fact]
+        public void OneTopBarSitsAtTheMiddleOfTheWidth()
+        {
+            Ui.Get<NumericUpDown>(form, "nnumericUpDownNumVaroesSup").Value = 1;
+            Cargas("Simples", "0", "20", "0");
+            Ui.Call(form, "btCalcular_Click");
+            Assert.True(Valor(form, "labelCONCmy") > 20);
+            Assert.InRange(Valor(form, "labelEficiencia"), 0.1, 100);
+
+            // The drawing, symmetric about the middle of the section.
+            Ui.Call(form, "textBoxLargura_TextChanged");
+            Bitmap desenho = (Bitmap)Ui.Get<PictureBox>(form, "pictureBoxConfirm").Image;
+            Assert.InRange(Meio(desenho, c => c.R > 100 && c.G < 40 && c.B < 40) - Meio(desenho, c => c.ToArgb() == Color.LightGray.ToArgb()), -2, 2);
+
+            // The N-M chart, the My-Mz chart and the abacus solve the section with that bar.
+            Cargas("Composta", "300", "40", "0");
+            Ui.Call(form, "buttonGraf_Click");
+            Assert.DoesNotContain(FormVerifRect.listaM, double.IsNaN);
+            Cargas("Desviada", "200", "30", "15");
+            foreach (string grafico in new[] { "buttonGrafDesviada_Click_1", "button1_Click_1" })
+            {
+                Ui.Call(form, grafico);
+                if (grafico == "button1_Click_1")
+                    Ui.Call(Ui.Get<Intervalo_ábaco>(form, "interv"), "buttonOK_Click");
+                foreach (double[,] quadrante in new[] { FormVerifRect.EsforçosParaDeterminadoNed1, FormVerifRect.EsforçosParaDeterminadoNed2,
+                                                        FormVerifRect.EsforçosParaDeterminadoNed3, FormVerifRect.EsforçosParaDeterminadoNed4 })
+                    Assert.True(Math.Abs(quadrante[0, 1]) + Math.Abs(quadrante[0, 2]) > 1);
+            }
+            Ui.Get<Form>(form, "grafCompostaRect").Hide();
+            Ui.Get<Form>(form, "grafDesviada").Hide();
+            Ui.Get<Form>(form, "abaco").Hide();
         }
 
         [Fact]

@@ -355,14 +355,14 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (cs = 0; cs < nVaroesTsup; cs++)
             {
                 yi[cs] = ya[1] - cob;//-cob
-                xi[cs] = (cob + cs * espVaroesTsup);
+                xi[cs] = nVaroesTsup > 1 ? (cob + cs * espVaroesTsup) : b / 2;
                 Asi[cs] = areaSup;
             }
             // Ciclo para a definição dos varões inferiores
             for (cs = nVaroesTsup; cs < nVaroesTsup + nVaroesTinf; cs++)
             {
                 yi[cs] = ya[0] + cob;
-                xi[cs] = cob + (cs - nVaroesTsup) * espVaroesTinf;
+                xi[cs] = nVaroesTinf > 1 ? cob + (cs - nVaroesTsup) * espVaroesTinf : b / 2;
                 Asi[cs] = areaT;
             }
             // Ciclo para a definição dos varões intermédios
@@ -824,14 +824,14 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (cs = 0; cs < nVaroesTsup; cs++)
             {
                 yi[cs] = ya[1] - cob;//-cob
-                xi[cs] = (cob + cs * espVaroesTsup);
+                xi[cs] = nVaroesTsup > 1 ? (cob + cs * espVaroesTsup) : b / 2;
                 Asi[cs] = areaSup;
             }
             // Ciclo para a definição dos varões inferiores
             for (cs = nVaroesTsup; cs < nVaroesTsup + nVaroesTinf; cs++)
             {
                 yi[cs] = ya[0] + cob;
-                xi[cs] = cob + (cs - nVaroesTsup) * espVaroesTinf;
+                xi[cs] = nVaroesTinf > 1 ? cob + (cs - nVaroesTsup) * espVaroesTinf : b / 2;
                 Asi[cs] = areaT;
             }
             // Ciclo para a definição dos varões intermédios
@@ -1088,14 +1088,14 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (cs = 0; cs < nVaroesTsup; cs++)
             {
                 yi[cs] = ya[1] - cob;//-cob
-                xi[cs] = (cob + cs * espVaroesTsup);
+                xi[cs] = nVaroesTsup > 1 ? (cob + cs * espVaroesTsup) : b / 2;
                 Asi[cs] = areaSup;
             }
             // Ciclo para a definição dos varões inferiores
             for (cs = nVaroesTsup; cs < nVaroesTsup + nVaroesTinf; cs++)
             {
                 yi[cs] = ya[0] + cob;
-                xi[cs] = cob + (cs - nVaroesTsup) * espVaroesTinf;
+                xi[cs] = nVaroesTinf > 1 ? cob + (cs - nVaroesTsup) * espVaroesTinf : b / 2;
                 Asi[cs] = areaT;
             }
             // Ciclo para a definição dos varões intermédios
@@ -1397,14 +1397,14 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     for (cs = 0; cs < nVaroesTsup; cs++)
                     {
                         yi[cs] = ya[1] - cob;//-cob
-                        xi[cs] = (cob + cs * espVaroesTsup);
+                        xi[cs] = nVaroesTsup > 1 ? (cob + cs * espVaroesTsup) : b / 2;
                         Asi[cs] = areaSup;
                     }
                     // Ciclo para a definição dos varões inferiores
                     for (cs = nVaroesTsup; cs < nVaroesTsup + nVaroesTinf; cs++)
                     {
                         yi[cs] = ya[0] + cob;
-                        xi[cs] = cob + (cs - nVaroesTsup) * espVaroesTinf;
+                        xi[cs] = nVaroesTinf > 1 ? cob + (cs - nVaroesTsup) * espVaroesTinf : b / 2;
                         Asi[cs] = areaT;
                     }
                     // Ciclo para a definição dos varões intermédios
@@ -1663,14 +1663,14 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 for (cs = 0; cs < nVaroesTsup; cs++)
                 {
                     yi[cs] = ya[1] - cob;//-cob
-                    xi[cs] = (cob + cs * espVaroesTsup);
+                    xi[cs] = nVaroesTsup > 1 ? (cob + cs * espVaroesTsup) : b / 2;
                     Asi[cs] = areaSup;
                 }
                 // Ciclo para a definição dos varões inferiores
                 for (cs = nVaroesTsup; cs < nVaroesTsup + nVaroesTinf; cs++)
                 {
                     yi[cs] = ya[0] + cob;
-                    xi[cs] = cob + (cs - nVaroesTsup) * espVaroesTinf;
+                    xi[cs] = nVaroesTinf > 1 ? cob + (cs - nVaroesTsup) * espVaroesTinf : b / 2;
                     Asi[cs] = areaT;
                 }
                 // Ciclo para a definição dos varões intermédios
@@ -1933,14 +1933,14 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (cs = 0; cs < nVaroesTsup; cs++)
             {
                 yi[cs] = ya[1] - cob;//-cob
-                xi[cs] = (cob + cs * espVaroesTsup);
+                xi[cs] = nVaroesTsup > 1 ? (cob + cs * espVaroesTsup) : b / 2;
                 Asi[cs] = areaSup;
             }
             // Ciclo para a definição dos varões inferiores
             for (cs = nVaroesTsup; cs < nVaroesTsup + nVaroesTinf; cs++)
             {
                 yi[cs] = ya[0] + cob;
-                xi[cs] = cob + (cs - nVaroesTsup) * espVaroesTinf;
+                xi[cs] = nVaroesTinf > 1 ? cob + (cs - nVaroesTsup) * espVaroesTinf : b / 2;
                 Asi[cs] = areaT;
             }
             // Ciclo para a definição dos varões intermédios

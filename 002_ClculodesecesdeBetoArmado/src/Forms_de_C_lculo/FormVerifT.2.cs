@@ -265,8 +265,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             try
             {
                 // Spacing runs between the outer bars inside the cover over the full flange width.
-                // With bf 1.0 and cover 0.03, 5 bars give 0.235. A single bar only uses position
-                // 0, at x = cobRep.
+                // With bf 1.0 and cover 0.03, 5 bars give 0.235. A single bar has no spacing and is
+                // placed at the middle of its layer in the loops below.
                 espBSUP = (bf - 2 * cobRep) / (numvarBSup - 1);
                 // Side bars split the inner height into count+1 gaps, so they sit strictly between
                 // the top and bottom layers, never on them.
@@ -353,7 +353,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // left edge.
                 while (int_contador < numvarBSup)
                 {
-                    _pontosYNWx[numbarras] = cobRep + int_contador * espBSUP;
+                    _pontosYNWx[numbarras] = numvarBSup > 1 ? cobRep + int_contador * espBSUP : bf / 2;
                     _pontosYNWy[numbarras] = _PontosY[3] - cobRep;
                     _areasbarrasNW[numbarras] = AsvarBSup;
                     int_contador++;
@@ -366,7 +366,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 {
                     // Bottom web bars start one cover inside the web's left face, not the flange
                     // edge.
-                    _pontosYNWx[numbarras] = _PontosX[0] + cobRep + int_contador * espInf;
+                    _pontosYNWx[numbarras] = numvarInf > 1 ? _PontosX[0] + cobRep + int_contador * espInf : _PontosX[0] + bw / 2;
                     _pontosYNWy[numbarras] = _PontosY[0] + cobRep;
                     _areasbarrasNW[numbarras] = AsvarInf;
                     int_contador++;
@@ -403,7 +403,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // flange width.
                 while (int_contador < numvarBInf)
                 {
-                    _pontosYNWx[numbarras] = cobRep + int_contador * espBxInf;
+                    _pontosYNWx[numbarras] = numvarBInf > 1 ? cobRep + int_contador * espBxInf : bf / 2;
                     _pontosYNWy[numbarras] = _PontosY[1] + cobRep;
                     _areasbarrasNW[numbarras] = AsvarBinf;
                     int_contador++;

@@ -158,8 +158,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 NVars = AuxLadoDir * VarsAlma + AuxLadoSup * VarsDireita + VarsLadoDir + VarsLadoSup + VarsLadoCentral;
 
                 // Row spacing spreads bars across the width between the covers. A row with one bar
-                // divides by 0, giving infinity in double arithmetic, with no exception. Its first
-                // bar still sits at Cnom because j starts at 0, but 0 times infinity gives NaN.
+                // divides by 0, giving infinity in double arithmetic, with no exception, so the
+                // loops below place that single bar at the middle of its row instead.
                 EspVarsSup = (Bf - 2 * Cnom) / (VarsLadoSup - 1);
                 // Side bars use count + 1 intervals so that, with j starting at 1, none sit on the
                 // corners already held by the row bars.
@@ -232,7 +232,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     // index is the sum of the earlier block sizes.
                     for (i = 0; i < VarsLadoSup; i++)
                     {
-                        ylocal[i] = Cnom + j * EspVarsSup;
+                        ylocal[i] = VarsLadoSup > 1 ? Cnom + j * EspVarsSup : Bf / 2;
                         zlocal[i] = zTipo[3] - Cnom;
                         Dlocal[i] = AuxSupS;
                         j++;
@@ -242,7 +242,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     j = 0;
                     for (i = VarsLadoSup; i < VarsLadoSup + VarsLadoCentral; i++)
                     {
-                        ylocal[i] = yTipo[0] + Cnom + j * EspVarsInf;
+                        ylocal[i] = VarsLadoCentral > 1 ? yTipo[0] + Cnom + j * EspVarsInf : yTipo[0] + Bw / 2;
                         zlocal[i] = zTipo[0] + Cnom;
                         Dlocal[i] = AuxInfS;
                         j++;
@@ -274,7 +274,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     {
                         // Underside-of-flange bars span the full flange width from y = Cnom, so
                         // some fall over the web, inside the section, at height Hw + Cnom.
-                        ylocal[i] = Cnom + j * EspVarsBanzoInf;
+                        ylocal[i] = VarsLadoDir > 1 ? Cnom + j * EspVarsBanzoInf : Bf / 2;
                         zlocal[i] = zTipo[1] + Cnom;
                         Dlocal[i] = AuxDirS;
                         j++;
@@ -631,7 +631,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             j = 0;
             for (i = 0; i < VarsLadoSup; i++)
             {
-                ylocal[i] = Cnom + j * EspVarsSup;
+                ylocal[i] = VarsLadoSup > 1 ? Cnom + j * EspVarsSup : Bf / 2;
                 zlocal[i] = zTipo[3] - Cnom;
                 Dlocal[i] = AuxSupS;
                 j++;
@@ -641,7 +641,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             j = 0;
             for (i = VarsLadoSup; i < VarsLadoSup + VarsLadoCentral; i++)
             {
-                ylocal[i] = yTipo[0] + Cnom + j * EspVarsInf;
+                ylocal[i] = VarsLadoCentral > 1 ? yTipo[0] + Cnom + j * EspVarsInf : yTipo[0] + Bw / 2;
                 zlocal[i] = zTipo[0] + Cnom;
                 Dlocal[i] = AuxInfS;
                 j++;
@@ -671,7 +671,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             j = 0;
             for (i = VarsLadoSup + VarsLadoCentral + VarsAlma * 2; i < VarsLadoSup + VarsLadoCentral + VarsAlma * 2 + VarsLadoDir; i++)
             {
-                ylocal[i] = Cnom + j * EspVarsBanzoInf;
+                ylocal[i] = VarsLadoDir > 1 ? Cnom + j * EspVarsBanzoInf : Bf / 2;
                 zlocal[i] = zTipo[1] + Cnom;
                 Dlocal[i] = AuxDirS;
                 j++;

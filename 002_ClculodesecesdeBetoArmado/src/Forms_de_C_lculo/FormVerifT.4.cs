@@ -188,7 +188,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 //--varões banzo superior - canto superior esquerdo para o canto superior direito
                 for (i = 0; i < numVaroesBSup; i++)
                 {
-                    vertXcoordenadasVar[j] = (cob + i * DistVaroesBanzoSup);
+                    vertXcoordenadasVar[j] = numVaroesBSup > 1 ? (cob + i * DistVaroesBanzoSup) : bf / 2;
                     // Index 3 holds the top edge at hw + hf, so this layer sits one cover below
                     // the top face.
                     vertYcoordenadadVar[j] = (eixoYcoordenadas[3] - cob);
@@ -198,7 +198,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 //varões inferiores da alma - esquerda para direita
                 for (i = (numVaroesBSup); (i) < numVaroesBSup + numVaroesInf; i++)
                 {
-                    vertXcoordenadasVar[j] = (eixoXcoordenadas[0] + cob + ((i - (numVaroesBSup)) * DistVaroesInf));
+                    vertXcoordenadasVar[j] = numVaroesInf > 1 ? (eixoXcoordenadas[0] + cob + ((i - (numVaroesBSup)) * DistVaroesInf)) : eixoXcoordenadas[0] + bw / 2;
                     vertYcoordenadadVar[j] = (eixoYcoordenadas[0] + cob);
                     areaVaraoLongitudinalCoord[j] = areaVaraoLongInf;
                     j++;
@@ -229,7 +229,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 //varões do banzo inferior - esquerda para direita
                 for (i = (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2)); (i) < (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf); i++)
                 {
-                    vertXcoordenadasVar[j] = (cob + ((i - (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2))) * DistVaroesBanzoInf));
+                    vertXcoordenadasVar[j] = numVaroesBInf > 1 ? (cob + ((i - (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2))) * DistVaroesBanzoInf)) : bf / 2;
                     // Index 1 is hw, the underside of the flange, so this layer sits one cover
                     // above it.
                     vertYcoordenadadVar[j] = (eixoYcoordenadas[1] + cob);
