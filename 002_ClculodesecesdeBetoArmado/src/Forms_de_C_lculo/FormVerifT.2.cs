@@ -108,9 +108,9 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // the plain value feeds the bending solver.
                 fydMPa = Betao.Fyd * 1000; // passa para kN/m2
                 fyd = Betao.Fyd;
-                // Es goes from MPa to kN/m2, so 200000 MPa becomes 2e11. It must stay in the same
-                // unit system as the stresses the bending solver receives.
-                Es = Betao.Es * 1000000; //passa de MPa para kN/m2
+                // Es goes from GPa to kN/m2, so 200 GPa becomes 2e8. The bending solver divides
+                // Es times the strain by 1000, which gives the steel stress in MPa, like fyd.
+                Es = Betao.Es * 1000000; //passa de GPa para kN/m2
             }
             catch
             {
