@@ -56,6 +56,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 MessageBox.Show("The steel class is not well defined !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.comboBoxAço.Text = "";
+                return;
             }
 
             double AlfaCC = FormParametros.AlfaCC;
@@ -87,8 +88,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 MessageBox.Show("The concrete class is not well defined !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.comboBoxBetão.Text = "";
-                // Bad concrete is the only input error that stops the method. Errors in
-                // dimensions, loads or bars only show a message and continue with zeros.
+                // Bad steel, concrete or dimensions stop the method. Errors in loads or bars
+                // only show a message and continue with zeros.
                 return;
             }
             double Hf = 0, Hw = 0, Bf = 0, Bw = 0;
@@ -103,6 +104,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             catch
             {
                 MessageBox.Show("The section dimensions are not well defined !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
             }
             decimal VarsCob = this.numericUpDown1.Value;
             // Cover is entered in centimetres and converted to metres. Example: 3 gives 0.03.
@@ -479,6 +481,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 MessageBox.Show("The steel class is not well defined !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.comboBoxAço.Text = "";
+                return;
             }
 
             double AlfaCC = FormParametros.AlfaCC;
@@ -522,6 +525,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             catch
             {
                 MessageBox.Show("The section dimensions are not well defined !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
             }
             decimal VarsCob = this.numericUpDown1.Value;
             double Cnom = 0; Cnom = Convert.ToDouble(VarsCob) / 100;
