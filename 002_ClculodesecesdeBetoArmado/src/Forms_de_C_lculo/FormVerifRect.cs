@@ -1996,7 +1996,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             int numPontosEixoX = (int)(variacaoNrd / nPontosRestantes + 1);// +1 Pq sao pontos ao longo do eixo XX (Comeca no zero do eixo XX)
             // seguirComAbaco is set false here and true otherwise. The earlier returns leave it
             // unchanged.
-            if (numPontosEixoX > 99) // Está estabelecido no maximo para a representação grafica 100 curvas (por causa da cores definidas)
+            if (numPontosEixoX > 100) // Está estabelecido no maximo para a representação grafica 100 curvas (por causa da cores definidas)
             {
                 seguirComAbaco = false;
                 MessageBox.Show("The maximum nº of curves is 100. It is not possible to represent the "+numPontosEixoX+ "pretended curves!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation); return;

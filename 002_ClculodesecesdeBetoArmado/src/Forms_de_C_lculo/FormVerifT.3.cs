@@ -776,7 +776,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
             // The storage below holds at most maximoCasas = 100 curves of 5 columns each, so
             // larger counts are refused before anything is allocated.
-            if (NumCurvAbacoT>99)
+            if (NumCurvAbacoT>100)
             {
                 seguirComAbaco = false;
                 MessageBox.Show("The maximum nº of curves is 100. It is not possible to represent the " +

@@ -42,8 +42,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
         }
 
         /// <summary>
-        /// The dialog closes once the abacus is drawn; when GERAR_ABACO refuses the step (more than
-        /// 99 curves, seguirComAbaco false) it stays open for another value.
+        /// The dialog closes once the abacus is drawn; when GERAR_ABACO refuses the step (too many
+        /// curves, seguirComAbaco false) it stays open for another value.
         /// </summary>
         private void buttonOK_Click(object sender, EventArgs e)
         {
