@@ -2136,7 +2136,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 fpro.BringToFront();
             }
             fpro.progressBar1.Value = 100;
-            fpro.Hide();
+            fpro.Close();
             // Aceder ao ábaco !!!
             abaco.traçar(abaco.pictureBoxGraf,numPontosEixoX, NumIncrementosAngulos, nPontosRestantes, NEd_totais, EsforçosParaDeterminadoNed1_Total, EsforçosParaDeterminadoNed2_Total, EsforçosParaDeterminadoNed3_Total, EsforçosParaDeterminadoNed4_Total, Nrd_Neg, Nrd_Pos, MyEd, MzEd, NEd, intervaloGeracaoAngulos, NumIncrementosAngulos);
             abaco.Show();

@@ -936,7 +936,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 }
 
                 progresso.progressBar1.Value = 100;
-                progresso.Hide();
+                progresso.Close();
 
                 //Plot Final do Àbaco
 
