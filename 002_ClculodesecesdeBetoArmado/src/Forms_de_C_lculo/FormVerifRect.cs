@@ -1190,10 +1190,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 MessageBox.Show("The design value of the axial load (Ned=" + NEd.ToString("0.0") + "kN) is not within the range limited by the value of the ultimate axial strengths (simple tensile: Nrd-=" + Nrd_Neg.ToString("0.0") + "kN and simple compression: Nrd+=" + Nrd_Pos.ToString("0.0") + "kN).",
                               "XD-CoSec – Axial load out of the range", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                // The tensile limit Nrd_Neg is written to textBoxNrdPos and the compressive one to
-                // textBoxNrdNeg. This is the same crossing as in the biaxial branch of btCalcular.
-                textBoxNrdPos.Text = Nrd_Neg.ToString("0.0");
-                textBoxNrdNeg.Text = Nrd_Pos.ToString("0.0");
+                textBoxNrdNeg.Text = Nrd_Neg.ToString("0.0");
+                textBoxNrdPos.Text = Nrd_Pos.ToString("0.0");
             }
         }
         // Botão que chama o formulário de curvas paramétricas dos valores do Nrd !!!
