@@ -183,15 +183,20 @@ namespace Tests
             Bitmap desenho = (Bitmap)Ui.Get<PictureBox>(form, "pictureBoxConfirm").Image;
             Assert.InRange(RectTests.Meio(desenho, c => c.R > 100 && c.G < 40 && c.B < 40) - RectTests.Meio(desenho, c => c.ToArgb() == Color.LightGray.ToArgb()), -2, 2);
 
-            // The abacus solves its levels with that bar.
+            // The N-M chart, the My-Mz chart and the abacus solve the section with that bar.
+            form.radioButtonComposta.Checked = true;
+            Raise(Ui.Get<Button>(form, "buttonGraf"), "OnClick");
+            Assert.Contains(FormVerifT.listaM, m => m > 50);
             form.radioButtonDesviada.Checked = true;
-            Raise(Ui.Get<Button>(form, "button1"), "OnClick");
-            Intervalo_ábaco dialogo = Ui.Get<Intervalo_ábaco>(form, "interv");
-            dialogo.textBox1.Text = "2000";
-            Ui.Call(dialogo, "buttonOK_Click");
-            foreach (double[,] quadrante in new[] { FormVerifT.EsforçosParaDeterminadoNed1, FormVerifT.EsforçosParaDeterminadoNed2,
-                                                    FormVerifT.EsforçosParaDeterminadoNed3, FormVerifT.EsforçosParaDeterminadoNed4 })
-                Assert.True(Math.Abs(quadrante[0, 1]) + Math.Abs(quadrante[0, 2]) > 1);
+            foreach (string grafico in new[] { "buttonGrafDesviada", "button1" })
+            {
+                Raise(Ui.Get<Button>(form, grafico), "OnClick");
+                if (grafico == "button1")
+                    Ui.Call(Ui.Get<Intervalo_ábaco>(form, "interv"), "buttonOK_Click");
+                foreach (double[,] quadrante in new[] { FormVerifT.EsforçosParaDeterminadoNed1, FormVerifT.EsforçosParaDeterminadoNed2,
+                                                        FormVerifT.EsforçosParaDeterminadoNed3, FormVerifT.EsforçosParaDeterminadoNed4 })
+                    Assert.True(Math.Abs(quadrante[0, 1]) + Math.Abs(quadrante[0, 2]) > 1);
+            }
         }
 
         [Fact]

@@ -329,7 +329,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (contaarma = 0; contaarma < numVBS; contaarma++)
             {
 
-                varaoy[contaarma] = r + contaiteracoes * EspHorVBS;
+                varaoy[contaarma] = numVBS > 1 ? r + contaiteracoes * EspHorVBS : bf / 2;
                 varaoz[contaarma] = y4[3] - r;
                 areavarao[contaarma] = DiamBSup;
 
@@ -340,7 +340,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (contaarma = numVBS; contaarma < numVBS + numVInf; contaarma++)
             {
 
-                varaoy[contaarma] = x4[0] + r + contaiteracoes * EspHorVInf;
+                varaoy[contaarma] = numVInf > 1 ? x4[0] + r + contaiteracoes * EspHorVInf : x4[0] + bw / 2;
                 varaoz[contaarma] = y4[0] + r;
                 areavarao[contaarma] = DiamInf;
 
@@ -372,7 +372,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             //armadura alma inferior
             for (contaarma = numVBS + numVInf + numVaroesBanzo * 2; contaarma < numVBS + numVInf + numVaroesBanzo * 2 + numVBI; contaarma++)
             {
-                varaoy[contaarma] = r + contaiteracoes * EspHorVBI;
+                varaoy[contaarma] = numVBI > 1 ? r + contaiteracoes * EspHorVBI : bf / 2;
                 varaoz[contaarma] = y4[1] + r;
                 areavarao[contaarma] = DiamBInf;
 
@@ -794,7 +794,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (contaarma = 0; contaarma < numVBS; contaarma++)
             {
 
-                varaoy[contaarma] = r + contaiteracoes * EspHorVBS;
+                varaoy[contaarma] = numVBS > 1 ? r + contaiteracoes * EspHorVBS : bf / 2;
                 varaoz[contaarma] = y4[3] - r;
                 areavarao[contaarma] = DiamBSup;
 
@@ -805,7 +805,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (contaarma = numVBS; contaarma < numVBS + numVInf; contaarma++)
             {
 
-                varaoy[contaarma] = x4[0] + r + contaiteracoes * EspHorVInf;
+                varaoy[contaarma] = numVInf > 1 ? x4[0] + r + contaiteracoes * EspHorVInf : x4[0] + bw / 2;
                 varaoz[contaarma] = y4[0] + r;
                 areavarao[contaarma] = DiamInf;
 
@@ -837,7 +837,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             //armadura alma inferior
             for (contaarma = numVBS + numVInf + numVaroesBanzo * 2; contaarma < numVBS + numVInf + numVaroesBanzo * 2 + numVBI; contaarma++)
             {
-                varaoy[contaarma] = r + contaiteracoes * EspHorVBI;
+                varaoy[contaarma] = numVBI > 1 ? r + contaiteracoes * EspHorVBI : bf / 2;
                 varaoz[contaarma] = y4[1] + r;
                 areavarao[contaarma] = DiamBInf;
 
