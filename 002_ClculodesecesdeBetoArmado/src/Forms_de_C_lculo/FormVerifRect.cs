@@ -355,14 +355,14 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (cs = 0; cs < nVaroesTsup; cs++)
             {
                 yi[cs] = ya[1] - cob;//-cob
-                xi[cs] = (cob + cs * espVaroesTsup);
+                xi[cs] = nVaroesTsup > 1 ? (cob + cs * espVaroesTsup) : b / 2;
                 Asi[cs] = areaSup;
             }
             // Ciclo para a definição dos varões inferiores
             for (cs = nVaroesTsup; cs < nVaroesTsup + nVaroesTinf; cs++)
             {
                 yi[cs] = ya[0] + cob;
-                xi[cs] = cob + (cs - nVaroesTsup) * espVaroesTinf;
+                xi[cs] = nVaroesTinf > 1 ? cob + (cs - nVaroesTsup) * espVaroesTinf : b / 2;
                 Asi[cs] = areaT;
             }
             // Ciclo para a definição dos varões intermédios
@@ -824,14 +824,14 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (cs = 0; cs < nVaroesTsup; cs++)
             {
                 yi[cs] = ya[1] - cob;//-cob
-                xi[cs] = (cob + cs * espVaroesTsup);
+                xi[cs] = nVaroesTsup > 1 ? (cob + cs * espVaroesTsup) : b / 2;
                 Asi[cs] = areaSup;
             }
             // Ciclo para a definição dos varões inferiores
             for (cs = nVaroesTsup; cs < nVaroesTsup + nVaroesTinf; cs++)
             {
                 yi[cs] = ya[0] + cob;
-                xi[cs] = cob + (cs - nVaroesTsup) * espVaroesTinf;
+                xi[cs] = nVaroesTinf > 1 ? cob + (cs - nVaroesTsup) * espVaroesTinf : b / 2;
                 Asi[cs] = areaT;
             }
             // Ciclo para a definição dos varões intermédios
@@ -1088,14 +1088,14 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (cs = 0; cs < nVaroesTsup; cs++)
             {
                 yi[cs] = ya[1] - cob;//-cob
-                xi[cs] = (cob + cs * espVaroesTsup);
+                xi[cs] = nVaroesTsup > 1 ? (cob + cs * espVaroesTsup) : b / 2;
                 Asi[cs] = areaSup;
             }
             // Ciclo para a definição dos varões inferiores
             for (cs = nVaroesTsup; cs < nVaroesTsup + nVaroesTinf; cs++)
             {
                 yi[cs] = ya[0] + cob;
-                xi[cs] = cob + (cs - nVaroesTsup) * espVaroesTinf;
+                xi[cs] = nVaroesTinf > 1 ? cob + (cs - nVaroesTsup) * espVaroesTinf : b / 2;
                 Asi[cs] = areaT;
             }
             // Ciclo para a definição dos varões intermédios
@@ -1190,10 +1190,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 MessageBox.Show("The design value of the axial load (Ned=" + NEd.ToString("0.0") + "kN) is not within the range limited by the value of the ultimate axial strengths (simple tensile: Nrd-=" + Nrd_Neg.ToString("0.0") + "kN and simple compression: Nrd+=" + Nrd_Pos.ToString("0.0") + "kN).",
                               "XD-CoSec – Axial load out of the range", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                // The tensile limit Nrd_Neg is written to textBoxNrdPos and the compressive one to
-                // textBoxNrdNeg. This is the same crossing as in the biaxial branch of btCalcular.
-                textBoxNrdPos.Text = Nrd_Neg.ToString("0.0");
-                textBoxNrdNeg.Text = Nrd_Pos.ToString("0.0");
+                textBoxNrdNeg.Text = Nrd_Neg.ToString("0.0");
+                textBoxNrdPos.Text = Nrd_Pos.ToString("0.0");
             }
         }
         // Botão que chama o formulário de curvas paramétricas dos valores do Nrd !!!
@@ -1397,14 +1395,14 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     for (cs = 0; cs < nVaroesTsup; cs++)
                     {
                         yi[cs] = ya[1] - cob;//-cob
-                        xi[cs] = (cob + cs * espVaroesTsup);
+                        xi[cs] = nVaroesTsup > 1 ? (cob + cs * espVaroesTsup) : b / 2;
                         Asi[cs] = areaSup;
                     }
                     // Ciclo para a definição dos varões inferiores
                     for (cs = nVaroesTsup; cs < nVaroesTsup + nVaroesTinf; cs++)
                     {
                         yi[cs] = ya[0] + cob;
-                        xi[cs] = cob + (cs - nVaroesTsup) * espVaroesTinf;
+                        xi[cs] = nVaroesTinf > 1 ? cob + (cs - nVaroesTsup) * espVaroesTinf : b / 2;
                         Asi[cs] = areaT;
                     }
                     // Ciclo para a definição dos varões intermédios
@@ -1663,14 +1661,14 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 for (cs = 0; cs < nVaroesTsup; cs++)
                 {
                     yi[cs] = ya[1] - cob;//-cob
-                    xi[cs] = (cob + cs * espVaroesTsup);
+                    xi[cs] = nVaroesTsup > 1 ? (cob + cs * espVaroesTsup) : b / 2;
                     Asi[cs] = areaSup;
                 }
                 // Ciclo para a definição dos varões inferiores
                 for (cs = nVaroesTsup; cs < nVaroesTsup + nVaroesTinf; cs++)
                 {
                     yi[cs] = ya[0] + cob;
-                    xi[cs] = cob + (cs - nVaroesTsup) * espVaroesTinf;
+                    xi[cs] = nVaroesTinf > 1 ? cob + (cs - nVaroesTsup) * espVaroesTinf : b / 2;
                     Asi[cs] = areaT;
                 }
                 // Ciclo para a definição dos varões intermédios
@@ -1933,14 +1931,14 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (cs = 0; cs < nVaroesTsup; cs++)
             {
                 yi[cs] = ya[1] - cob;//-cob
-                xi[cs] = (cob + cs * espVaroesTsup);
+                xi[cs] = nVaroesTsup > 1 ? (cob + cs * espVaroesTsup) : b / 2;
                 Asi[cs] = areaSup;
             }
             // Ciclo para a definição dos varões inferiores
             for (cs = nVaroesTsup; cs < nVaroesTsup + nVaroesTinf; cs++)
             {
                 yi[cs] = ya[0] + cob;
-                xi[cs] = cob + (cs - nVaroesTsup) * espVaroesTinf;
+                xi[cs] = nVaroesTinf > 1 ? cob + (cs - nVaroesTsup) * espVaroesTinf : b / 2;
                 Asi[cs] = areaT;
             }
             // Ciclo para a definição dos varões intermédios
@@ -1996,7 +1994,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             int numPontosEixoX = (int)(variacaoNrd / nPontosRestantes + 1);// +1 Pq sao pontos ao longo do eixo XX (Comeca no zero do eixo XX)
             // seguirComAbaco is set false here and true otherwise. The earlier returns leave it
             // unchanged.
-            if (numPontosEixoX > 99) // Está estabelecido no maximo para a representação grafica 100 curvas (por causa da cores definidas)
+            if (numPontosEixoX > 100) // Está estabelecido no maximo para a representação grafica 100 curvas (por causa da cores definidas)
             {
                 seguirComAbaco = false;
                 MessageBox.Show("The maximum nº of curves is 100. It is not possible to represent the "+numPontosEixoX+ "pretended curves!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation); return;
@@ -2136,7 +2134,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 fpro.BringToFront();
             }
             fpro.progressBar1.Value = 100;
-            fpro.Hide();
+            fpro.Close();
             // Aceder ao ábaco !!!
             abaco.traçar(abaco.pictureBoxGraf,numPontosEixoX, NumIncrementosAngulos, nPontosRestantes, NEd_totais, EsforçosParaDeterminadoNed1_Total, EsforçosParaDeterminadoNed2_Total, EsforçosParaDeterminadoNed3_Total, EsforçosParaDeterminadoNed4_Total, Nrd_Neg, Nrd_Pos, MyEd, MzEd, NEd, intervaloGeracaoAngulos, NumIncrementosAngulos);
             abaco.Show();

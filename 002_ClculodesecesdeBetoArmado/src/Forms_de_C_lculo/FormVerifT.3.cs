@@ -56,6 +56,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 MessageBox.Show("The steel class is not well defined !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.comboBoxAço.Text = "";
+                return;
             }
 
             double AlfaCC = FormParametros.AlfaCC;
@@ -87,8 +88,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 MessageBox.Show("The concrete class is not well defined !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.comboBoxBetão.Text = "";
-                // Bad concrete is the only input error that stops the method. Errors in
-                // dimensions, loads or bars only show a message and continue with zeros.
+                // Bad steel, concrete or dimensions stop the method. Errors in loads or bars
+                // only show a message and continue with zeros.
                 return;
             }
             double Hf = 0, Hw = 0, Bf = 0, Bw = 0;
@@ -103,6 +104,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             catch
             {
                 MessageBox.Show("The section dimensions are not well defined !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
             }
             decimal VarsCob = this.numericUpDown1.Value;
             // Cover is entered in centimetres and converted to metres. Example: 3 gives 0.03.
@@ -158,8 +160,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 NVars = AuxLadoDir * VarsAlma + AuxLadoSup * VarsDireita + VarsLadoDir + VarsLadoSup + VarsLadoCentral;
 
                 // Row spacing spreads bars across the width between the covers. A row with one bar
-                // divides by 0, giving infinity in double arithmetic, with no exception. Its first
-                // bar still sits at Cnom because j starts at 0, but 0 times infinity gives NaN.
+                // divides by 0, giving infinity in double arithmetic, with no exception, so the
+                // loops below place that single bar at the middle of its row instead.
                 EspVarsSup = (Bf - 2 * Cnom) / (VarsLadoSup - 1);
                 // Side bars use count + 1 intervals so that, with j starting at 1, none sit on the
                 // corners already held by the row bars.
@@ -232,7 +234,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     // index is the sum of the earlier block sizes.
                     for (i = 0; i < VarsLadoSup; i++)
                     {
-                        ylocal[i] = Cnom + j * EspVarsSup;
+                        ylocal[i] = VarsLadoSup > 1 ? Cnom + j * EspVarsSup : Bf / 2;
                         zlocal[i] = zTipo[3] - Cnom;
                         Dlocal[i] = AuxSupS;
                         j++;
@@ -242,7 +244,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     j = 0;
                     for (i = VarsLadoSup; i < VarsLadoSup + VarsLadoCentral; i++)
                     {
-                        ylocal[i] = yTipo[0] + Cnom + j * EspVarsInf;
+                        ylocal[i] = VarsLadoCentral > 1 ? yTipo[0] + Cnom + j * EspVarsInf : yTipo[0] + Bw / 2;
                         zlocal[i] = zTipo[0] + Cnom;
                         Dlocal[i] = AuxInfS;
                         j++;
@@ -274,7 +276,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     {
                         // Underside-of-flange bars span the full flange width from y = Cnom, so
                         // some fall over the web, inside the section, at height Hw + Cnom.
-                        ylocal[i] = Cnom + j * EspVarsBanzoInf;
+                        ylocal[i] = VarsLadoDir > 1 ? Cnom + j * EspVarsBanzoInf : Bf / 2;
                         zlocal[i] = zTipo[1] + Cnom;
                         Dlocal[i] = AuxDirS;
                         j++;
@@ -479,6 +481,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 MessageBox.Show("The steel class is not well defined !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.comboBoxAço.Text = "";
+                return;
             }
 
             double AlfaCC = FormParametros.AlfaCC;
@@ -522,6 +525,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             catch
             {
                 MessageBox.Show("The section dimensions are not well defined !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
             }
             decimal VarsCob = this.numericUpDown1.Value;
             double Cnom = 0; Cnom = Convert.ToDouble(VarsCob) / 100;
@@ -631,7 +635,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             j = 0;
             for (i = 0; i < VarsLadoSup; i++)
             {
-                ylocal[i] = Cnom + j * EspVarsSup;
+                ylocal[i] = VarsLadoSup > 1 ? Cnom + j * EspVarsSup : Bf / 2;
                 zlocal[i] = zTipo[3] - Cnom;
                 Dlocal[i] = AuxSupS;
                 j++;
@@ -641,7 +645,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             j = 0;
             for (i = VarsLadoSup; i < VarsLadoSup + VarsLadoCentral; i++)
             {
-                ylocal[i] = yTipo[0] + Cnom + j * EspVarsInf;
+                ylocal[i] = VarsLadoCentral > 1 ? yTipo[0] + Cnom + j * EspVarsInf : yTipo[0] + Bw / 2;
                 zlocal[i] = zTipo[0] + Cnom;
                 Dlocal[i] = AuxInfS;
                 j++;
@@ -671,7 +675,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             j = 0;
             for (i = VarsLadoSup + VarsLadoCentral + VarsAlma * 2; i < VarsLadoSup + VarsLadoCentral + VarsAlma * 2 + VarsLadoDir; i++)
             {
-                ylocal[i] = Cnom + j * EspVarsBanzoInf;
+                ylocal[i] = VarsLadoDir > 1 ? Cnom + j * EspVarsBanzoInf : Bf / 2;
                 zlocal[i] = zTipo[1] + Cnom;
                 Dlocal[i] = AuxDirS;
                 j++;
@@ -772,7 +776,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
             // The storage below holds at most maximoCasas = 100 curves of 5 columns each, so
             // larger counts are refused before anything is allocated.
-            if (NumCurvAbacoT>99)
+            if (NumCurvAbacoT>100)
             {
                 seguirComAbaco = false;
                 MessageBox.Show("The maximum nº of curves is 100. It is not possible to represent the " +
@@ -932,7 +936,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 }
 
                 progresso.progressBar1.Value = 100;
-                progresso.Hide();
+                progresso.Close();
 
                 //Plot Final do Àbaco
 
