@@ -410,11 +410,11 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // 500 + 1 = 9 chart curves. The int cast truncates, so a partial step at the end is
             // dropped.
             int indice_pontos_ábaco = (int)(intervaloNRD / intervalo_ábaco) + 1;
-            // The limit of 99 matches nd = 100 further down. Each axial level z takes the five
+            // The limit of 100 matches nd = 100 further down. Each axial level z takes the five
             // columns z*5 to z*5+4 of the AngVsNu arrays, which have 5*nd = 500 columns. So z may
-            // not exceed 99. Raising this limit without raising nd would write past the end of
-            // those arrays.
-            if (indice_pontos_ábaco > 99)
+            // not exceed 99, the last of 100 levels. Raising this limit without raising nd would
+            // write past the end of those arrays.
+            if (indice_pontos_ábaco > 100)
             {
                 // seguirComAbaco is set true only when the chart is actually computed and shown.
                 seguirComAbaco = false;
