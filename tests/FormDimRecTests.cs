@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Cálculo_de_secções_de_Betão_Armado;
 using library;
@@ -271,19 +270,7 @@ namespace Tests
         {
             // Every message box is closed and kept here ("caption: text").
             List<string> mensagens = new List<string>();
-            Timer guarda = new Timer { Interval = 100 };
-            guarda.Tick += (s, e) =>
-            {
-                foreach (Form aberto in Application.OpenForms)
-                    if (aberto.GetType().Name == "MessageBoxForm")
-                    {
-                        FieldInfo texto = aberto.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        mensagens.Add(aberto.Text + ": " + (texto == null ? "" : texto.GetValue(aberto)));
-                        aberto.Close();
-                        return;
-                    }
-            };
-            guarda.Start();
+            Timer guarda = Ui.FecharMensagens(mensagens);
             using (FormPrincipal principal = new FormPrincipal())
             {
                 FormDimRec form = Abrir(principal);

@@ -25,22 +25,11 @@ namespace Tests
         // Every message box the form shows is closed and kept here ("caption: text"); a job's success
         // path shows none (with the placeholder materials the calculations would stop on "not well defined").
         readonly List<string> mensagens = new List<string>();
-        readonly Timer guarda = new Timer { Interval = 100 };
+        readonly Timer guarda;
 
         public FormVerifCTests()
         {
-            guarda.Tick += (s, e) =>
-            {
-                foreach (Form aberto in Application.OpenForms)
-                    if (aberto.GetType().Name == "MessageBoxForm")
-                    {
-                        FieldInfo texto = aberto.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        mensagens.Add(aberto.Text + ": " + (texto == null ? "" : texto.GetValue(aberto)));
-                        aberto.Close();
-                        return;
-                    }
-            };
-            guarda.Start();
+            guarda = Ui.FecharMensagens(mensagens);
             // Coarse mesh and angle steps keep each solve short.
             FormParametros.PrecisaoDivMalhaC = 0.02;
             FormParametros.IntervaloAngulosC = 15;

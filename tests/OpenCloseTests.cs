@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Cálculo_de_secções_de_Betão_Armado;
 using Xunit;
@@ -63,19 +62,7 @@ namespace Tests
             // The check that follows the opening refuses a section without bars with a message
             // box, closed and kept here ("caption: text").
             List<string> mensagens = new List<string>();
-            Timer guarda = new Timer { Interval = 100 };
-            guarda.Tick += (s, e) =>
-            {
-                foreach (Form aberto in Application.OpenForms)
-                    if (aberto.GetType().Name == "MessageBoxForm")
-                    {
-                        FieldInfo texto = aberto.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        mensagens.Add(aberto.Text + ": " + (texto == null ? "" : texto.GetValue(aberto)));
-                        aberto.Close();
-                        return;
-                    }
-            };
-            guarda.Start();
+            Timer guarda = Ui.FecharMensagens(mensagens);
             FormPrincipal principal = new FormPrincipal();
             ClassOpenClose.F1 = principal;
             try

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -29,6 +30,28 @@ namespace Tests
         public static void Set(object form, string name, string text)
         {
             Get<Control>(form, name).Text = text;
+        }
+
+        /// <summary>
+        /// Closes every message box the forms show and keeps it in mensagens as "caption: text":
+        /// a modal box would stop an unattended run. Disposing the timer stops it.
+        /// </summary>
+        public static Timer FecharMensagens(List<string> mensagens)
+        {
+            Timer guarda = new Timer { Interval = 100 };
+            guarda.Tick += (s, e) =>
+            {
+                foreach (Form aberto in Application.OpenForms)
+                    if (aberto.GetType().Name == "MessageBoxForm")
+                    {
+                        FieldInfo texto = aberto.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        mensagens.Add(aberto.Text + ": " + (texto == null ? "" : texto.GetValue(aberto)));
+                        aberto.Close();
+                        return;
+                    }
+            };
+            guarda.Start();
+            return guarda;
         }
     }
 }
