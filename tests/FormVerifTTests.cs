@@ -181,7 +181,7 @@ namespace Tests
             // The drawing puts the bar under the middle of the section.
             Raise(form.textBoxHw, "OnLeave");
             Bitmap desenho = (Bitmap)Ui.Get<PictureBox>(form, "pictureBoxConfirm").Image;
-            Assert.InRange(RectTests.Meio(desenho, c => c.R > 100 && c.G < 40 && c.B < 40) - RectTests.Meio(desenho, c => c.ToArgb() == Color.LightGray.ToArgb()), -2, 2);
+            Assert.InRange(RectTests.DesvioDaBarraDeTopo(desenho), -2, 2);
 
             // The N-M chart, the My-Mz chart and the abacus solve the section with that bar.
             form.radioButtonComposta.Checked = true;

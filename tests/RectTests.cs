@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using Cálculo_de_secções_de_Betão_Armado;
 using Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo;
@@ -57,18 +59,18 @@ namespace Tests
 
         static bool Vermelho(Color c) { return c.R > 200 && c.G < 60 && c.B < 60; }
 
-        /// <summary>The middle of the columns that hold a pixel of the colour.</summary>
-        internal static double Meio(Bitmap b, Func<Color, bool> cor)
+        /// <summary>
+        /// How far the topmost bar lies from the middle of the section, in pixels, on the row
+        /// through that bar. Only that row counts: the title's antialiased pixels, whose colours
+        /// depend on the font that stands in for Arial, can match the section's grey.
+        /// </summary>
+        internal static double DesvioDaBarraDeTopo(Bitmap b)
         {
-            int min = b.Width, max = -1;
-            for (int i = 0; i < b.Width; i++)
-                for (int j = 0; j < b.Height; j++)
-                    if (cor(b.GetPixel(i, j)))
-                    {
-                        min = Math.Min(min, i);
-                        max = Math.Max(max, i);
-                    }
-            return (min + max) / 2.0;
+            Func<int, Color, List<int>> colunas = (j, cor) => Enumerable.Range(0, b.Width).Where(i => b.GetPixel(i, j).ToArgb() == cor.ToArgb()).ToList();
+            int linha = Enumerable.Range(0, b.Height).First(j => colunas(j, Color.DarkRed).Count > 0) + 1;
+            List<int> barra = colunas(linha, Color.DarkRed), seccao = colunas(linha, Color.LightGray);
+            Assert.True(barra.Max() - barra.Min() < 10, "one bar on the row");
+            return (barra.Min() + barra.Max()) / 2.0 - (seccao.Min() + seccao.Max()) / 2.0;
         }
 
         /// <summary>The chart's picture (the chart forms declare it in their base form).</summary>
@@ -110,10 +112,10 @@ namespace Tests
             Assert.True(Valor(form, "labelCONCmy") > 20);
             Assert.InRange(Valor(form, "labelEficiencia"), 0.1, 100);
 
-            // The drawing, symmetric about the middle of the section.
+            // The drawing puts the top bar at the middle of the width.
             Ui.Call(form, "textBoxLargura_TextChanged");
             Bitmap desenho = (Bitmap)Ui.Get<PictureBox>(form, "pictureBoxConfirm").Image;
-            Assert.InRange(Meio(desenho, c => c.R > 100 && c.G < 40 && c.B < 40) - Meio(desenho, c => c.ToArgb() == Color.LightGray.ToArgb()), -2, 2);
+            Assert.InRange(DesvioDaBarraDeTopo(desenho), -2, 2);
 
             // The N-M chart, the My-Mz chart and the abacus solve the section with that bar.
             Cargas("Composta", "300", "40", "0");
