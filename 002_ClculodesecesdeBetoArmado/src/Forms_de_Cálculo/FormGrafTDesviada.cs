@@ -320,9 +320,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
             
 
-            // The My axis is vertical at pixel y and has an arrowhead at the top. The hard-coded 2
-            // * 306 equals 2 * x and must change together with x.
-            g.DrawLine(new Pen(System.Drawing.Color.Black, 2), y, 0, y, 2 * 306);
+            // The My axis is vertical at pixel y and has an arrowhead at the top.
+            g.DrawLine(new Pen(System.Drawing.Color.Black, 2), y, 0, y, 2 * x);
             g.DrawLine(new Pen(System.Drawing.Color.Black, 2), y-1, 0, y- 8, 0 + 15);
             g.DrawLine(new Pen(System.Drawing.Color.Black, 2), y - 0, 0, y + 7, 0 + 15);
             g.DrawString("My", new Font("Microsoft Sans Serif", 12, FontStyle.Bold),
