@@ -11,15 +11,13 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
     {
         /// <summary>
         /// Pixel position of the Mz = 0 vertical axis, which is the origin's horizontal coordinate.
-        /// The field is static because the mouse handler reads it through the type name, where a
-        /// local y shadows it.
         /// </summary>
-        static int y = 375;
+        int x0 = 375;
         /// <summary>
         /// Pixel row of the My = 0 horizontal axis. Screen Y grows downward, so My values are
         /// subtracted from it.
         /// </summary>
-        int x = 306;
+        int y0 = 306;
 
         private double escala_My_prov;
         private double escala_Mz_prov;
@@ -299,41 +297,41 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (j = -100; j < 100; j++)
             {
                 g.DrawLine(new Pen(Color.LightGray, 1),
-                        (y+ (int)(j * djmax * escala_Mz)), 0, (y+ (int)(j * djmax * escala_Mz)), 2 * x);
+                        (x0+ (int)(j * djmax * escala_Mz)), 0, (x0+ (int)(j * djmax * escala_Mz)), 2 * y0);
             }
 
             for (j = -50; j < 50; j++)
             {
                 g.DrawLine(new Pen(Color.LightGray, 1),
-                        0, (x- (int)(j * dimax * escala_My)), 750, (x- (int)(j * dimax * escala_My)));
+                        0, (y0- (int)(j * dimax * escala_My)), 750, (y0- (int)(j * dimax * escala_My)));
             }
 
             for (j = -100; j < 100; j++)
             {
-                g.DrawString((djmax * j).ToString(), new Font("arial", 7), new SolidBrush(Color.Black), (y-10+ (int)(j * djmax * escala_Mz)), (float)(x + 5));
+                g.DrawString((djmax * j).ToString(), new Font("arial", 7), new SolidBrush(Color.Black), (x0-10+ (int)(j * djmax * escala_Mz)), (float)(y0 + 5));
             }
 
             for (j = -100; j < 100; j++)
             {
-                g.DrawString((dimax * j).ToString(), new Font("arial", 7), new SolidBrush(Color.Black), y-25, (float)(x -(int)(j * dimax * escala_My+10)));
+                g.DrawString((dimax * j).ToString(), new Font("arial", 7), new SolidBrush(Color.Black), x0-25, (float)(y0 -(int)(j * dimax * escala_My+10)));
             }
 
             
 
-            // The My axis is vertical at pixel y and has an arrowhead at the top.
-            g.DrawLine(new Pen(System.Drawing.Color.Black, 2), y, 0, y, 2 * x);
-            g.DrawLine(new Pen(System.Drawing.Color.Black, 2), y-1, 0, y- 8, 0 + 15);
-            g.DrawLine(new Pen(System.Drawing.Color.Black, 2), y - 0, 0, y + 7, 0 + 15);
+            // The My axis is vertical at pixel x0 and has an arrowhead at the top.
+            g.DrawLine(new Pen(System.Drawing.Color.Black, 2), x0, 0, x0, 2 * y0);
+            g.DrawLine(new Pen(System.Drawing.Color.Black, 2), x0-1, 0, x0- 8, 0 + 15);
+            g.DrawLine(new Pen(System.Drawing.Color.Black, 2), x0 - 0, 0, x0 + 7, 0 + 15);
             g.DrawString("My", new Font("Microsoft Sans Serif", 12, FontStyle.Bold),
-                        new SolidBrush(Color.Black), y + 6, -4);
+                        new SolidBrush(Color.Black), x0 + 6, -4);
             
 
-            // The Mz axis is horizontal at pixel x and has an arrowhead at its right end, 750 px.
-            g.DrawLine(new Pen(System.Drawing.Color.Black, 2), 0, x, 750, x);
-            g.DrawLine(new Pen(System.Drawing.Color.Black, 2), 750, x, 750 - 15, x - 7);
-            g.DrawLine(new Pen(System.Drawing.Color.Black, 2), 750, x, 750 - 15, x + 7);
+            // The Mz axis is horizontal at pixel y0 and has an arrowhead at its right end, 750 px.
+            g.DrawLine(new Pen(System.Drawing.Color.Black, 2), 0, y0, 750, y0);
+            g.DrawLine(new Pen(System.Drawing.Color.Black, 2), 750, y0, 750 - 15, y0 - 7);
+            g.DrawLine(new Pen(System.Drawing.Color.Black, 2), 750, y0, 750 - 15, y0 + 7);
             g.DrawString("Mz", new Font("Microsoft Sans Serif", 12, FontStyle.Bold),
-                       new SolidBrush(Color.Black), 725, x-28);
+                       new SolidBrush(Color.Black), 725, y0-28);
 
             
 
@@ -342,26 +340,26 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // the start of the next is not joined.
             for (j = 0; j < My.Length-1; j++)
             {
-                g.DrawLine(new Pen(FormParametros.LinhaDesviada0_90, 2), y+ (int)(Mz[j] * escala_Mz), x- (int)(My[j] * escala_My),
-                    y+ (int)(Mz[j + 1] * escala_Mz),x- (int)(My[j + 1] * escala_My));
+                g.DrawLine(new Pen(FormParametros.LinhaDesviada0_90, 2), x0+ (int)(Mz[j] * escala_Mz), y0- (int)(My[j] * escala_My),
+                    x0+ (int)(Mz[j + 1] * escala_Mz),y0- (int)(My[j + 1] * escala_My));
             }
 
             for (j = 0; j < My2.Length-1; j++)
             {
-                g.DrawLine(new Pen(FormParametros.LinhaDesviada90_180, 2), y+ (int)(Mz2[j] * escala_Mz), x- (int)(My2[j] * escala_My),
-                    y+ (int)(Mz2[j + 1] * escala_Mz), x- (int)(My2[j + 1] * escala_My));
+                g.DrawLine(new Pen(FormParametros.LinhaDesviada90_180, 2), x0+ (int)(Mz2[j] * escala_Mz), y0- (int)(My2[j] * escala_My),
+                    x0+ (int)(Mz2[j + 1] * escala_Mz), y0- (int)(My2[j + 1] * escala_My));
             }
 
             for (j = 0; j < My3.Length-1; j++)
             {
-                g.DrawLine(new Pen(FormParametros.LinhaDesviada180_270, 2), y+ (int)(Mz3[j] * escala_Mz), x- (int)(My3[j] * escala_My),
-                    y+ (int)(Mz3[j + 1] * escala_Mz), x- (int)(My3[j + 1] * escala_My));
+                g.DrawLine(new Pen(FormParametros.LinhaDesviada180_270, 2), x0+ (int)(Mz3[j] * escala_Mz), y0- (int)(My3[j] * escala_My),
+                    x0+ (int)(Mz3[j + 1] * escala_Mz), y0- (int)(My3[j + 1] * escala_My));
             }
 
             for (j = 0; j < My4.Length-1; j++)
             {
-                g.DrawLine(new Pen(FormParametros.LinhaDesviada270_360, 2), y+ (int)(Mz4[j] * escala_Mz), x- (int)(My4[j] * escala_My),
-                    y+ (int)(Mz4[j + 1] * escala_Mz), x- (int)(My4[j + 1] * escala_My));
+                g.DrawLine(new Pen(FormParametros.LinhaDesviada270_360, 2), x0+ (int)(Mz4[j] * escala_Mz), y0- (int)(My4[j] * escala_My),
+                    x0+ (int)(Mz4[j + 1] * escala_Mz), y0- (int)(My4[j + 1] * escala_My));
             }
 
             // Vertex markers are drawn only when the option equals 1. The -1 offset centres each
@@ -370,28 +368,28 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 for (j = 0; j < My.Length; j++)
                 {
-                    g.DrawRectangle(new Pen(Color.Black, 2), y-1 + (int)(Mz[j] * escala_Mz), x-1 - (int)(My[j] * escala_My), 2, 2);
+                    g.DrawRectangle(new Pen(Color.Black, 2), x0-1 + (int)(Mz[j] * escala_Mz), y0-1 - (int)(My[j] * escala_My), 2, 2);
                 }
 
                 for (j = 0; j < My2.Length; j++)
                 {
-                    g.DrawRectangle(new Pen(Color.Black, 2), y-1 + (int)(Mz2[j] * escala_Mz), x -1- (int)(My2[j] * escala_My), 2, 2);
+                    g.DrawRectangle(new Pen(Color.Black, 2), x0-1 + (int)(Mz2[j] * escala_Mz), y0 -1- (int)(My2[j] * escala_My), 2, 2);
                 }
 
                 for (j = 0; j < My3.Length; j++)
                 {
-                    g.DrawRectangle(new Pen(Color.Black, 2), y-1 + (int)(Mz3[j] * escala_Mz), x-1 - (int)(My3[j] * escala_My), 2, 2);
+                    g.DrawRectangle(new Pen(Color.Black, 2), x0-1 + (int)(Mz3[j] * escala_Mz), y0-1 - (int)(My3[j] * escala_My), 2, 2);
                 }
 
                 for (j = 0; j < My4.Length; j++)
                 {
-                    g.DrawRectangle(new Pen(Color.Black, 2), y-1 + (int)(Mz4[j] * escala_Mz), x-1 - (int)(My4[j] * escala_My), 2, 2);
+                    g.DrawRectangle(new Pen(Color.Black, 2), x0-1 + (int)(Mz4[j] * escala_Mz), y0-1 - (int)(My4[j] * escala_My), 2, 2);
                 }
             }
             
             // The design load (MyDado, MzDado) is drawn last, so its red marker stays on top of
             // the curves.
-            g.DrawRectangle(new Pen(Color.Red, 4), y - 1 + (int)(MzDado * escala_Mz), (x - 1 - (int)(MyDado * escala_My)), 3, 3);
+            g.DrawRectangle(new Pen(Color.Red, 4), x0 - 1 + (int)(MzDado * escala_Mz), (y0 - 1 - (int)(MyDado * escala_My)), 3, 3);
             g.Dispose();
 
             pictureBoxGraf.Image = imagembit;
@@ -420,8 +418,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double j = 7;
             double i = 30;
 
-            double xp = this.Location.X + this.pictureBoxGraf.Location.X + global::Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo.FormGrafTDesviada.y + j;
-            double yp = this.Location.Y + this.pictureBoxGraf.Location.Y + this.x + i;
+            double xp = this.Location.X + this.pictureBoxGraf.Location.X + x0 + j;
+            double yp = this.Location.Y + this.pictureBoxGraf.Location.Y + y0 + i;
 
             // Screen X to the right of the origin is positive Mz. Screen Y above the origin is
             // positive My, so the sign is flipped.
