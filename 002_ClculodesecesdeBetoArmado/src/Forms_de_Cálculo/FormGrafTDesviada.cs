@@ -99,8 +99,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // Each half-axis gets a pixel budget: 250 px for My and 325 px for Mz, from the
             // largest absolute moment on that axis. Example: Iimax = 400 gives 500/400/2 = 0.625
             // px per kN.m. If every moment is zero, the division gives infinity.
-            escala_My_prov = (500) / Iimax/2;
-            escala_Mz_prov = 650/(Ijmax)/2;
+            escala_My_prov = 500 / Iimax/2;
+            escala_Mz_prov = 650/Ijmax/2;
             // Both axes take the smaller scale, so one kN.m has the same length in My and Mz and
             // the curve keeps its true shape.
             escala_My = Math.Min(escala_My_prov, escala_Mz_prov);
@@ -308,28 +308,28 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
             for (j = -100; j < 100; j++)
             {
-                g.DrawString((djmax * j).ToString(), new Font("arial", 7), new SolidBrush(Color.Black), (x0-10+ (int)(j * djmax * escala_Mz)), (float)(y0 + 5));
+                g.DrawString((djmax * j).ToString(), new Font("arial", 7), new SolidBrush(Color.Black), (x0-10+ (int)(j * djmax * escala_Mz)), y0 + 5);
             }
 
             for (j = -100; j < 100; j++)
             {
-                g.DrawString((dimax * j).ToString(), new Font("arial", 7), new SolidBrush(Color.Black), x0-25, (float)(y0 -(int)(j * dimax * escala_My+10)));
+                g.DrawString((dimax * j).ToString(), new Font("arial", 7), new SolidBrush(Color.Black), x0-25, y0 -(int)(j * dimax * escala_My+10));
             }
 
             
 
             // The My axis is vertical at pixel x0 and has an arrowhead at the top.
-            g.DrawLine(new Pen(System.Drawing.Color.Black, 2), x0, 0, x0, 2 * y0);
-            g.DrawLine(new Pen(System.Drawing.Color.Black, 2), x0-1, 0, x0- 8, 0 + 15);
-            g.DrawLine(new Pen(System.Drawing.Color.Black, 2), x0 - 0, 0, x0 + 7, 0 + 15);
+            g.DrawLine(new Pen(Color.Black, 2), x0, 0, x0, 2 * y0);
+            g.DrawLine(new Pen(Color.Black, 2), x0-1, 0, x0- 8, 15);
+            g.DrawLine(new Pen(Color.Black, 2), x0, 0, x0 + 7, 15);
             g.DrawString("My", new Font("Microsoft Sans Serif", 12, FontStyle.Bold),
                         new SolidBrush(Color.Black), x0 + 6, -4);
             
 
             // The Mz axis is horizontal at pixel y0 and has an arrowhead at its right end, 750 px.
-            g.DrawLine(new Pen(System.Drawing.Color.Black, 2), 0, y0, 750, y0);
-            g.DrawLine(new Pen(System.Drawing.Color.Black, 2), 750, y0, 750 - 15, y0 - 7);
-            g.DrawLine(new Pen(System.Drawing.Color.Black, 2), 750, y0, 750 - 15, y0 + 7);
+            g.DrawLine(new Pen(Color.Black, 2), 0, y0, 750, y0);
+            g.DrawLine(new Pen(Color.Black, 2), 750, y0, 750 - 15, y0 - 7);
+            g.DrawLine(new Pen(Color.Black, 2), 750, y0, 750 - 15, y0 + 7);
             g.DrawString("Mz", new Font("Microsoft Sans Serif", 12, FontStyle.Bold),
                        new SolidBrush(Color.Black), 725, y0-28);
 
