@@ -413,13 +413,13 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double x = position.X;
             double y = position.Y;
 
-            // Pixel offsets j = 7 and i = 30 account for the window border and title bar between
+            // The offsets borda and barraTitulo account for the window border and title bar between
             // the form's location and its client area. They depend on the window style.
-            double j = 7;
-            double i = 30;
+            double borda = 7;
+            double barraTitulo = 30;
 
-            double xp = this.Location.X + this.pictureBoxGraf.Location.X + x0 + j;
-            double yp = this.Location.Y + this.pictureBoxGraf.Location.Y + y0 + i;
+            double xp = this.Location.X + this.pictureBoxGraf.Location.X + x0 + borda;
+            double yp = this.Location.Y + this.pictureBoxGraf.Location.Y + y0 + barraTitulo;
 
             // Screen X to the right of the origin is positive Mz. Screen Y above the origin is
             // positive My, so the sign is flipped.
