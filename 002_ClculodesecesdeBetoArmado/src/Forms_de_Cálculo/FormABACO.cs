@@ -14,11 +14,11 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
     public partial class FormABACO : Form
     {
         /// <summary>
-        /// Origin pixel as in FormGrafTDesviada: y is the column of the My axis (Mz = 0), x the
+        /// Origin pixel as in FormGrafTDesviada: x0 is the column of the My axis (Mz = 0), y0 the
         /// row of the Mz axis (My = 0). The chart is 750 px wide; the legend takes the rest.
         /// </summary>
-        private const int y = 375;
-        private const int x = 306;
+        private const int x0 = 375;
+        private const int y0 = 306;
         private const int larguraGrafico = 750;
         private double escala;
 
@@ -65,7 +65,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             Bitmap imagembit = new Bitmap(pictureBox.Width, pictureBox.Height);
             Graphics g = Graphics.FromImage(imagembit);
             g.FillRectangle(new SolidBrush(Color.White), 0, 0, pictureBox.Width, pictureBox.Height);
-            EixosGrafico.Desenhar(g, larguraGrafico, 2 * x, y, x, escala, escala, passo, passo, "Mz", "My");
+            EixosGrafico.Desenhar(g, larguraGrafico, 2 * y0, x0, y0, escala, escala, passo, passo, "Mz", "My");
 
             // Legend in columns of 50 rows at the right of the chart: the design load first, then
             // one row a level.
@@ -82,8 +82,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     {
                         for (int i = 0; i < numAngulos - 1; i++)
                         {
-                            g.DrawLine(caneta, y + (int)(tabela[i, cs * 5 + 2] * escala), x - (int)(tabela[i, cs * 5 + 1] * escala),
-                                y + (int)(tabela[i + 1, cs * 5 + 2] * escala), x - (int)(tabela[i + 1, cs * 5 + 1] * escala));
+                            g.DrawLine(caneta, x0 + (int)(tabela[i, cs * 5 + 2] * escala), y0 - (int)(tabela[i, cs * 5 + 1] * escala),
+                                x0 + (int)(tabela[i + 1, cs * 5 + 2] * escala), y0 - (int)(tabela[i + 1, cs * 5 + 1] * escala));
                         }
                     }
                     int lx = larguraGrafico + 10 + (linhaLegenda / 50) * 75;
@@ -94,8 +94,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 }
             }
 
-            g.DrawRectangle(new Pen(Color.Red, 4), y - 1 + (int)(MzEd * escala), x - 1 - (int)(MyEd * escala), 3, 3);
-            g.DrawString("Ned=" + NEd, new Font("arial", 8, FontStyle.Bold), Brushes.Red, y + 6 + (int)(MzEd * escala), x - 16 - (int)(MyEd * escala));
+            g.DrawRectangle(new Pen(Color.Red, 4), x0 - 1 + (int)(MzEd * escala), y0 - 1 - (int)(MyEd * escala), 3, 3);
+            g.DrawString("Ned=" + NEd, new Font("arial", 8, FontStyle.Bold), Brushes.Red, x0 + 6 + (int)(MzEd * escala), y0 - 16 - (int)(MyEd * escala));
 
             pictureBox.Image = imagembit;
             Cursor.Current = Cursors.Default;
@@ -136,8 +136,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 return;
             }
-            label_M.Text = Math.Round((x - e.Y) / escala, 2).ToString();
-            label_N.Text = Math.Round((e.X - y) / escala, 2).ToString();
+            label_M.Text = Math.Round((y0 - e.Y) / escala, 2).ToString();
+            label_N.Text = Math.Round((e.X - x0) / escala, 2).ToString();
         }
 
         private void button1_Click(object sender, EventArgs e)
