@@ -35,14 +35,14 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
             // Parâmetros do aço
-            double fydMPa = 0, fydkN = 0, EsGpa = 0;
+            double fydMPa = 0, fydkN = 0, EsKPa = 0;
             library.Steel aco;
             try
             {
                 aco = library.Steel.GetSteel(comboBoxAço.Text, FormParametros.gS);
                 fydMPa = aco.Fyd;
                 fydkN = aco.Fyd * 1000;
-                EsGpa = aco.Es * 1000000;
+                EsKPa = aco.Es * 1000000;
             }
             catch
             {
@@ -163,7 +163,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             }
 
             // The bending check is FormVerifPerso's, for the circle as a polygon.
-            if (!FormVerifPerso.VerificarFlexao(xa, ya, xi, yi, Asi, fydMPa, EsGpa, fcdMPa, Epscu2, Epsc2, n, radioButtonSimples.Checked, radioButtonDesviada.Checked,
+            if (!FormVerifPerso.VerificarFlexao(xa, ya, xi, yi, Asi, fydMPa, EsKPa, fcdMPa, Epscu2, Epsc2, n, radioButtonSimples.Checked, radioButtonDesviada.Checked,
                                                 MyEd, MzEd, ref NEd, textBoxNrdPos, textBoxNrdNeg, labelCONCmy, labelCONCmz, labelCONCnrd, labelEficiencia, pictureBox2))
             {
                 return;
