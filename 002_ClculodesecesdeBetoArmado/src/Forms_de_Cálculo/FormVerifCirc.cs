@@ -32,7 +32,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
         /// </summary>
         public void btCalcular_Click_1(object sender, EventArgs e)
         {
-            System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
+            Cursor.Current = Cursors.WaitCursor;
 
             // Parâmetros do aço
             double fydMPa = 0, fydkN = 0, EsKPa = 0;
@@ -174,15 +174,15 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             library.ArmadurasEsforçoTransversoRect VerifEsforçoTransverso = new library.ArmadurasEsforçoTransversoRect();
             double necessarioASW_s = VerifEsforçoTransverso.ArmaduraDeEsforçoTransversoAlma(VyEd, NEd, fck, fcdkN, fydkN, As / 2, D, D, cob, gC);
             labelASWnecessarioY.Text = (necessarioASW_s * 10000).ToString("0.0000");
-            labelcotTETAtransverso_Y.Text = (VerifEsforçoTransverso.cotTETA).ToString("0.00");
-            labelVRDmax_Y.Text = (VerifEsforçoTransverso.VrdMAX).ToString("0.00");
-            labelVRDC_Y.Text = (VerifEsforçoTransverso.Vrdc).ToString("0.00");
+            labelcotTETAtransverso_Y.Text = VerifEsforçoTransverso.cotTETA.ToString("0.00");
+            labelVRDmax_Y.Text = VerifEsforçoTransverso.VrdMAX.ToString("0.00");
+            labelVRDC_Y.Text = VerifEsforçoTransverso.Vrdc.ToString("0.00");
 
             double ASW_s2 = VerifEsforçoTransverso.ArmaduraDeEsforçoTransversoAlma(VzEd, NEd, fck, fcdkN, fydkN, As / 2, D, D, cob, gC);
             labelASWnecessarioZ.Text = (ASW_s2 * 10000).ToString("0.0000");
-            labelcotTETAtransverso_Z.Text = (VerifEsforçoTransverso.cotTETA).ToString("0.00");
-            labelVRDmax_Z.Text = (VerifEsforçoTransverso.VrdMAX).ToString("0.00");
-            labelVRDC_Z.Text = (VerifEsforçoTransverso.Vrdc).ToString("0.00");
+            labelcotTETAtransverso_Z.Text = VerifEsforçoTransverso.cotTETA.ToString("0.00");
+            labelVRDmax_Z.Text = VerifEsforçoTransverso.VrdMAX.ToString("0.00");
+            labelVRDC_Z.Text = VerifEsforçoTransverso.Vrdc.ToString("0.00");
 
             if (ASW_s2 * 10000 < ASW_s && necessarioASW_s * 10000 < ASW_s)
             {
@@ -192,7 +192,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 pictureBox3.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.Cópia_de_false_sem__fundo;
             }
-            System.Windows.Forms.Cursor.Current = Cursors.Default;
+            Cursor.Current = Cursors.Default;
         }
 
         /// <summary>
