@@ -1,4 +1,3 @@
-using System;
 using System.Drawing;
 
 namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
