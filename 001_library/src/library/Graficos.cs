@@ -67,8 +67,8 @@ namespace library
 
                 for (i = 0; i < Nvertex; i++)
                 {
-                    pontos[i].X = aux1 + (int)((Xvertex[i] * 1) * ratio);
-                    pontos[i].Y = aux2 + (int)((Yvertex[i] * 1) * ratio);
+                    pontos[i].X = aux1 + (int)(Xvertex[i] * ratio);
+                    pontos[i].Y = aux2 + (int)(Yvertex[i] * ratio);
                 }
                 g.FillPolygon(new SolidBrush(Color.LightGray), pontos);
                 //desenha vertices 
@@ -76,9 +76,9 @@ namespace library
                 {
                     // Edges join consecutive vertices. The line after this loop closes the outline
                     // from the last vertex back to the first.
-                    g.DrawLine(new Pen(Color.DimGray, 2), aux1 + (int)((Xvertex[i] * 1) * ratio), aux2 + (int)((Yvertex[i] * 1) * ratio), aux1 + (int)((Xvertex[i + 1] * 1) * ratio), aux2 + (int)((Yvertex[i + 1] * 1) * ratio));
+                    g.DrawLine(new Pen(Color.DimGray, 2), aux1 + (int)(Xvertex[i] * ratio), aux2 + (int)(Yvertex[i] * ratio), aux1 + (int)(Xvertex[i + 1] * ratio), aux2 + (int)(Yvertex[i + 1] * ratio));
                 }
-                g.DrawLine(new Pen(Color.DimGray, 2), aux1 + (int)((Xvertex[Nvertex - 1] * 1) * ratio), aux2 + (int)((Yvertex[Nvertex - 1] * 1) * ratio), aux1 + (int)((Xvertex[0] * 1) * ratio), aux2 + (int)((Yvertex[0] * 1) * ratio));
+                g.DrawLine(new Pen(Color.DimGray, 2), aux1 + (int)(Xvertex[Nvertex - 1] * ratio), aux2 + (int)(Yvertex[Nvertex - 1] * ratio), aux1 + (int)(Xvertex[0] * ratio), aux2 + (int)(Yvertex[0] * ratio));
                 //desenha varoes
                 for (i = 0; i < Nvaroes; i++)
                 {
@@ -108,20 +108,20 @@ namespace library
                     for (i = 0; i < Nvertex; i++)
                     {
                         g.DrawString("V" + (i + 1).ToString(), new Font("arial", 8, FontStyle.Regular), new SolidBrush(Color.DimGray),
-                            aux1 + 2 + (int)((Xvertex[i] * 1) * ratio), aux2 + 2 + (int)((Yvertex[i] * 1) * ratio));
+                            aux1 + 2 + (int)(Xvertex[i] * ratio), aux2 + 2 + (int)(Yvertex[i] * ratio));
                     }
                     for (i = 0; i < Nvaroes; i++)
                     {
                         // Bar numbers are shifted by a third of the scaled bar size, at least 1
                         // pixel, so the label sits beside the bar's centre rather than on it.
                         g.DrawString((i + 1).ToString(), new Font("arial", 7, FontStyle.Regular), new SolidBrush(Color.DarkRed),
-                            aux1 + (int)Math.Max((raioVaroes[i] * ratio) / 3, 1) + (int)((PosiçArmX[i]) * ratio), aux2 + (int)Math.Max((raioVaroes[i] * ratio) / 3, 1) + (int)((PosiçArmY[i]) * ratio));
+                            aux1 + (int)Math.Max((raioVaroes[i] * ratio) / 3, 1) + (int)(PosiçArmX[i] * ratio), aux2 + (int)Math.Max((raioVaroes[i] * ratio) / 3, 1) + (int)(PosiçArmY[i] * ratio));
                     }
                     if (AparecerCG == true)
                     {
                         // The CG label is placed 15 pixels above the marker.
                         g.DrawString("CG (" + CGx.ToString("0.00") + ";" + CGy.ToString("0.00") + ")", new Font("arial", 7, FontStyle.Regular), new SolidBrush(Color.Blue),
-                        aux1 + 1 + (int)((CGx * 1) * ratio), aux2 - 15 + (int)((Yvertex.Max() - Yvertex.Min() - CGy) * ratio));
+                        aux1 + 1 + (int)(CGx * ratio), aux2 - 15 + (int)((Yvertex.Max() - Yvertex.Min() - CGy) * ratio));
                     }
                 }
                 g.Dispose();
@@ -169,8 +169,8 @@ namespace library
                 // The bar centre is on a circle of radius D/2 - cover, shifted by D/2 so that it
                 // is measured from the box corner. For D = 40, cover = 4 and N = 4, the centres
                 // are (36,20), (20,36), (4,20) and (20,4).
-                aux1c[i] = raioPortico * Math.Cos((angulo) * Math.PI / 180) + raioPortico + recobrimento;
-                aux2c[i] = raioPortico * Math.Sin((angulo) * Math.PI / 180) + raioPortico + recobrimento;
+                aux1c[i] = raioPortico * Math.Cos(angulo * Math.PI / 180) + raioPortico + recobrimento;
+                aux2c[i] = raioPortico * Math.Sin(angulo * Math.PI / 180) + raioPortico + recobrimento;
                 angulo += incremento;
             }
             for (int i = 0; i < NumVaroes; i++)
@@ -252,16 +252,16 @@ namespace library
 
                 for (i = 0; i < Nvertex; i++)
                 {//a partir do ratio
-                    pontos[i].X = aux1 + (int)((Xvertex[i] * 1) * ratio);
-                    pontos[i].Y = aux2 + (int)((Yvertex[i] * 1) * ratio);
+                    pontos[i].X = aux1 + (int)(Xvertex[i] * ratio);
+                    pontos[i].Y = aux2 + (int)(Yvertex[i] * ratio);
                 }
                 g.FillPolygon(new SolidBrush(Color.LightGray), pontos);
                 //desenha vertices 
                 for (i = 0; i < Nvertex - 1; i++)
                 {
-                    g.DrawLine(new Pen(Color.DimGray, 2), aux1 + (int)((Xvertex[i] * 1) * ratio), aux2 + (int)((Yvertex[i] * 1) * ratio), aux1 + (int)((Xvertex[i + 1] * 1) * ratio), aux2 + (int)((Yvertex[i + 1] * 1) * ratio));
+                    g.DrawLine(new Pen(Color.DimGray, 2), aux1 + (int)(Xvertex[i] * ratio), aux2 + (int)(Yvertex[i] * ratio), aux1 + (int)(Xvertex[i + 1] * ratio), aux2 + (int)(Yvertex[i + 1] * ratio));
                 }
-                g.DrawLine(new Pen(Color.DimGray, 2), aux1 + (int)((Xvertex[Nvertex - 1] * 1) * ratio), aux2 + (int)((Yvertex[Nvertex - 1] * 1) * ratio), aux1 + (int)((Xvertex[0] * 1) * ratio), aux2 + (int)((Yvertex[0] * 1) * ratio));
+                g.DrawLine(new Pen(Color.DimGray, 2), aux1 + (int)(Xvertex[Nvertex - 1] * ratio), aux2 + (int)(Yvertex[Nvertex - 1] * ratio), aux1 + (int)(Xvertex[0] * ratio), aux2 + (int)(Yvertex[0] * ratio));
                 //desenha CG
                 if (AparecerCG == true)
                 {
@@ -275,12 +275,12 @@ namespace library
                     for (i = 0; i < Nvertex; i++)
                     {
                         g.DrawString("V" + (i + 1).ToString(), new Font("arial", 8, FontStyle.Regular), new SolidBrush(Color.DimGray),
-                            aux1 + 2 + (int)((Xvertex[i] * 1) * ratio), aux2 + 2 + (int)((Yvertex[i] * 1) * ratio));
+                            aux1 + 2 + (int)(Xvertex[i] * ratio), aux2 + 2 + (int)(Yvertex[i] * ratio));
                     }
                     if (AparecerCG == true)
                     {
                         g.DrawString("CG (" + CGx.ToString("0.00") + ";" + CGy.ToString("0.00") + ")", new Font("arial", 7, FontStyle.Regular), new SolidBrush(Color.Blue),
-                        aux1 + 1 + (int)((CGx * 1) * ratio), aux2 - 15 + (int)((Yvertex.Max() - Yvertex.Min() - CGy) * ratio));
+                        aux1 + 1 + (int)(CGx * ratio), aux2 - 15 + (int)((Yvertex.Max() - Yvertex.Min() - CGy) * ratio));
                     }
                 }
                 g.Dispose();
@@ -336,16 +336,16 @@ namespace library
 
                 for (i = 0; i < Nvertex; i++)
                 {
-                    pontos[i].X = aux1 + (int)((Xvertex[i] * 1) * ratio);
-                    pontos[i].Y = aux2 + (int)((Yvertex[i] * 1) * ratio);
+                    pontos[i].X = aux1 + (int)(Xvertex[i] * ratio);
+                    pontos[i].Y = aux2 + (int)(Yvertex[i] * ratio);
                 }
                 g.FillPolygon(new SolidBrush(Color.LightGray), pontos);
                 //desenha vertices 
                 for (i = 0; i < Nvertex - 1; i++)
                 {
-                    g.DrawLine(new Pen(Color.DimGray, 2), aux1 + (int)((Xvertex[i] * 1) * ratio), aux2 + (int)((Yvertex[i] * 1) * ratio), aux1 + (int)((Xvertex[i + 1] * 1) * ratio), aux2 + (int)((Yvertex[i + 1] * 1) * ratio));
+                    g.DrawLine(new Pen(Color.DimGray, 2), aux1 + (int)(Xvertex[i] * ratio), aux2 + (int)(Yvertex[i] * ratio), aux1 + (int)(Xvertex[i + 1] * ratio), aux2 + (int)(Yvertex[i + 1] * ratio));
                 }
-                g.DrawLine(new Pen(Color.DimGray, 2), aux1 + (int)((Xvertex[Nvertex - 1] * 1) * ratio), aux2 + (int)((Yvertex[Nvertex - 1] * 1) * ratio), aux1 + (int)((Xvertex[0] * 1) * ratio), aux2 + (int)((Yvertex[0] * 1) * ratio));
+                g.DrawLine(new Pen(Color.DimGray, 2), aux1 + (int)(Xvertex[Nvertex - 1] * ratio), aux2 + (int)(Yvertex[Nvertex - 1] * ratio), aux1 + (int)(Xvertex[0] * ratio), aux2 + (int)(Yvertex[0] * ratio));
                 //desenha varoes
                 for (i = 0; i < Nvaroes; i++)
                 {
@@ -367,17 +367,17 @@ namespace library
                     for (i = 0; i < Nvertex; i++)
                     {
                         g.DrawString("V" + (i + 1).ToString(), new Font("arial", 8, FontStyle.Regular), new SolidBrush(Color.DimGray),
-                            aux1 + 2 + (int)((Xvertex[i] * 1) * ratio), aux2 + 2 + (int)((Yvertex[i] * 1) * ratio));
+                            aux1 + 2 + (int)(Xvertex[i] * ratio), aux2 + 2 + (int)(Yvertex[i] * ratio));
                     }
                     for (i = 0; i < Nvaroes; i++)
                     {
                         g.DrawString((i + 1).ToString(), new Font("arial", 7, FontStyle.Regular), new SolidBrush(Color.DarkRed),
-                            aux1 + (int)Math.Max((raioVaroes[i] * ratio) / 3, 1) + (int)((PosiçArmX[i]) * ratio), aux2 + (int)Math.Max((raioVaroes[i] * ratio) / 3, 1) + (int)((PosiçArmY[i]) * ratio));
+                            aux1 + (int)Math.Max((raioVaroes[i] * ratio) / 3, 1) + (int)(PosiçArmX[i] * ratio), aux2 + (int)Math.Max((raioVaroes[i] * ratio) / 3, 1) + (int)(PosiçArmY[i] * ratio));
                     }
                     if (AparecerCG == true)
                     {
                         g.DrawString("CG (" + CGx.ToString("0.00") + ";" + CGy.ToString("0.00") + ")", new Font("arial", 7, FontStyle.Regular), new SolidBrush(Color.Blue),
-                        aux1 + 1 + (int)((CGx * 1) * ratio), aux2 - 15 + (int)((Yvertex.Max() - Yvertex.Min() - CGy) * ratio));
+                        aux1 + 1 + (int)(CGx * ratio), aux2 - 15 + (int)((Yvertex.Max() - Yvertex.Min() - CGy) * ratio));
                     }
                 }
                 g.Dispose();
@@ -413,15 +413,15 @@ namespace library
             {
                 // Y is flipped with the height, y' = alt - y, as in the other methods, for the
                 // points and the outline alike. Each point is drawn as a 1-pixel circle.
-                g.DrawArc(canetaPontos, new Rectangle(aux1 + (int)((pointX[i]) * ratio), aux2 + (int)((-1 * pointY[i] + alt) * ratio), 1, 1), 0, 360);
+                g.DrawArc(canetaPontos, new Rectangle(aux1 + (int)(pointX[i] * ratio), aux2 + (int)((-1 * pointY[i] + alt) * ratio), 1, 1), 0, 360);
                 //draw points
             }
 
             for (i = 0; i < Nvertex - 1; i++)
             {
-                g.DrawLine(new Pen(Color.Black, 1), aux1 + (int)((Xvertex[i]) * ratio), aux2 + (int)((-1 * Yvertex[i] + alt) * ratio), aux1 + (int)((Xvertex[i + 1]) * ratio), aux2 + (int)((-1 * Yvertex[i + 1] + alt) * ratio));
+                g.DrawLine(new Pen(Color.Black, 1), aux1 + (int)(Xvertex[i] * ratio), aux2 + (int)((-1 * Yvertex[i] + alt) * ratio), aux1 + (int)(Xvertex[i + 1] * ratio), aux2 + (int)((-1 * Yvertex[i + 1] + alt) * ratio));
             }
-            g.DrawLine(new Pen(Color.Black, 1), aux1 + (int)((Xvertex[Nvertex - 1]) * ratio), aux2 + (int)((-1 * Yvertex[Nvertex - 1] + alt) * ratio), aux1 + (int)((Xvertex[0]) * ratio), aux2 + (int)((-1 * Yvertex[0] + alt) * ratio));
+            g.DrawLine(new Pen(Color.Black, 1), aux1 + (int)(Xvertex[Nvertex - 1] * ratio), aux2 + (int)((-1 * Yvertex[Nvertex - 1] + alt) * ratio), aux1 + (int)(Xvertex[0] * ratio), aux2 + (int)((-1 * Yvertex[0] + alt) * ratio));
             canetaPontos.Dispose();
             g.Dispose();
 
