@@ -18,14 +18,14 @@ namespace library
             if (Nvertex > 2)
             {
                 int i;
-                double[] raioVaroes = new double[Nvaroes];
+                double[] diamVaroes = new double[Nvaroes];
                 Point[] pontos = new Point[Nvertex];
                 for (i = 0; i < Nvaroes; i++)
                 {
                     // sqrt(4A/pi) gives the bar diameter from its area. For example, A = 3.1416
                     // gives 2.0. This value is used below as the full width of the bar's bounding
                     // box.
-                    raioVaroes[i] = Math.Pow((AreaVarao[i] * 4) / Math.PI, 0.5);
+                    diamVaroes[i] = Math.Pow((AreaVarao[i] * 4) / Math.PI, 0.5);
                 }
                 Bitmap bmp = new Bitmap(larguraPictBox, alturaPictBox);
                 Graphics g = Graphics.FromImage(bmp);
@@ -84,10 +84,10 @@ namespace library
                 {
                     // The bounding box is centred on the bar position. The size is clamped to at
                     // least 1 pixel so very small bars are still visible.
-                    g.FillPie(new SolidBrush(Color.DarkRed), new Rectangle(aux1 + (int)((PosiçArmX[i] - raioVaroes[i] / 2) * ratio),
-                        aux2 + (int)((PosiçArmY[i] - raioVaroes[i] / 2) * ratio), Math.Max((int)(raioVaroes[i] * ratio), 1), Math.Max((int)(raioVaroes[i] * ratio), 1)), 0, 360);  //varoes
-                    g.DrawArc(new Pen(Color.DarkRed, 1), new Rectangle(aux1 + (int)((PosiçArmX[i] - raioVaroes[i] / 2) * ratio),
-                        aux2 + (int)((PosiçArmY[i] - raioVaroes[i] / 2) * ratio), Math.Max((int)(raioVaroes[i] * ratio), 1), Math.Max((int)(raioVaroes[i] * ratio), 1)), 0, 360);  //varoes
+                    g.FillPie(new SolidBrush(Color.DarkRed), new Rectangle(aux1 + (int)((PosiçArmX[i] - diamVaroes[i] / 2) * ratio),
+                        aux2 + (int)((PosiçArmY[i] - diamVaroes[i] / 2) * ratio), Math.Max((int)(diamVaroes[i] * ratio), 1), Math.Max((int)(diamVaroes[i] * ratio), 1)), 0, 360);  //varoes
+                    g.DrawArc(new Pen(Color.DarkRed, 1), new Rectangle(aux1 + (int)((PosiçArmX[i] - diamVaroes[i] / 2) * ratio),
+                        aux2 + (int)((PosiçArmY[i] - diamVaroes[i] / 2) * ratio), Math.Max((int)(diamVaroes[i] * ratio), 1), Math.Max((int)(diamVaroes[i] * ratio), 1)), 0, 360);  //varoes
                 }
                 //desenha CG
                 if (CGx > 0 && CGy > 0)
@@ -115,7 +115,7 @@ namespace library
                         // Bar numbers are shifted by a third of the scaled bar size, at least 1
                         // pixel, so the label sits beside the bar's centre rather than on it.
                         g.DrawString((i + 1).ToString(), new Font("arial", 7, FontStyle.Regular), new SolidBrush(Color.DarkRed),
-                            aux1 + (int)Math.Max((raioVaroes[i] * ratio) / 3, 1) + (int)(PosiçArmX[i] * ratio), aux2 + (int)Math.Max((raioVaroes[i] * ratio) / 3, 1) + (int)(PosiçArmY[i] * ratio));
+                            aux1 + (int)Math.Max((diamVaroes[i] * ratio) / 3, 1) + (int)(PosiçArmX[i] * ratio), aux2 + (int)Math.Max((diamVaroes[i] * ratio) / 3, 1) + (int)(PosiçArmY[i] * ratio));
                     }
                     if (AparecerCG == true)
                     {
@@ -303,11 +303,11 @@ namespace library
             if (Nvertex > 1)
             {
                 int i;
-                double[] raioVaroes = new double[Nvaroes];
+                double[] diamVaroes = new double[Nvaroes];
                 Point[] pontos = new Point[Nvertex];
                 for (i = 0; i < Nvaroes; i++)
                 {
-                    raioVaroes[i] = Math.Pow((AreaVarao[i] * 4) / Math.PI, 0.5);
+                    diamVaroes[i] = Math.Pow((AreaVarao[i] * 4) / Math.PI, 0.5);
                 }
 
                 Bitmap bmp = new Bitmap(larguraPictBox, alturaPictBox);
@@ -349,10 +349,10 @@ namespace library
                 //desenha varoes
                 for (i = 0; i < Nvaroes; i++)
                 {
-                    g.FillPie(new SolidBrush(Color.DarkRed), new Rectangle(aux1 + (int)((PosiçArmX[i] - raioVaroes[i] / 2) * ratio),
-                        aux2 + (int)((PosiçArmY[i] - raioVaroes[i] / 2) * ratio), Math.Max((int)(raioVaroes[i] * ratio), 1), Math.Max((int)(raioVaroes[i] * ratio), 1)), 0, 360);  //varoes
-                    g.DrawArc(new Pen(Color.DarkRed, 1), new Rectangle(aux1 + (int)((PosiçArmX[i] - raioVaroes[i] / 2) * ratio),
-                        aux2 + (int)((PosiçArmY[i] - raioVaroes[i] / 2) * ratio), Math.Max((int)(raioVaroes[i] * ratio), 1), Math.Max((int)(raioVaroes[i] * ratio), 1)), 0, 360);  //varoes
+                    g.FillPie(new SolidBrush(Color.DarkRed), new Rectangle(aux1 + (int)((PosiçArmX[i] - diamVaroes[i] / 2) * ratio),
+                        aux2 + (int)((PosiçArmY[i] - diamVaroes[i] / 2) * ratio), Math.Max((int)(diamVaroes[i] * ratio), 1), Math.Max((int)(diamVaroes[i] * ratio), 1)), 0, 360);  //varoes
+                    g.DrawArc(new Pen(Color.DarkRed, 1), new Rectangle(aux1 + (int)((PosiçArmX[i] - diamVaroes[i] / 2) * ratio),
+                        aux2 + (int)((PosiçArmY[i] - diamVaroes[i] / 2) * ratio), Math.Max((int)(diamVaroes[i] * ratio), 1), Math.Max((int)(diamVaroes[i] * ratio), 1)), 0, 360);  //varoes
                 }
                 //desenha CG
                 if (AparecerCG == true)
@@ -372,7 +372,7 @@ namespace library
                     for (i = 0; i < Nvaroes; i++)
                     {
                         g.DrawString((i + 1).ToString(), new Font("arial", 7, FontStyle.Regular), new SolidBrush(Color.DarkRed),
-                            aux1 + (int)Math.Max((raioVaroes[i] * ratio) / 3, 1) + (int)(PosiçArmX[i] * ratio), aux2 + (int)Math.Max((raioVaroes[i] * ratio) / 3, 1) + (int)(PosiçArmY[i] * ratio));
+                            aux1 + (int)Math.Max((diamVaroes[i] * ratio) / 3, 1) + (int)(PosiçArmX[i] * ratio), aux2 + (int)Math.Max((diamVaroes[i] * ratio) / 3, 1) + (int)(PosiçArmY[i] * ratio));
                     }
                     if (AparecerCG == true)
                     {
