@@ -158,27 +158,27 @@ namespace library
             g.DrawString("Current Section Representation",
                             new Font("Arial", 13, FontStyle.Bold), new SolidBrush(Color.Black), 85, 10);
             //calcula posicionamento dos varões
-            double raioPortico = Diametro / 2 - recobrimento;
+            double raioCirculoVaroes = Diametro / 2 - recobrimento;
             // With NumVaroes = 0 this is infinite, but the loops below do not run, so only the
             // outline is drawn.
             double incremento = 360.0 / NumVaroes;
             double angulo = 0;
-            double[] aux1c = new double[NumVaroes], aux2c = new double[NumVaroes];
+            double[] xVaroes = new double[NumVaroes], yVaroes = new double[NumVaroes];
             for (int i = 0; i < NumVaroes; ++i)
             {
                 // The bar centre is on a circle of radius D/2 - cover, shifted by D/2 so that it
                 // is measured from the box corner. For D = 40, cover = 4 and N = 4, the centres
                 // are (36,20), (20,36), (4,20) and (20,4).
-                aux1c[i] = raioPortico * Math.Cos(angulo * Math.PI / 180) + raioPortico + recobrimento;
-                aux2c[i] = raioPortico * Math.Sin(angulo * Math.PI / 180) + raioPortico + recobrimento;
+                xVaroes[i] = raioCirculoVaroes * Math.Cos(angulo * Math.PI / 180) + raioCirculoVaroes + recobrimento;
+                yVaroes[i] = raioCirculoVaroes * Math.Sin(angulo * Math.PI / 180) + raioCirculoVaroes + recobrimento;
                 angulo += incremento;
             }
             for (int i = 0; i < NumVaroes; i++)
             {
-                g.FillPie(new SolidBrush(Color.DarkRed), new Rectangle(aux1 + (int)((aux1c[i] - DiamVaroes / 2) * ratio),
-                aux2 + (int)((aux2c[i] - DiamVaroes / 2) * ratio), Math.Max((int)(DiamVaroes * ratio), 1), Math.Max((int)(DiamVaroes * ratio), 1)), 0, 360);
-                g.DrawArc(new Pen(Color.DarkRed, 1), new Rectangle(aux1 + (int)((aux1c[i] - DiamVaroes / 2) * ratio),
-                aux2 + (int)((aux2c[i] - DiamVaroes / 2) * ratio), Math.Max((int)(DiamVaroes * ratio), 1), Math.Max((int)(DiamVaroes * ratio), 1)), 0, 360);
+                g.FillPie(new SolidBrush(Color.DarkRed), new Rectangle(aux1 + (int)((xVaroes[i] - DiamVaroes / 2) * ratio),
+                aux2 + (int)((yVaroes[i] - DiamVaroes / 2) * ratio), Math.Max((int)(DiamVaroes * ratio), 1), Math.Max((int)(DiamVaroes * ratio), 1)), 0, 360);
+                g.DrawArc(new Pen(Color.DarkRed, 1), new Rectangle(aux1 + (int)((xVaroes[i] - DiamVaroes / 2) * ratio),
+                aux2 + (int)((yVaroes[i] - DiamVaroes / 2) * ratio), Math.Max((int)(DiamVaroes * ratio), 1), Math.Max((int)(DiamVaroes * ratio), 1)), 0, 360);
             }
             g.Dispose();
             Image imagemAnterior = janelaDesenho.Image;
