@@ -57,18 +57,18 @@ namespace library
                 double ratioX = Convert.ToDouble(larguraPictBox) / (larg * 1.3);//caso a e b >1 aumenta
                 double ratioY = Convert.ToDouble(alturaPictBox) / (alt * 1.3);
                 double ratio = Math.Min(ratioX, ratioY);
-                // These offsets centre the scaled section. Continuing the example: aux1 =
+                // These offsets centre the scaled section. Continuing the example: origemX =
                 // Convert.ToInt32(400 - 307.7) / 2 = 92 / 2 = 46.
-                int aux1 = Convert.ToInt32(larguraPictBox - larg * ratio) / 2;
+                int origemX = Convert.ToInt32(larguraPictBox - larg * ratio) / 2;
                 // The 1.05 pushes the drawing slightly down, leaving room for the title at the
-                // top. Continuing the example: aux2 = Convert.ToInt32(315 - 153.8) / 2 = 161 / 2 =
+                // top. Continuing the example: origemY = Convert.ToInt32(315 - 153.8) / 2 = 161 / 2 =
                 // 80.
-                int aux2 = Convert.ToInt32(alturaPictBox * 1.05 - alt * ratio) / 2;
+                int origemY = Convert.ToInt32(alturaPictBox * 1.05 - alt * ratio) / 2;
 
                 for (i = 0; i < Nvertex; i++)
                 {
-                    pontos[i].X = aux1 + (int)(Xvertex[i] * ratio);
-                    pontos[i].Y = aux2 + (int)(Yvertex[i] * ratio);
+                    pontos[i].X = origemX + (int)(Xvertex[i] * ratio);
+                    pontos[i].Y = origemY + (int)(Yvertex[i] * ratio);
                 }
                 g.FillPolygon(new SolidBrush(Color.LightGray), pontos);
                 //desenha vertices 
@@ -76,18 +76,18 @@ namespace library
                 {
                     // Edges join consecutive vertices. The line after this loop closes the outline
                     // from the last vertex back to the first.
-                    g.DrawLine(new Pen(Color.DimGray, 2), aux1 + (int)(Xvertex[i] * ratio), aux2 + (int)(Yvertex[i] * ratio), aux1 + (int)(Xvertex[i + 1] * ratio), aux2 + (int)(Yvertex[i + 1] * ratio));
+                    g.DrawLine(new Pen(Color.DimGray, 2), origemX + (int)(Xvertex[i] * ratio), origemY + (int)(Yvertex[i] * ratio), origemX + (int)(Xvertex[i + 1] * ratio), origemY + (int)(Yvertex[i + 1] * ratio));
                 }
-                g.DrawLine(new Pen(Color.DimGray, 2), aux1 + (int)(Xvertex[Nvertex - 1] * ratio), aux2 + (int)(Yvertex[Nvertex - 1] * ratio), aux1 + (int)(Xvertex[0] * ratio), aux2 + (int)(Yvertex[0] * ratio));
+                g.DrawLine(new Pen(Color.DimGray, 2), origemX + (int)(Xvertex[Nvertex - 1] * ratio), origemY + (int)(Yvertex[Nvertex - 1] * ratio), origemX + (int)(Xvertex[0] * ratio), origemY + (int)(Yvertex[0] * ratio));
                 //desenha varoes
                 for (i = 0; i < Nvaroes; i++)
                 {
                     // The bounding box is centred on the bar position. The size is clamped to at
                     // least 1 pixel so very small bars are still visible.
-                    g.FillPie(new SolidBrush(Color.DarkRed), new Rectangle(aux1 + (int)((PosiçArmX[i] - diamVaroes[i] / 2) * ratio),
-                        aux2 + (int)((PosiçArmY[i] - diamVaroes[i] / 2) * ratio), Math.Max((int)(diamVaroes[i] * ratio), 1), Math.Max((int)(diamVaroes[i] * ratio), 1)), 0, 360);  //varoes
-                    g.DrawArc(new Pen(Color.DarkRed, 1), new Rectangle(aux1 + (int)((PosiçArmX[i] - diamVaroes[i] / 2) * ratio),
-                        aux2 + (int)((PosiçArmY[i] - diamVaroes[i] / 2) * ratio), Math.Max((int)(diamVaroes[i] * ratio), 1), Math.Max((int)(diamVaroes[i] * ratio), 1)), 0, 360);  //varoes
+                    g.FillPie(new SolidBrush(Color.DarkRed), new Rectangle(origemX + (int)((PosiçArmX[i] - diamVaroes[i] / 2) * ratio),
+                        origemY + (int)((PosiçArmY[i] - diamVaroes[i] / 2) * ratio), Math.Max((int)(diamVaroes[i] * ratio), 1), Math.Max((int)(diamVaroes[i] * ratio), 1)), 0, 360);  //varoes
+                    g.DrawArc(new Pen(Color.DarkRed, 1), new Rectangle(origemX + (int)((PosiçArmX[i] - diamVaroes[i] / 2) * ratio),
+                        origemY + (int)((PosiçArmY[i] - diamVaroes[i] / 2) * ratio), Math.Max((int)(diamVaroes[i] * ratio), 1), Math.Max((int)(diamVaroes[i] * ratio), 1)), 0, 360);  //varoes
                 }
                 //desenha CG
                 if (CGx > 0 && CGy > 0)
@@ -97,7 +97,7 @@ namespace library
                         // The CG is given in unflipped coordinates, so it is flipped here using
                         // the height range. The flipped vertex range equals alt. The marker is
                         // drawn only when both CG coordinates are positive.
-                        g.DrawRectangle(new Pen(Color.Blue, 2), aux1 - 1 + (int)(CGx * ratio), aux2 - 1 + (int)((Yvertex.Max() - Yvertex.Min() - CGy) * ratio), 1, 1);
+                        g.DrawRectangle(new Pen(Color.Blue, 2), origemX - 1 + (int)(CGx * ratio), origemY - 1 + (int)((Yvertex.Max() - Yvertex.Min() - CGy) * ratio), 1, 1);
                     }
                 }
                 //escreve legendas
@@ -108,20 +108,20 @@ namespace library
                     for (i = 0; i < Nvertex; i++)
                     {
                         g.DrawString("V" + (i + 1).ToString(), new Font("arial", 8, FontStyle.Regular), new SolidBrush(Color.DimGray),
-                            aux1 + 2 + (int)(Xvertex[i] * ratio), aux2 + 2 + (int)(Yvertex[i] * ratio));
+                            origemX + 2 + (int)(Xvertex[i] * ratio), origemY + 2 + (int)(Yvertex[i] * ratio));
                     }
                     for (i = 0; i < Nvaroes; i++)
                     {
                         // Bar numbers are shifted by a third of the scaled bar size, at least 1
                         // pixel, so the label sits beside the bar's centre rather than on it.
                         g.DrawString((i + 1).ToString(), new Font("arial", 7, FontStyle.Regular), new SolidBrush(Color.DarkRed),
-                            aux1 + (int)Math.Max((diamVaroes[i] * ratio) / 3, 1) + (int)(PosiçArmX[i] * ratio), aux2 + (int)Math.Max((diamVaroes[i] * ratio) / 3, 1) + (int)(PosiçArmY[i] * ratio));
+                            origemX + (int)Math.Max((diamVaroes[i] * ratio) / 3, 1) + (int)(PosiçArmX[i] * ratio), origemY + (int)Math.Max((diamVaroes[i] * ratio) / 3, 1) + (int)(PosiçArmY[i] * ratio));
                     }
                     if (AparecerCG == true)
                     {
                         // The CG label is placed 15 pixels above the marker.
                         g.DrawString("CG (" + CGx.ToString("0.00") + ";" + CGy.ToString("0.00") + ")", new Font("arial", 7, FontStyle.Regular), new SolidBrush(Color.Blue),
-                        aux1 + 1 + (int)(CGx * ratio), aux2 - 15 + (int)((Yvertex.Max() - Yvertex.Min() - CGy) * ratio));
+                        origemX + 1 + (int)(CGx * ratio), origemY - 15 + (int)((Yvertex.Max() - Yvertex.Min() - CGy) * ratio));
                     }
                 }
                 g.Dispose();
@@ -149,11 +149,11 @@ namespace library
             double ratioX = Convert.ToDouble(larguraPictBox) / (Diametro * 1.25);//caso a e b >1 aumenta
             double ratioY = Convert.ToDouble(alturaPictBox) / (Diametro * 1.25);
             double ratio = Math.Min(ratioX, ratioY);
-            int aux1 = Convert.ToInt32(larguraPictBox - Diametro * ratio) / 2;
-            int aux2 = Convert.ToInt32(alturaPictBox * 1.05 - Diametro * ratio) / 2;
+            int origemX = Convert.ToInt32(larguraPictBox - Diametro * ratio) / 2;
+            int origemY = Convert.ToInt32(alturaPictBox * 1.05 - Diametro * ratio) / 2;
             //desenha seção de concreto
-            g.FillPie(new SolidBrush(Color.LightGray), new Rectangle(aux1, aux2, Math.Max((int)(Diametro * ratio), 1), Math.Max((int)(Diametro * ratio), 1)), 0, 360);
-            g.DrawArc(new Pen(Color.DimGray, 2), new Rectangle(aux1, aux2, Math.Max((int)(Diametro * ratio), 1), Math.Max((int)(Diametro * ratio), 1)), 0, 360);
+            g.FillPie(new SolidBrush(Color.LightGray), new Rectangle(origemX, origemY, Math.Max((int)(Diametro * ratio), 1), Math.Max((int)(Diametro * ratio), 1)), 0, 360);
+            g.DrawArc(new Pen(Color.DimGray, 2), new Rectangle(origemX, origemY, Math.Max((int)(Diametro * ratio), 1), Math.Max((int)(Diametro * ratio), 1)), 0, 360);
             //escreve titulo
             g.DrawString("Current Section Representation",
                             new Font("Arial", 13, FontStyle.Bold), new SolidBrush(Color.Black), 85, 10);
@@ -175,10 +175,10 @@ namespace library
             }
             for (int i = 0; i < NumVaroes; i++)
             {
-                g.FillPie(new SolidBrush(Color.DarkRed), new Rectangle(aux1 + (int)((xVaroes[i] - DiamVaroes / 2) * ratio),
-                aux2 + (int)((yVaroes[i] - DiamVaroes / 2) * ratio), Math.Max((int)(DiamVaroes * ratio), 1), Math.Max((int)(DiamVaroes * ratio), 1)), 0, 360);
-                g.DrawArc(new Pen(Color.DarkRed, 1), new Rectangle(aux1 + (int)((xVaroes[i] - DiamVaroes / 2) * ratio),
-                aux2 + (int)((yVaroes[i] - DiamVaroes / 2) * ratio), Math.Max((int)(DiamVaroes * ratio), 1), Math.Max((int)(DiamVaroes * ratio), 1)), 0, 360);
+                g.FillPie(new SolidBrush(Color.DarkRed), new Rectangle(origemX + (int)((xVaroes[i] - DiamVaroes / 2) * ratio),
+                origemY + (int)((yVaroes[i] - DiamVaroes / 2) * ratio), Math.Max((int)(DiamVaroes * ratio), 1), Math.Max((int)(DiamVaroes * ratio), 1)), 0, 360);
+                g.DrawArc(new Pen(Color.DarkRed, 1), new Rectangle(origemX + (int)((xVaroes[i] - DiamVaroes / 2) * ratio),
+                origemY + (int)((yVaroes[i] - DiamVaroes / 2) * ratio), Math.Max((int)(DiamVaroes * ratio), 1), Math.Max((int)(DiamVaroes * ratio), 1)), 0, 360);
             }
             g.Dispose();
             Image imagemAnterior = janelaDesenho.Image;
@@ -202,11 +202,11 @@ namespace library
             double ratioX = Convert.ToDouble(larguraPictBox) / (Diametro * 1.25);//caso a e b >1 aumenta
             double ratioY = Convert.ToDouble(alturaPictBox) / (Diametro * 1.25);
             double ratio = Math.Min(ratioX, ratioY);
-            int aux1 = Convert.ToInt32(larguraPictBox - Diametro * ratio) / 2;
-            int aux2 = Convert.ToInt32(alturaPictBox * 1.05 - Diametro * ratio) / 2;
+            int origemX = Convert.ToInt32(larguraPictBox - Diametro * ratio) / 2;
+            int origemY = Convert.ToInt32(alturaPictBox * 1.05 - Diametro * ratio) / 2;
             //desenha seção de concreto
-            g.FillPie(new SolidBrush(Color.LightGray), new Rectangle(aux1, aux2, Math.Max((int)(Diametro * ratio), 1), Math.Max((int)(Diametro * ratio), 1)), 0, 360);
-            g.DrawArc(new Pen(Color.DimGray, 2), new Rectangle(aux1, aux2, Math.Max((int)(Diametro * ratio), 1), Math.Max((int)(Diametro * ratio), 1)), 0, 360);
+            g.FillPie(new SolidBrush(Color.LightGray), new Rectangle(origemX, origemY, Math.Max((int)(Diametro * ratio), 1), Math.Max((int)(Diametro * ratio), 1)), 0, 360);
+            g.DrawArc(new Pen(Color.DimGray, 2), new Rectangle(origemX, origemY, Math.Max((int)(Diametro * ratio), 1), Math.Max((int)(Diametro * ratio), 1)), 0, 360);
             //escreve titulo
             g.DrawString("Current Section Representation",
                             new Font("Arial", 13, FontStyle.Bold), new SolidBrush(Color.Black), 85, 10);
@@ -240,8 +240,8 @@ namespace library
                 double ratioX = Convert.ToDouble(larguraPictBox) / (larg * 1.3);//caso a e b >1 aumenta
                 double ratioY = Convert.ToDouble(alturaPictBox) / (alt * 1.3);
                 double ratio = Math.Min(ratioX, ratioY);
-                int aux1 = Convert.ToInt32(larguraPictBox - larg * ratio) / 2;
-                int aux2 = Convert.ToInt32(alturaPictBox * 1.05 - alt * ratio) / 2;
+                int origemX = Convert.ToInt32(larguraPictBox - larg * ratio) / 2;
+                int origemY = Convert.ToInt32(alturaPictBox * 1.05 - alt * ratio) / 2;
 
                 // The Y flip runs after ratio and the offsets are computed. It changes the
                 // caller's Yvertex array.
@@ -252,20 +252,20 @@ namespace library
 
                 for (i = 0; i < Nvertex; i++)
                 {//a partir do ratio
-                    pontos[i].X = aux1 + (int)(Xvertex[i] * ratio);
-                    pontos[i].Y = aux2 + (int)(Yvertex[i] * ratio);
+                    pontos[i].X = origemX + (int)(Xvertex[i] * ratio);
+                    pontos[i].Y = origemY + (int)(Yvertex[i] * ratio);
                 }
                 g.FillPolygon(new SolidBrush(Color.LightGray), pontos);
                 //desenha vertices 
                 for (i = 0; i < Nvertex - 1; i++)
                 {
-                    g.DrawLine(new Pen(Color.DimGray, 2), aux1 + (int)(Xvertex[i] * ratio), aux2 + (int)(Yvertex[i] * ratio), aux1 + (int)(Xvertex[i + 1] * ratio), aux2 + (int)(Yvertex[i + 1] * ratio));
+                    g.DrawLine(new Pen(Color.DimGray, 2), origemX + (int)(Xvertex[i] * ratio), origemY + (int)(Yvertex[i] * ratio), origemX + (int)(Xvertex[i + 1] * ratio), origemY + (int)(Yvertex[i + 1] * ratio));
                 }
-                g.DrawLine(new Pen(Color.DimGray, 2), aux1 + (int)(Xvertex[Nvertex - 1] * ratio), aux2 + (int)(Yvertex[Nvertex - 1] * ratio), aux1 + (int)(Xvertex[0] * ratio), aux2 + (int)(Yvertex[0] * ratio));
+                g.DrawLine(new Pen(Color.DimGray, 2), origemX + (int)(Xvertex[Nvertex - 1] * ratio), origemY + (int)(Yvertex[Nvertex - 1] * ratio), origemX + (int)(Xvertex[0] * ratio), origemY + (int)(Yvertex[0] * ratio));
                 //desenha CG
                 if (AparecerCG == true)
                 {
-                    g.DrawRectangle(new Pen(Color.Blue, 2), aux1 - 1 + (int)(CGx * ratio), aux2 - 1 + (int)((Yvertex.Max() - Yvertex.Min() - CGy) * ratio), 1, 1);
+                    g.DrawRectangle(new Pen(Color.Blue, 2), origemX - 1 + (int)(CGx * ratio), origemY - 1 + (int)((Yvertex.Max() - Yvertex.Min() - CGy) * ratio), 1, 1);
                 }
                 //escreve legendas
                 g.DrawString("Current Section Representation",
@@ -275,12 +275,12 @@ namespace library
                     for (i = 0; i < Nvertex; i++)
                     {
                         g.DrawString("V" + (i + 1).ToString(), new Font("arial", 8, FontStyle.Regular), new SolidBrush(Color.DimGray),
-                            aux1 + 2 + (int)(Xvertex[i] * ratio), aux2 + 2 + (int)(Yvertex[i] * ratio));
+                            origemX + 2 + (int)(Xvertex[i] * ratio), origemY + 2 + (int)(Yvertex[i] * ratio));
                     }
                     if (AparecerCG == true)
                     {
                         g.DrawString("CG (" + CGx.ToString("0.00") + ";" + CGy.ToString("0.00") + ")", new Font("arial", 7, FontStyle.Regular), new SolidBrush(Color.Blue),
-                        aux1 + 1 + (int)(CGx * ratio), aux2 - 15 + (int)((Yvertex.Max() - Yvertex.Min() - CGy) * ratio));
+                        origemX + 1 + (int)(CGx * ratio), origemY - 15 + (int)((Yvertex.Max() - Yvertex.Min() - CGy) * ratio));
                     }
                 }
                 g.Dispose();
@@ -331,33 +331,33 @@ namespace library
                 double ratioX = Convert.ToDouble(larguraPictBox) / (larg * 1.3);//caso a e b >1 aumenta
                 double ratioY = Convert.ToDouble(alturaPictBox) / (alt * 1.3);
                 double ratio = Math.Min(ratioX, ratioY);
-                int aux1 = Convert.ToInt32(larguraPictBox - larg * ratio) / 2;
-                int aux2 = Convert.ToInt32(alturaPictBox * 1.05 - alt * ratio) / 2;
+                int origemX = Convert.ToInt32(larguraPictBox - larg * ratio) / 2;
+                int origemY = Convert.ToInt32(alturaPictBox * 1.05 - alt * ratio) / 2;
 
                 for (i = 0; i < Nvertex; i++)
                 {
-                    pontos[i].X = aux1 + (int)(Xvertex[i] * ratio);
-                    pontos[i].Y = aux2 + (int)(Yvertex[i] * ratio);
+                    pontos[i].X = origemX + (int)(Xvertex[i] * ratio);
+                    pontos[i].Y = origemY + (int)(Yvertex[i] * ratio);
                 }
                 g.FillPolygon(new SolidBrush(Color.LightGray), pontos);
                 //desenha vertices 
                 for (i = 0; i < Nvertex - 1; i++)
                 {
-                    g.DrawLine(new Pen(Color.DimGray, 2), aux1 + (int)(Xvertex[i] * ratio), aux2 + (int)(Yvertex[i] * ratio), aux1 + (int)(Xvertex[i + 1] * ratio), aux2 + (int)(Yvertex[i + 1] * ratio));
+                    g.DrawLine(new Pen(Color.DimGray, 2), origemX + (int)(Xvertex[i] * ratio), origemY + (int)(Yvertex[i] * ratio), origemX + (int)(Xvertex[i + 1] * ratio), origemY + (int)(Yvertex[i + 1] * ratio));
                 }
-                g.DrawLine(new Pen(Color.DimGray, 2), aux1 + (int)(Xvertex[Nvertex - 1] * ratio), aux2 + (int)(Yvertex[Nvertex - 1] * ratio), aux1 + (int)(Xvertex[0] * ratio), aux2 + (int)(Yvertex[0] * ratio));
+                g.DrawLine(new Pen(Color.DimGray, 2), origemX + (int)(Xvertex[Nvertex - 1] * ratio), origemY + (int)(Yvertex[Nvertex - 1] * ratio), origemX + (int)(Xvertex[0] * ratio), origemY + (int)(Yvertex[0] * ratio));
                 //desenha varoes
                 for (i = 0; i < Nvaroes; i++)
                 {
-                    g.FillPie(new SolidBrush(Color.DarkRed), new Rectangle(aux1 + (int)((PosiçArmX[i] - diamVaroes[i] / 2) * ratio),
-                        aux2 + (int)((PosiçArmY[i] - diamVaroes[i] / 2) * ratio), Math.Max((int)(diamVaroes[i] * ratio), 1), Math.Max((int)(diamVaroes[i] * ratio), 1)), 0, 360);  //varoes
-                    g.DrawArc(new Pen(Color.DarkRed, 1), new Rectangle(aux1 + (int)((PosiçArmX[i] - diamVaroes[i] / 2) * ratio),
-                        aux2 + (int)((PosiçArmY[i] - diamVaroes[i] / 2) * ratio), Math.Max((int)(diamVaroes[i] * ratio), 1), Math.Max((int)(diamVaroes[i] * ratio), 1)), 0, 360);  //varoes
+                    g.FillPie(new SolidBrush(Color.DarkRed), new Rectangle(origemX + (int)((PosiçArmX[i] - diamVaroes[i] / 2) * ratio),
+                        origemY + (int)((PosiçArmY[i] - diamVaroes[i] / 2) * ratio), Math.Max((int)(diamVaroes[i] * ratio), 1), Math.Max((int)(diamVaroes[i] * ratio), 1)), 0, 360);  //varoes
+                    g.DrawArc(new Pen(Color.DarkRed, 1), new Rectangle(origemX + (int)((PosiçArmX[i] - diamVaroes[i] / 2) * ratio),
+                        origemY + (int)((PosiçArmY[i] - diamVaroes[i] / 2) * ratio), Math.Max((int)(diamVaroes[i] * ratio), 1), Math.Max((int)(diamVaroes[i] * ratio), 1)), 0, 360);  //varoes
                 }
                 //desenha CG
                 if (AparecerCG == true)
                 {
-                    g.DrawRectangle(new Pen(Color.Blue, 2), aux1 - 1 + (int)(CGx * ratio), aux2 - 1 + (int)((Yvertex.Max() - Yvertex.Min() - CGy) * ratio), 1, 1);
+                    g.DrawRectangle(new Pen(Color.Blue, 2), origemX - 1 + (int)(CGx * ratio), origemY - 1 + (int)((Yvertex.Max() - Yvertex.Min() - CGy) * ratio), 1, 1);
                 }
                 //escreve legendas
                 g.DrawString("Current Section Representation",
@@ -367,17 +367,17 @@ namespace library
                     for (i = 0; i < Nvertex; i++)
                     {
                         g.DrawString("V" + (i + 1).ToString(), new Font("arial", 8, FontStyle.Regular), new SolidBrush(Color.DimGray),
-                            aux1 + 2 + (int)(Xvertex[i] * ratio), aux2 + 2 + (int)(Yvertex[i] * ratio));
+                            origemX + 2 + (int)(Xvertex[i] * ratio), origemY + 2 + (int)(Yvertex[i] * ratio));
                     }
                     for (i = 0; i < Nvaroes; i++)
                     {
                         g.DrawString((i + 1).ToString(), new Font("arial", 7, FontStyle.Regular), new SolidBrush(Color.DarkRed),
-                            aux1 + (int)Math.Max((diamVaroes[i] * ratio) / 3, 1) + (int)(PosiçArmX[i] * ratio), aux2 + (int)Math.Max((diamVaroes[i] * ratio) / 3, 1) + (int)(PosiçArmY[i] * ratio));
+                            origemX + (int)Math.Max((diamVaroes[i] * ratio) / 3, 1) + (int)(PosiçArmX[i] * ratio), origemY + (int)Math.Max((diamVaroes[i] * ratio) / 3, 1) + (int)(PosiçArmY[i] * ratio));
                     }
                     if (AparecerCG == true)
                     {
                         g.DrawString("CG (" + CGx.ToString("0.00") + ";" + CGy.ToString("0.00") + ")", new Font("arial", 7, FontStyle.Regular), new SolidBrush(Color.Blue),
-                        aux1 + 1 + (int)(CGx * ratio), aux2 - 15 + (int)((Yvertex.Max() - Yvertex.Min() - CGy) * ratio));
+                        origemX + 1 + (int)(CGx * ratio), origemY - 15 + (int)((Yvertex.Max() - Yvertex.Min() - CGy) * ratio));
                     }
                 }
                 g.Dispose();
@@ -406,22 +406,22 @@ namespace library
             double ratioX = Convert.ToDouble(larguraPictBox) / (larg * 1.3);//caso a e b >1 aumenta
             double ratioY = Convert.ToDouble(alturaPictBox) / (alt * 1.3);
             double ratio = Math.Min(ratioX, ratioY);
-            int aux1 = Convert.ToInt32(larguraPictBox - larg * ratio) / 2;
-            int aux2 = Convert.ToInt32(alturaPictBox * 1.05 - alt * ratio) / 2;
+            int origemX = Convert.ToInt32(larguraPictBox - larg * ratio) / 2;
+            int origemY = Convert.ToInt32(alturaPictBox * 1.05 - alt * ratio) / 2;
             Pen canetaPontos = new Pen(Color.Blue, 1);
             for (i = 0; i < NpointsDiscret; i++)
             {
                 // Y is flipped with the height, y' = alt - y, as in the other methods, for the
                 // points and the outline alike. Each point is drawn as a 1-pixel circle.
-                g.DrawArc(canetaPontos, new Rectangle(aux1 + (int)(pointX[i] * ratio), aux2 + (int)((-1 * pointY[i] + alt) * ratio), 1, 1), 0, 360);
+                g.DrawArc(canetaPontos, new Rectangle(origemX + (int)(pointX[i] * ratio), origemY + (int)((-1 * pointY[i] + alt) * ratio), 1, 1), 0, 360);
                 //draw points
             }
 
             for (i = 0; i < Nvertex - 1; i++)
             {
-                g.DrawLine(new Pen(Color.Black, 1), aux1 + (int)(Xvertex[i] * ratio), aux2 + (int)((-1 * Yvertex[i] + alt) * ratio), aux1 + (int)(Xvertex[i + 1] * ratio), aux2 + (int)((-1 * Yvertex[i + 1] + alt) * ratio));
+                g.DrawLine(new Pen(Color.Black, 1), origemX + (int)(Xvertex[i] * ratio), origemY + (int)((-1 * Yvertex[i] + alt) * ratio), origemX + (int)(Xvertex[i + 1] * ratio), origemY + (int)((-1 * Yvertex[i + 1] + alt) * ratio));
             }
-            g.DrawLine(new Pen(Color.Black, 1), aux1 + (int)(Xvertex[Nvertex - 1] * ratio), aux2 + (int)((-1 * Yvertex[Nvertex - 1] + alt) * ratio), aux1 + (int)(Xvertex[0] * ratio), aux2 + (int)((-1 * Yvertex[0] + alt) * ratio));
+            g.DrawLine(new Pen(Color.Black, 1), origemX + (int)(Xvertex[Nvertex - 1] * ratio), origemY + (int)((-1 * Yvertex[Nvertex - 1] + alt) * ratio), origemX + (int)(Xvertex[0] * ratio), origemY + (int)((-1 * Yvertex[0] + alt) * ratio));
             canetaPontos.Dispose();
             g.Dispose();
 
