@@ -15,11 +15,11 @@ namespace library
 
         /// <summary>
         /// Returns the transverse flange reinforcement per unit length Asf/sf (m²/m) for a moment
-        /// change deltaM over the length tet (Δx). A positive MEd compresses the flange. The
+        /// change deltaM over the length deltaX (Δx). A positive MEd compresses the flange. The
         /// result is 0 when vEd ≤ 0.4·fctd (6.2.4(6)) and +∞ when vEd exceeds the strut
         /// resistance even with θf = 45° (the flange is too thin).
         /// </summary>
-        public double ArmaduraDeEsforçoTransversoBanzo(double fck, double fcd, double fyd, double MEd, double tet,
+        public double ArmaduraDeEsforçoTransversoBanzo(double fck, double fcd, double fyd, double MEd, double deltaX,
                                                        double deltaM, double bf, double bw, double hf, double hw, double cover)
         {
             double d = hf + hw - cover;
@@ -28,7 +28,7 @@ namespace library
 
             // ΔFd: parcela da variação da força no banzo que cabe a uma aba, (bf − bw)/2 de bf
             double deltaFd = Math.Abs(deltaM) / z * (bf - bw) / (2 * bf);
-            ved = deltaFd / (hf * tet) / 1000;
+            ved = deltaFd / (hf * deltaX) / 1000;
 
             // 1 ≤ cotθf ≤ 2.0 for compression flanges, 1 ≤ cotθf ≤ 1.25 for tension flanges
             double cotMax = MEd >= 0 ? 2.0 : 1.25;
