@@ -1,4 +1,4 @@
-// Blank placeholder images: the program's own art is not in the first commit.
+// Blank placeholder images: the program's own art is not in the sources.
 namespace Cálculo_de_secções_de_Betão_Armado.Properties
 {
     using System.Drawing;
