@@ -37,8 +37,6 @@ namespace Cálculo_de_secções_de_Betão_Armado
         /// </summary>
         private static double GetDouble(string value)
         {
-            double result = 0;
-
             // A comma is only turned into a dot when no dot is present. This covers values saved
             // under a culture whose decimal separator is a comma, such as the double fields
             // written with ToString().
@@ -52,8 +50,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
             // The parse uses the invariant culture, so after the swap the result does not depend
             // on the machine's regional settings.
-            result = double.Parse(value, NumberFormatInfo.InvariantInfo);
-            return result;
+            return double.Parse(value, NumberFormatInfo.InvariantInfo);
         }
 
         /// <summary>
@@ -62,8 +59,6 @@ namespace Cálculo_de_secções_de_Betão_Armado
         /// </summary>
         private static int GetInt(string value)
         {
-            int result = 0;
-
             if (!value.Contains('.'))
             {
                 if (value.Contains(','))
@@ -72,8 +67,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 }
             }
 
-            result = int.Parse(value, NumberFormatInfo.InvariantInfo);
-            return result;
+            return int.Parse(value, NumberFormatInfo.InvariantInfo);
         }
 
 
