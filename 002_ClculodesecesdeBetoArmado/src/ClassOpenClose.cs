@@ -543,7 +543,6 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 xmlDom.WriteElementString("TOTAL_Vertices", numVertices.ToString());
                 xmlDom.WriteElementString("TOTAL_Varoes", numVaroes.ToString());
 
-                double temp = 0;
                 // Assumes the vertex grid has at least 50 rows and the bar grid at least 200;
                 // indexing past the grid's row count throws.
                 for (int i = 0; i < 50; i++)
@@ -555,7 +554,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     // Only cells that parse as numbers under the current culture are written. The
                     // row number is kept in the element name (row 0 gives vertice_X1), so gaps
                     // between rows survive a round trip.
-                    if (double.TryParse(vertices.Rows[i].Cells[1].Value.ToString(), out temp))
+                    if (double.TryParse(vertices.Rows[i].Cells[1].Value.ToString(), out _))
                     {
                         xmlDom.WriteElementString("vertice_X" + (i + 1).ToString(), vertices.Rows[i].Cells[1].Value.ToString());
                     }
@@ -568,7 +567,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     {
                         continue;
                     }
-                    if (double.TryParse(vertices.Rows[i].Cells[2].Value.ToString(), out temp))
+                    if (double.TryParse(vertices.Rows[i].Cells[2].Value.ToString(), out _))
                     {
                         xmlDom.WriteElementString("vertice_Y" + (i + 1).ToString(), vertices.Rows[i].Cells[2].Value.ToString());
                     }
@@ -579,7 +578,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     {
                         continue;
                     }
-                    if (double.TryParse(varoes.Rows[i].Cells[1].Value.ToString(), out temp))
+                    if (double.TryParse(varoes.Rows[i].Cells[1].Value.ToString(), out _))
                     {
                         xmlDom.WriteElementString("armadura_X" + (i + 1).ToString(), varoes.Rows[i].Cells[1].Value.ToString());
                     }
@@ -590,7 +589,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     {
                         continue;
                     }
-                    if (double.TryParse(varoes.Rows[i].Cells[2].Value.ToString(), out temp))
+                    if (double.TryParse(varoes.Rows[i].Cells[2].Value.ToString(), out _))
                     {
                         xmlDom.WriteElementString("armadura_Y" + (i + 1).ToString(), varoes.Rows[i].Cells[2].Value.ToString());
                     }
