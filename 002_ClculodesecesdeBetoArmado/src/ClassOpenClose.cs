@@ -76,7 +76,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
         /// and Parametros_de_calculo must stay in the order the circular reader indexes: cover
         /// first, Tipo_de_flexão first under Esforços, and GamaC, GamaS, alfaCC.
         /// </summary>
-        public static void xmlWriteCIRC(string name, string c, string D, string betao, string aco, int nVar, String DiamVar, String DiamEstribos, String EspEsribos, String N, String My, String Mz, String Vy, String Vz, String gC, String gS, String alfaCC, bool simp, bool comp, bool des, ref String novoNome)
+        public static void xmlWriteCIRC(string name, string c, string D, string betao, string aco, int nVar, String DiamVar, String DiamEstribos, String EspEstribos, String N, String My, String Mz, String Vy, String Vz, String gC, String gS, String alfaCC, bool simp, bool comp, bool des, ref String novoNome)
         {
             SaveFileDialog fs = new SaveFileDialog();
             fs.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
@@ -124,7 +124,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 xmlDom.WriteElementString("Número_de_varões", nVar.ToString());
                 xmlDom.WriteElementString("Diametro_dos_varões", DiamVar.ToString());
                 xmlDom.WriteElementString("Diametro_dos_estribos", DiamEstribos.ToString());
-                xmlDom.WriteElementString("Espaçamento_dos_estribos", EspEsribos.ToString());
+                xmlDom.WriteElementString("Espaçamento_dos_estribos", EspEstribos.ToString());
                 xmlDom.WriteEndElement();
 
                 xmlDom.WriteStartElement("Esforços");
