@@ -326,11 +326,10 @@ namespace Cálculo_de_secções_de_Betão_Armado
         }
 
         /// <summary>
-        /// L-section check. The element names do not match the parameter names (B holds bf, H holds
-        /// bw, Ealma holds hf, Ebanzo holds hw). Only the positions matter to the reader, which
-        /// maps 1-4 to textBox8-11.
+        /// L-section check. Only the positions matter to the reader, which maps 1-4 (B, H, Ealma,
+        /// Ebanzo) to textBox8-11.
         /// </summary>
-        public static void xmlWriteL(string name, string c, string bf, string bw, string hf, string hw, string betao, string aco, int nVar1, int nVar2, int nVar3, int nVar4, int nVar5, int nVar6, string DiamVar1, string DiamVar2, string DiamVar3, string DiamVar4, string DiamVar5, string DiamVar6, int NramosAlma, String DiamEstribosAlma, String EspEstribosAlma, int NramosBanzo, String DiamEstribosBanzo, String EspEstribosBanzo, String N, String My, String Mz, String Vy, String Vz, String gC, String gS, String alfaCC, bool simp, bool comp, bool des, ref String novoNome)
+        public static void xmlWriteL(string name, string c, string b, string h, string eAlma, string eBanzo, string betao, string aco, int nVar1, int nVar2, int nVar3, int nVar4, int nVar5, int nVar6, string DiamVar1, string DiamVar2, string DiamVar3, string DiamVar4, string DiamVar5, string DiamVar6, int NramosAlma, String DiamEstribosAlma, String EspEstribosAlma, int NramosBanzo, String DiamEstribosBanzo, String EspEstribosBanzo, String N, String My, String Mz, String Vy, String Vz, String gC, String gS, String alfaCC, bool simp, bool comp, bool des, ref String novoNome)
         {
             SaveFileDialog fS = new SaveFileDialog();
             fS.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
@@ -365,10 +364,10 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
                 xmlDom.WriteStartElement("Secção");
                 xmlDom.WriteElementString("Recobrimento", c.ToString());
-                xmlDom.WriteElementString("B", bf.ToString());
-                xmlDom.WriteElementString("H", bw.ToString());
-                xmlDom.WriteElementString("Ealma", hf.ToString());
-                xmlDom.WriteElementString("Ebanzo", hw.ToString());
+                xmlDom.WriteElementString("B", b.ToString());
+                xmlDom.WriteElementString("H", h.ToString());
+                xmlDom.WriteElementString("Ealma", eAlma.ToString());
+                xmlDom.WriteElementString("Ebanzo", eBanzo.ToString());
                 xmlDom.WriteElementString("Classe_do_betão", betao.ToString());
                 xmlDom.WriteElementString("Classe_do_aço", aco.ToString());
                 // Six bar groups, then six diameters, then web and flange stirrups: 25 Secção
