@@ -1390,7 +1390,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 form1.comboBoxAço.Text = listCH[1].InnerText;
 
                 // Position of the first list element, after concrete, steel and the two totals.
-                int var = 4;
+                int pos = 4;
 
                 // The grids' starting entries are cleared so that rows missing from the file stay
                 // empty instead of keeping default values.
@@ -1410,60 +1410,60 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
                 form1.dataGridViewARMADURA.Rows[0].Cells[3].Value = null;
 
-                // Each loop consumes elements while the name keeps its prefix, then leaves var at
+                // Each loop consumes elements while the name keeps its prefix, then leaves pos at
                 // the start of the next block. This only works because the writer emits the blocks
                 // contiguously and in this order.
-                while (var < listCH.Count && listCH[var].Name.Substring(0, 9) == "vertice_X")
+                while (pos < listCH.Count && listCH[pos].Name.Substring(0, 9) == "vertice_X")
                 {                  
                     // The numeric suffix is the 1-based row number, so vertice_X7 goes to row 6.
-                    int d = GetInt(listCH[var].Name.Substring(9));
-                    form1.dataGridViewVERTICES.Rows[d - 1].Cells[1].Value = listCH[var].InnerText; 
-                    var++;
-                    // Stops at the end of the children. Every loop tests var first, so a file whose
+                    int d = GetInt(listCH[pos].Name.Substring(9));
+                    form1.dataGridViewVERTICES.Rows[d - 1].Cells[1].Value = listCH[pos].InnerText; 
+                    pos++;
+                    // Stops at the end of the children. Every loop tests pos first, so a file whose
                     // last block is not the diameter block (a section without bars) still opens.
-                    if (var >= listCH.Count)
+                    if (pos >= listCH.Count)
                     {
                         break;
                     }
                 }
-                while (var < listCH.Count && listCH[var].Name.Substring(0, 9) == "vertice_Y")
+                while (pos < listCH.Count && listCH[pos].Name.Substring(0, 9) == "vertice_Y")
                 {
-                    int d = GetInt(listCH[var].Name.Substring(9));
-                    form1.dataGridViewVERTICES.Rows[d - 1].Cells[2].Value = listCH[var].InnerText;
-                    var++;
-                    if (var >= listCH.Count)
+                    int d = GetInt(listCH[pos].Name.Substring(9));
+                    form1.dataGridViewVERTICES.Rows[d - 1].Cells[2].Value = listCH[pos].InnerText;
+                    pos++;
+                    if (pos >= listCH.Count)
                     {
                         break;
                     }
                 }
                 // The armadura and diametro prefixes are 10 characters long, against 9 for
                 // vertice.
-                while (var < listCH.Count && listCH[var].Name.Substring(0,10) == "armadura_X")
+                while (pos < listCH.Count && listCH[pos].Name.Substring(0,10) == "armadura_X")
                 {
-                    int d = GetInt(listCH[var].Name.Substring(10));
-                    form1.dataGridViewARMADURA.Rows[d - 1].Cells[1].Value = listCH[var].InnerText;
-                    var++;
-                    if (var >= listCH.Count)
+                    int d = GetInt(listCH[pos].Name.Substring(10));
+                    form1.dataGridViewARMADURA.Rows[d - 1].Cells[1].Value = listCH[pos].InnerText;
+                    pos++;
+                    if (pos >= listCH.Count)
                     {
                         break;
                     }
                 }
-                while (var < listCH.Count && listCH[var].Name.Substring(0, 10) == "armadura_Y")
+                while (pos < listCH.Count && listCH[pos].Name.Substring(0, 10) == "armadura_Y")
                 {
-                    int d = GetInt(listCH[var].Name.Substring(10));
-                    form1.dataGridViewARMADURA.Rows[d - 1].Cells[2].Value = listCH[var].InnerText;
-                    var++;
-                    if (var >= listCH.Count)
+                    int d = GetInt(listCH[pos].Name.Substring(10));
+                    form1.dataGridViewARMADURA.Rows[d - 1].Cells[2].Value = listCH[pos].InnerText;
+                    pos++;
+                    if (pos >= listCH.Count)
                     {
                         break;
                     }
                 }
-                while (var < listCH.Count && listCH[var].Name.Substring(0, 10) == "diametro_V")
+                while (pos < listCH.Count && listCH[pos].Name.Substring(0, 10) == "diametro_V")
                 {
-                    int d = GetInt(listCH[var].Name.Substring(10));
-                    form1.dataGridViewARMADURA.Rows[d - 1].Cells[3].Value = listCH[var].InnerText;
-                    var++;
-                    if (var >= listCH.Count)
+                    int d = GetInt(listCH[pos].Name.Substring(10));
+                    form1.dataGridViewARMADURA.Rows[d - 1].Cells[3].Value = listCH[pos].InnerText;
+                    pos++;
+                    if (pos >= listCH.Count)
                     {
                         break;
                     }
