@@ -833,9 +833,6 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
         public static void xmlRead()
         {
-            /// Criar o Form a Utilizar
-            FormVerifCirc form1 = new FormVerifCirc();
-
             /// Abertura de Ficheiro
             OpenFileDialog fo = new OpenFileDialog();
             // The filter restricts the picker to .xcs project files.
