@@ -37,8 +37,6 @@ namespace Cálculo_de_secções_de_Betão_Armado
         /// </summary>
         private static double GetDouble(string value)
         {
-            double result = 0;
-
             // A comma is only turned into a dot when no dot is present. This covers values saved
             // under a culture whose decimal separator is a comma, such as the double fields
             // written with ToString().
@@ -52,8 +50,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
             // The parse uses the invariant culture, so after the swap the result does not depend
             // on the machine's regional settings.
-            result = double.Parse(value, NumberFormatInfo.InvariantInfo);
-            return result;
+            return double.Parse(value, NumberFormatInfo.InvariantInfo);
         }
 
         /// <summary>
@@ -62,8 +59,6 @@ namespace Cálculo_de_secções_de_Betão_Armado
         /// </summary>
         private static int GetInt(string value)
         {
-            int result = 0;
-
             if (!value.Contains('.'))
             {
                 if (value.Contains(','))
@@ -72,8 +67,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 }
             }
 
-            result = int.Parse(value, NumberFormatInfo.InvariantInfo);
-            return result;
+            return int.Parse(value, NumberFormatInfo.InvariantInfo);
         }
 
 
@@ -82,7 +76,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
         /// and Parametros_de_calculo must stay in the order the circular reader indexes: cover
         /// first, Tipo_de_flexão first under Esforços, and GamaC, GamaS, alfaCC.
         /// </summary>
-        public static void xmlWriteCIRC(string name, string c, string D, string betao, string aco, int nVar, String DiamVar, String DiamEstribos, String EspEsribos, String N, String My, String Mz, String Vy, String Vz, String gC, String gS, String alfaCC, bool simp, bool comp, bool des, ref String novoNome)
+        public static void xmlWriteCIRC(string name, string c, string D, string betao, string aco, int nVar, String DiamVar, String DiamEstribos, String EspEstribos, String N, String My, String Mz, String Vy, String Vz, String gC, String gS, String alfaCC, bool simp, bool comp, bool des, ref String novoNome)
         {
             SaveFileDialog fs = new SaveFileDialog();
             fs.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
@@ -130,7 +124,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 xmlDom.WriteElementString("Número_de_varões", nVar.ToString());
                 xmlDom.WriteElementString("Diametro_dos_varões", DiamVar.ToString());
                 xmlDom.WriteElementString("Diametro_dos_estribos", DiamEstribos.ToString());
-                xmlDom.WriteElementString("Espaçamento_dos_estribos", EspEsribos.ToString());
+                xmlDom.WriteElementString("Espaçamento_dos_estribos", EspEstribos.ToString());
                 xmlDom.WriteEndElement();
 
                 xmlDom.WriteStartElement("Esforços");
@@ -332,11 +326,10 @@ namespace Cálculo_de_secções_de_Betão_Armado
         }
 
         /// <summary>
-        /// L-section check. The element names do not match the parameter names (B holds bf, H holds
-        /// bw, Ealma holds hf, Ebanzo holds hw). Only the positions matter to the reader, which
-        /// maps 1-4 to textBox8-11.
+        /// L-section check. Only the positions matter to the reader, which maps 1-4 (B, H, Ealma,
+        /// Ebanzo) to textBox8-11.
         /// </summary>
-        public static void xmlWriteL(string name, string c, string bf, string bw, string hf, string hw, string betao, string aco, int nVar1, int nVar2, int nVar3, int nVar4, int nVar5, int nVar6, string DiamVar1, string DiamVar2, string DiamVar3, string DiamVar4, string DiamVar5, string DiamVar6, int NramosAlma, String DiamEstribosAlma, String EspEstribosAlma, int NramosBanzo, String DiamEstribosBanzo, String EspEstribosBanzo, String N, String My, String Mz, String Vy, String Vz, String gC, String gS, String alfaCC, bool simp, bool comp, bool des, ref String novoNome)
+        public static void xmlWriteL(string name, string c, string b, string h, string eAlma, string eBanzo, string betao, string aco, int nVar1, int nVar2, int nVar3, int nVar4, int nVar5, int nVar6, string DiamVar1, string DiamVar2, string DiamVar3, string DiamVar4, string DiamVar5, string DiamVar6, int NramosAlma, String DiamEstribosAlma, String EspEstribosAlma, int NramosBanzo, String DiamEstribosBanzo, String EspEstribosBanzo, String N, String My, String Mz, String Vy, String Vz, String gC, String gS, String alfaCC, bool simp, bool comp, bool des, ref String novoNome)
         {
             SaveFileDialog fS = new SaveFileDialog();
             fS.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
@@ -371,10 +364,10 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
                 xmlDom.WriteStartElement("Secção");
                 xmlDom.WriteElementString("Recobrimento", c.ToString());
-                xmlDom.WriteElementString("B", bf.ToString());
-                xmlDom.WriteElementString("H", bw.ToString());
-                xmlDom.WriteElementString("Ealma", hf.ToString());
-                xmlDom.WriteElementString("Ebanzo", hw.ToString());
+                xmlDom.WriteElementString("B", b.ToString());
+                xmlDom.WriteElementString("H", h.ToString());
+                xmlDom.WriteElementString("Ealma", eAlma.ToString());
+                xmlDom.WriteElementString("Ebanzo", eBanzo.ToString());
                 xmlDom.WriteElementString("Classe_do_betão", betao.ToString());
                 xmlDom.WriteElementString("Classe_do_aço", aco.ToString());
                 // Six bar groups, then six diameters, then web and flange stirrups: 25 Secção
@@ -549,7 +542,6 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 xmlDom.WriteElementString("TOTAL_Vertices", numVertices.ToString());
                 xmlDom.WriteElementString("TOTAL_Varoes", numVaroes.ToString());
 
-                double temp = 0;
                 // Assumes the vertex grid has at least 50 rows and the bar grid at least 200;
                 // indexing past the grid's row count throws.
                 for (int i = 0; i < 50; i++)
@@ -561,7 +553,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     // Only cells that parse as numbers under the current culture are written. The
                     // row number is kept in the element name (row 0 gives vertice_X1), so gaps
                     // between rows survive a round trip.
-                    if (double.TryParse(vertices.Rows[i].Cells[1].Value.ToString(), out temp))
+                    if (double.TryParse(vertices.Rows[i].Cells[1].Value.ToString(), out _))
                     {
                         xmlDom.WriteElementString("vertice_X" + (i + 1).ToString(), vertices.Rows[i].Cells[1].Value.ToString());
                     }
@@ -574,7 +566,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     {
                         continue;
                     }
-                    if (double.TryParse(vertices.Rows[i].Cells[2].Value.ToString(), out temp))
+                    if (double.TryParse(vertices.Rows[i].Cells[2].Value.ToString(), out _))
                     {
                         xmlDom.WriteElementString("vertice_Y" + (i + 1).ToString(), vertices.Rows[i].Cells[2].Value.ToString());
                     }
@@ -585,7 +577,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     {
                         continue;
                     }
-                    if (double.TryParse(varoes.Rows[i].Cells[1].Value.ToString(), out temp))
+                    if (double.TryParse(varoes.Rows[i].Cells[1].Value.ToString(), out _))
                     {
                         xmlDom.WriteElementString("armadura_X" + (i + 1).ToString(), varoes.Rows[i].Cells[1].Value.ToString());
                     }
@@ -596,7 +588,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     {
                         continue;
                     }
-                    if (double.TryParse(varoes.Rows[i].Cells[2].Value.ToString(), out temp))
+                    if (double.TryParse(varoes.Rows[i].Cells[2].Value.ToString(), out _))
                     {
                         xmlDom.WriteElementString("armadura_Y" + (i + 1).ToString(), varoes.Rows[i].Cells[2].Value.ToString());
                     }
@@ -841,9 +833,6 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
         public static void xmlRead()
         {
-            /// Criar o Form a Utilizar
-            FormVerifCirc form1 = new FormVerifCirc();
-
             /// Abertura de Ficheiro
             OpenFileDialog fo = new OpenFileDialog();
             // The filter restricts the picker to .xcs project files.
@@ -1398,7 +1387,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 form1.comboBoxAço.Text = listCH[1].InnerText;
 
                 // Position of the first list element, after concrete, steel and the two totals.
-                int var = 4;
+                int pos = 4;
 
                 // The grids' starting entries are cleared so that rows missing from the file stay
                 // empty instead of keeping default values.
@@ -1418,60 +1407,60 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
                 form1.dataGridViewARMADURA.Rows[0].Cells[3].Value = null;
 
-                // Each loop consumes elements while the name keeps its prefix, then leaves var at
+                // Each loop consumes elements while the name keeps its prefix, then leaves pos at
                 // the start of the next block. This only works because the writer emits the blocks
                 // contiguously and in this order.
-                while (var < listCH.Count && listCH[var].Name.Substring(0, 9) == "vertice_X")
+                while (pos < listCH.Count && listCH[pos].Name.Substring(0, 9) == "vertice_X")
                 {                  
                     // The numeric suffix is the 1-based row number, so vertice_X7 goes to row 6.
-                    int d = GetInt(listCH[var].Name.Substring(9));
-                    form1.dataGridViewVERTICES.Rows[d - 1].Cells[1].Value = listCH[var].InnerText; 
-                    var++;
-                    // Stops at the end of the children. Every loop tests var first, so a file whose
+                    int d = GetInt(listCH[pos].Name.Substring(9));
+                    form1.dataGridViewVERTICES.Rows[d - 1].Cells[1].Value = listCH[pos].InnerText; 
+                    pos++;
+                    // Stops at the end of the children. Every loop tests pos first, so a file whose
                     // last block is not the diameter block (a section without bars) still opens.
-                    if (var >= listCH.Count)
+                    if (pos >= listCH.Count)
                     {
                         break;
                     }
                 }
-                while (var < listCH.Count && listCH[var].Name.Substring(0, 9) == "vertice_Y")
+                while (pos < listCH.Count && listCH[pos].Name.Substring(0, 9) == "vertice_Y")
                 {
-                    int d = GetInt(listCH[var].Name.Substring(9));
-                    form1.dataGridViewVERTICES.Rows[d - 1].Cells[2].Value = listCH[var].InnerText;
-                    var++;
-                    if (var >= listCH.Count)
+                    int d = GetInt(listCH[pos].Name.Substring(9));
+                    form1.dataGridViewVERTICES.Rows[d - 1].Cells[2].Value = listCH[pos].InnerText;
+                    pos++;
+                    if (pos >= listCH.Count)
                     {
                         break;
                     }
                 }
                 // The armadura and diametro prefixes are 10 characters long, against 9 for
                 // vertice.
-                while (var < listCH.Count && listCH[var].Name.Substring(0,10) == "armadura_X")
+                while (pos < listCH.Count && listCH[pos].Name.Substring(0,10) == "armadura_X")
                 {
-                    int d = GetInt(listCH[var].Name.Substring(10));
-                    form1.dataGridViewARMADURA.Rows[d - 1].Cells[1].Value = listCH[var].InnerText;
-                    var++;
-                    if (var >= listCH.Count)
+                    int d = GetInt(listCH[pos].Name.Substring(10));
+                    form1.dataGridViewARMADURA.Rows[d - 1].Cells[1].Value = listCH[pos].InnerText;
+                    pos++;
+                    if (pos >= listCH.Count)
                     {
                         break;
                     }
                 }
-                while (var < listCH.Count && listCH[var].Name.Substring(0, 10) == "armadura_Y")
+                while (pos < listCH.Count && listCH[pos].Name.Substring(0, 10) == "armadura_Y")
                 {
-                    int d = GetInt(listCH[var].Name.Substring(10));
-                    form1.dataGridViewARMADURA.Rows[d - 1].Cells[2].Value = listCH[var].InnerText;
-                    var++;
-                    if (var >= listCH.Count)
+                    int d = GetInt(listCH[pos].Name.Substring(10));
+                    form1.dataGridViewARMADURA.Rows[d - 1].Cells[2].Value = listCH[pos].InnerText;
+                    pos++;
+                    if (pos >= listCH.Count)
                     {
                         break;
                     }
                 }
-                while (var < listCH.Count && listCH[var].Name.Substring(0, 10) == "diametro_V")
+                while (pos < listCH.Count && listCH[pos].Name.Substring(0, 10) == "diametro_V")
                 {
-                    int d = GetInt(listCH[var].Name.Substring(10));
-                    form1.dataGridViewARMADURA.Rows[d - 1].Cells[3].Value = listCH[var].InnerText;
-                    var++;
-                    if (var >= listCH.Count)
+                    int d = GetInt(listCH[pos].Name.Substring(10));
+                    form1.dataGridViewARMADURA.Rows[d - 1].Cells[3].Value = listCH[pos].InnerText;
+                    pos++;
+                    if (pos >= listCH.Count)
                     {
                         break;
                     }
