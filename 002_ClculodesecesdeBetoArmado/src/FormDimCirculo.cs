@@ -129,7 +129,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 {
                     Z[i] = area / numVaroes;
                 }
-                return fd.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, EsforçoAxial, MomentoFlectorY, MomentoFlectorZ, NumVerticesCirculo, nodesX, nodesY, new double[0, 0], FormParametros.PrecisaoDivRECTdim, xbetao, ybetao, ref xbetaodt, ref ybetaodt, Dmalha, numeroLinhas, ref contvertcalc, ref pormen, epscu2, epsc2, n, fcd, numVaroes, Z, X, Y, fsd, es_kPa, XAG, YAG, ref x3, ref y3, ref x4, ref y4, ref valorxVERDE, ref valorx, ref valory, (double)intervaloGeracaoAngulos, 0, ref xCM, ref sirSol, ref valorxTRAC, ref EsforçosParaDeterminadoNed, dA, ref pos1, ref pos2, areaTotal);
+                return fd.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, EsforçoAxial, MomentoFlectorY, MomentoFlectorZ, NumVerticesCirculo, nodesX, nodesY, new double[0, 0], FormParametros.PrecisaoDivRECTdim, xbetao, ybetao, ref xbetaodt, ref ybetaodt, Dmalha, numeroLinhas, ref contvertcalc, ref pormen, epscu2, epsc2, n, fcd, numVaroes, Z, X, Y, fsd, es_kPa, XAG, YAG, ref x3, ref y3, ref x4, ref y4, ref valorxVERDE, ref valorx, ref valory, intervaloGeracaoAngulos, 0, ref xCM, ref sirSol, ref valorxTRAC, ref EsforçosParaDeterminadoNed, dA, ref pos1, ref pos2, areaTotal);
             }, out oplus, out onondernudo);
 
             // The smallest listed diameter whose bar holds the area each bar needs, as FormDimRec

@@ -419,7 +419,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     z[1] = valoresRotaNC[valorCalculo] * (1 - perc);
 
                     //Calcular
-                    solucaoValida = fd.SolucaoIterativaCompostaMyPositivo(false, EsforçoAxial, MomentoFlectorY, numgrandeza, nodesX, nodesY, solucao, pres, xbetao, ybetao, ref Dmalha, numeroLinhas, ref contvertcalc, ref fusão, epscu2, epsc2, n, fcd, numgrandezaTipo1, z, x, y, fsd, es_kPa, XAG, YAG, ref x3, ref y3, ref x4, ref y4, ref valorxVERDE, ref valorx, ref valory, (double)this.intervaloGeracaoAngulos, confiroplus, ref xCM, ref kfinal, ref yCM, yCG, ref pos1, ref pos2, ref deter, ref listaN, ref listaM, FormParametros.IntervaloDivRECTdim, areaTotal);
+                    solucaoValida = fd.SolucaoIterativaCompostaMyPositivo(false, EsforçoAxial, MomentoFlectorY, numgrandeza, nodesX, nodesY, solucao, pres, xbetao, ybetao, ref Dmalha, numeroLinhas, ref contvertcalc, ref fusão, epscu2, epsc2, n, fcd, numgrandezaTipo1, z, x, y, fsd, es_kPa, XAG, YAG, ref x3, ref y3, ref x4, ref y4, ref valorxVERDE, ref valorx, ref valory, this.intervaloGeracaoAngulos, confiroplus, ref xCM, ref kfinal, ref yCM, yCG, ref pos1, ref pos2, ref deter, ref listaN, ref listaM, FormParametros.IntervaloDivRECTdim, areaTotal);
                     if (solucaoValida)
                     {
                         valoresRotaMIN[valorCalculo + 1] = valoresRotaMIN[valorCalculo];
@@ -584,7 +584,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     MessageBox.Show("The number of rebars is not well defined!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
 
-                boostend = (double)numVaroesY / (double)numVaroesX;
+                boostend = (double)numVaroesY / numVaroesX;
 
                 distX = (larg - 2 * d2) / (numVaroesX - 1);
                 // numVaroesY intermediate bars give numVaroesY + 1 gaps between the top and bottom
@@ -689,7 +689,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                         Z[d] = vT * boostend / numVaroesY;
                     }
 
-                    true_or_false = fd.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, EsforçoAxial, MomentoFlectorY, MomentoFlectorZ, numgrandeza, nodesX, nodesY, solucao, pres, xbetao, ybetao, ref xbetaodt, ref ybetaodt, Dmalha, numeroLinhas, ref contvertcalc, ref pormen, epscu2, epsc2, n, fcd, numrepOK, Z, X, Y, fsd, es_kPa, XAG, YAG, ref x3, ref y3, ref x4, ref y4, ref valorxVERDE, ref valorx, ref valory, (double)intervaloGeracaoAngulos, oplustik, ref xCM, ref sirSol, ref valorxTRAC, ref EsforçosParaDeterminadoNed, yCG, ref pos1, ref pos2, areaTotal);
+                    true_or_false = fd.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, EsforçoAxial, MomentoFlectorY, MomentoFlectorZ, numgrandeza, nodesX, nodesY, solucao, pres, xbetao, ybetao, ref xbetaodt, ref ybetaodt, Dmalha, numeroLinhas, ref contvertcalc, ref pormen, epscu2, epsc2, n, fcd, numrepOK, Z, X, Y, fsd, es_kPa, XAG, YAG, ref x3, ref y3, ref x4, ref y4, ref valorxVERDE, ref valorx, ref valory, intervaloGeracaoAngulos, oplustik, ref xCM, ref sirSol, ref valorxTRAC, ref EsforçosParaDeterminadoNed, yCG, ref pos1, ref pos2, areaTotal);
                     if (true_or_false == true)
                     {
                         v1[contcal + 1] = v1[contcal];

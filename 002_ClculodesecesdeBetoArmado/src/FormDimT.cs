@@ -141,7 +141,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
             {
                 z[0] = area * percInf;
                 z[1] = area * percBanzo;
-                return fd.SolucaoIterativaCompostaMyPositivo(false, EsforçoAxial, MomentoFlectorY, numgrandeza, nodesX, nodesY, new double[0, 0], pres, xbetao, ybetao, ref Dmalha, numeroLinhas, ref contvertcalc, ref fusão, epscu2, epsc2, n, fcd, 2, z, x, y, fsd, es_kPa, XAG, YAG, ref x3, ref y3, ref x4, ref y4, ref valorxVERDE, ref valorx, ref valory, (double)FormParametros.IntervaloAngulosT, 0, ref xCM, ref kfinal, ref yCM, dA, ref pos1, ref pos2, ref deter, ref listaN, ref listaM, FormParametros.IntervaloDivT, areaTotal);
+                return fd.SolucaoIterativaCompostaMyPositivo(false, EsforçoAxial, MomentoFlectorY, numgrandeza, nodesX, nodesY, new double[0, 0], pres, xbetao, ybetao, ref Dmalha, numeroLinhas, ref contvertcalc, ref fusão, epscu2, epsc2, n, fcd, 2, z, x, y, fsd, es_kPa, XAG, YAG, ref x3, ref y3, ref x4, ref y4, ref valorxVERDE, ref valorx, ref valory, FormParametros.IntervaloAngulosT, 0, ref xCM, ref kfinal, ref yCM, dA, ref pos1, ref pos2, ref deter, ref listaN, ref listaM, FormParametros.IntervaloDivT, areaTotal);
             }, out oplus, out onondernudo);
 
             // With only one outcome ever seen the bracket never closed: nothing or too much steel.
