@@ -223,7 +223,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     // Bar count is truncate(As/bar area) + 1, with a minimum of 2. For example,
                     // 5.0e-4 / 2.011e-4 = 2.49 gives 3 bars. An exact multiple also gets one extra
                     // bar: 4.022e-4 gives 3, not 2.
-                    nvaraoAsinf = (int)Math.Max(((Math.Truncate(asinf / Areavaraoselecionado) + 1)), 2);
+                    nvaraoAsinf = (int)Math.Max(Math.Truncate(asinf / Areavaraoselecionado) + 1, 2);
                 }
                 else
                 {
@@ -238,7 +238,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 int nvaraoAssup;
                 if (assup != 0)
                 {
-                    nvaraoAssup = (int)Math.Max(((Math.Truncate(assup / Areavaraoselecionado1) + 1)), 2);
+                    nvaraoAssup = (int)Math.Max(Math.Truncate(assup / Areavaraoselecionado1) + 1, 2);
                 }
                 else
                 {
@@ -452,7 +452,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 int nvaraoAsinf;
                 if (z[0] != 0)
                 {
-                    nvaraoAsinf = (int)Math.Max(((Math.Truncate(z[0] / Areavaraoselecionado) + 1)), 2);
+                    nvaraoAsinf = (int)Math.Max(Math.Truncate(z[0] / Areavaraoselecionado) + 1, 2);
                 }
                 else
                 {
@@ -467,7 +467,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 int nvaraoAssup;
                 if (z[1] != 0)
                 {
-                    nvaraoAssup = (int)Math.Max(((Math.Truncate(z[1] / Areavaraoselecionado1) + 1)), 2);
+                    nvaraoAssup = (int)Math.Max(Math.Truncate(z[1] / Areavaraoselecionado1) + 1, 2);
                 }
                 else
                 {
