@@ -15,7 +15,6 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
             #region Obtenção de dados próprios dos materiais (betão e aço)
 
-            double f1 = FormParametros.gS;
             double fsd = 0,
                 fsd_kPa = 0,
                 fsk = 0,
@@ -24,7 +23,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
             Steel st;
             try
             {
-                st = Steel.GetSteel(comboBoxAço.Text, f1);
+                st = Steel.GetSteel(comboBoxAço.Text, FormParametros.gS);
                 fsk = st.Fyk;
                 fsd_kPa = st.Fyd * 1000;
                 fsd = st.Fyd;
@@ -42,14 +41,12 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
             double fcd = 0, fcd_kPa = 0,
                 fck = 0, ecm = 0;
-            double f2 = FormParametros.AlfaCC,
-                 f3 = FormParametros.gC,
-                 landa = 0.8,
+            double landa = 0.8,
                  etaa = 1, epsc2 = 0, epscu2 = 0, n = 0;
             Concrete cc;
             try
             {
-                cc = Concrete.GetConcrete(comboBoxBetão.Text, f2, f3);
+                cc = Concrete.GetConcrete(comboBoxBetão.Text, FormParametros.AlfaCC, FormParametros.gC);
                 fck = cc.Fck;
                 fcd = cc.FcdCalc;
                 fcd_kPa = cc.FcdCalc * 1000;
@@ -104,10 +101,9 @@ namespace Cálculo_de_secções_de_Betão_Armado
             try
             {
                 d2 = 0;
-                decimal dec = this.numericUpDown1.Value;
                 // The cover control's value is divided by 100 to match the section dimensions. For
                 // example, 3 becomes 0.03.
-                d2 = Decimal.ToDouble(dec) / 100;
+                d2 = Decimal.ToDouble(this.numericUpDown1.Value) / 100;
                 if (d2 < 0) throw new NotSupportedException();
             }
             catch (Exception ex)
@@ -820,7 +816,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
             }
             // ASlongINF is the provided bottom steel from the bending branch above, so that branch
             // must run before this call.
-            double asTransSec = aet.ArmaduraDeEsforçoTransversoAlma(EsforçoTransverso, EsforçoAxial, fck, fcd_kPa, fsd_kPa, ASlongINF, larg, alt, d2, f3);
+            double asTransSec = aet.ArmaduraDeEsforçoTransversoAlma(EsforçoTransverso, EsforçoAxial, fck, fcd_kPa, fsd_kPa, ASlongINF, larg, alt, d2, FormParametros.gC);
 
             this.labelAsTrans_Y.Text = (asTransSec*10000).ToString("0.000000");
             // aet's properties belong to the last call. They must be read before the Z-direction
@@ -848,7 +844,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
             // Width and height are swapped relative to the Y call, so the same routine designs
             // links for the other direction. ASlongINF_Z is the side-bar steel of the biaxial
             // branch, and 0 in the other modes.
-            double asTransSec_z = aet.ArmaduraDeEsforçoTransversoAlma(EsforçoTransversoZ, EsforçoAxial, fck, fcd_kPa, fsd_kPa, ASlongINF_Z, alt, larg, d2, f3);
+            double asTransSec_z = aet.ArmaduraDeEsforçoTransversoAlma(EsforçoTransversoZ, EsforçoAxial, fck, fcd_kPa, fsd_kPa, ASlongINF_Z, alt, larg, d2, FormParametros.gC);
 
             this.labelasw_z.Text = (asTransSec_z * 10000).ToString("0.000000");
             this.labelcotTETA_z.Text = aet.cotTETA.ToString("0.00");

@@ -28,9 +28,8 @@ namespace Cálculo_de_secções_de_Betão_Armado
             // to the front and even counts bring pictureBox1, so the first click shows the drawn
             // section.
             contadorSwitch++;
-            double N = (contadorSwitch % 2);
 
-            if (N != 0)
+            if (contadorSwitch % 2 != 0)
             {
                 this.pictureBoxConfirm.BringToFront();
            
