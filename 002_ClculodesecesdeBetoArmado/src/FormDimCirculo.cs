@@ -112,15 +112,15 @@ namespace Cálculo_de_secções_de_Betão_Armado
             double[,] EsforçosParaDeterminadoNed = new double[(90 / intervaloGeracaoAngulos + 1) * 4, 5];
             double[] xbetao = new double[1000000], ybetao = new double[1000000];
             double[] xbetaodt = new double[1000000], ybetaodt = new double[1000000];
-            double[] x3 = new double[1000000], y3 = new double[1000000], x4 = new double[1000000], y4 = new double[1000000];
+            double[] distXbetao = new double[1000000], distYbetao = new double[1000000], distXaco = new double[1000000], distYaco = new double[1000000];
             double areaMalha = 0, dA = 0, Dmalha = 0;
             int numeroLinhas = fd.MalhaDePontos(NumVerticesCirculo, nodesX, nodesY, FormParametros.PrecisaoDivRECTdim, ref xbetao, ref ybetao, ref areaMalha, ref dA, ref Dmalha);
             double XAG = 0, YAG = 0;
             double areaTotal = fd.AreaPoligon(NumVerticesCirculo, nodesX, nodesY, ref XAG, ref YAG);
 
-            double valorx = 0, valory = 0, valorxVERDE = 0, pormen = 0, pos1 = 0, pos2 = 0;
-            double xCM = 0, sirSol = 0, valorxTRAC = 0;
-            int contvertcalc = 0;
+            double MyRd = 0, MzRd = 0, NInterno = 0, xEixoNeutro = 0, NrdPos = 0, NrdNeg = 0;
+            double MzIterado = 0, xIterado = 0, alfaIterado = 0;
+            int pontoMaisAfastado = 0;
 
             bool oplus, onondernudo;
             double asTotal = FormDimRec.AreaPorBissecao(0.1 * areaTotal, area =>
@@ -129,7 +129,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 {
                     Z[i] = area / numVaroes;
                 }
-                return fd.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, EsforçoAxial, MomentoFlectorY, MomentoFlectorZ, NumVerticesCirculo, nodesX, nodesY, new double[0, 0], FormParametros.PrecisaoDivRECTdim, xbetao, ybetao, ref xbetaodt, ref ybetaodt, Dmalha, numeroLinhas, ref contvertcalc, ref pormen, epscu2, epsc2, n, fcd, numVaroes, Z, X, Y, fsd, es_kPa, XAG, YAG, ref x3, ref y3, ref x4, ref y4, ref valorxVERDE, ref valorx, ref valory, intervaloGeracaoAngulos, 0, ref xCM, ref sirSol, ref valorxTRAC, ref EsforçosParaDeterminadoNed, dA, ref pos1, ref pos2, areaTotal);
+                return fd.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, EsforçoAxial, MomentoFlectorY, MomentoFlectorZ, NumVerticesCirculo, nodesX, nodesY, new double[0, 0], FormParametros.PrecisaoDivRECTdim, xbetao, ybetao, ref xbetaodt, ref ybetaodt, Dmalha, numeroLinhas, ref pontoMaisAfastado, ref xEixoNeutro, epscu2, epsc2, n, fcd, numVaroes, Z, X, Y, fsd, es_kPa, XAG, YAG, ref distXbetao, ref distYbetao, ref distXaco, ref distYaco, ref NInterno, ref MyRd, ref MzRd, intervaloGeracaoAngulos, 0, ref MzIterado, ref xIterado, ref alfaIterado, ref EsforçosParaDeterminadoNed, dA, ref NrdPos, ref NrdNeg, areaTotal);
             }, out oplus, out onondernudo);
 
             // The smallest listed diameter whose bar holds the area each bar needs, as FormDimRec

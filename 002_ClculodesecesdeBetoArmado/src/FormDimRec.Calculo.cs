@@ -358,33 +358,33 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
                 double pres = FormParametros.PrecisaoDivRECTdim;
 
-                double xCG = 0, yCG = 0, Dmalha = 0;
-                double valorx = 0, valory = 0, valorxVERDE = 0;
-                double fusão = 0, deter = 0;
-                double pos1 = 0, pos2 = 0;
-                int confiroplus = 0, contvertcalc = 0;
+                double areaMalha = 0, dA = 0, Dmalha = 0;
+                double MyRd = 0, MzRd = 0, NInterno = 0;
+                double xEixoNeutro = 0, MyMaxParaNed = 0;
+                double NrdNeg = 0, NrdPos = 0;
+                int pontoMaisAfastado = 0;
                 // Work buffers of one million points each, passed by reference to the solver.
-                double[] x3 = new double[1000000];
-                double[] y3 = new double[1000000];
-                double[] x4 = new double[1000000];
-                double[] y4 = new double[1000000];
+                double[] distXbetao = new double[1000000];
+                double[] distYbetao = new double[1000000];
+                double[] distXaco = new double[1000000];
+                double[] distYaco = new double[1000000];
 
                 int numeroLinhas;
 
                 #region Determinacao dos pontos da secção X,Y PRESSUPONDO O MOMENTO SÓ EM Y
                 double[] xbetao = new double[1000000];
                 double[] ybetao = new double[1000000];
-                numeroLinhas = fd.MalhaDePontos(numgrandeza, nodesX, nodesY, pres, ref xbetao, ref ybetao, ref xCG, ref yCG, ref Dmalha);
+                numeroLinhas = fd.MalhaDePontos(numgrandeza, nodesX, nodesY, pres, ref xbetao, ref ybetao, ref areaMalha, ref dA, ref Dmalha);
 
                 double XAG = 0, YAG = 0;
                 double areaTotal = fd.AreaPoligon(numgrandeza, nodesX, nodesY, ref XAG, ref YAG);
                 #endregion
 
 
-                double xCM, yCM, kfinal;//centro da secção de betão
-                xCM = 0;
-                yCM = 0;
-                kfinal = 0;
+                double MzIterado, alfaIterado, xIterado;
+                MzIterado = 0;
+                alfaIterado = 0;
+                xIterado = 0;
 
                 //solução
                 double[,] solucao = new double[0, 0];
@@ -415,7 +415,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     z[1] = valoresRotaNC[valorCalculo] * (1 - perc);
 
                     //Calcular
-                    solucaoValida = fd.SolucaoIterativaCompostaMyPositivo(false, EsforçoAxial, MomentoFlectorY, numgrandeza, nodesX, nodesY, solucao, pres, xbetao, ybetao, ref Dmalha, numeroLinhas, ref contvertcalc, ref fusão, epscu2, epsc2, n, fcd, numgrandezaTipo1, z, x, y, fsd, es_kPa, XAG, YAG, ref x3, ref y3, ref x4, ref y4, ref valorxVERDE, ref valorx, ref valory, this.intervaloGeracaoAngulos, confiroplus, ref xCM, ref kfinal, ref yCM, yCG, ref pos1, ref pos2, ref deter, ref listaN, ref listaM, FormParametros.IntervaloDivRECTdim, areaTotal);
+                    solucaoValida = fd.SolucaoIterativaCompostaMyPositivo(false, EsforçoAxial, MomentoFlectorY, numgrandeza, nodesX, nodesY, solucao, pres, xbetao, ybetao, ref Dmalha, numeroLinhas, ref pontoMaisAfastado, ref xEixoNeutro, epscu2, epsc2, n, fcd, numgrandezaTipo1, z, x, y, fsd, es_kPa, XAG, YAG, ref distXbetao, ref distYbetao, ref distXaco, ref distYaco, ref NInterno, ref MyRd, ref MzRd, this.intervaloGeracaoAngulos, 0, ref MzIterado, ref xIterado, ref alfaIterado, dA, ref NrdNeg, ref NrdPos, ref MyMaxParaNed, ref listaN, ref listaM, FormParametros.IntervaloDivRECTdim, areaTotal);
                     if (solucaoValida)
                     {
                         valoresRotaMIN[valorCalculo + 1] = valoresRotaMIN[valorCalculo];
@@ -436,8 +436,8 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     {
                         this.label32.Text = (z[1] * 10000).ToString("0.00");
                         this.label56.Text = (z[0] * 10000).ToString("0.00");
-                        this.label57.Text = fusão.ToString("0.000");
-                        this.labelXD_composta.Text = (fusão / (alt - d2)).ToString("0.000");
+                        this.label57.Text = xEixoNeutro.ToString("0.000");
+                        this.labelXD_composta.Text = (xEixoNeutro / (alt - d2)).ToString("0.000");
                         break;
                     }
                 }
@@ -623,21 +623,21 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 double[] xbetaodt = new double[10000000];
                 double[] ybetaodt = new double[10000000];
 
-                double xCG = 0, yCG = 0, Dmalha = 0;
-                double valorx = 0, valory = 0, valorxVERDE = 0, pormen = 0;
-                double pos1 = 0, pos2 = 0;
-                int oplustik = 0, contvertcalc = 0;
-                double[] x3 = new double[1000000];
-                double[] y3 = new double[1000000];
-                double[] x4 = new double[1000000];
-                double[] y4 = new double[1000000];
+                double areaMalha = 0, dA = 0, Dmalha = 0;
+                double MyRd = 0, MzRd = 0, NInterno = 0, xEixoNeutro = 0;
+                double NrdPos = 0, NrdNeg = 0;
+                int pontoMaisAfastado = 0;
+                double[] distXbetao = new double[1000000];
+                double[] distYbetao = new double[1000000];
+                double[] distXaco = new double[1000000];
+                double[] distYaco = new double[1000000];
 
-                int numeroLinhas = fd.MalhaDePontos(numgrandeza, nodesX, nodesY, pres, ref xbetao, ref ybetao, ref xCG, ref yCG, ref Dmalha);
+                int numeroLinhas = fd.MalhaDePontos(numgrandeza, nodesX, nodesY, pres, ref xbetao, ref ybetao, ref areaMalha, ref dA, ref Dmalha);
 
                 double XAG = 0, YAG = 0;
                 double areaTotal = fd.AreaPoligon(numgrandeza, nodesX, nodesY, ref XAG, ref YAG);
 
-                double xCM = 0, sirSol = 0, valorxTRAC = 0;
+                double MzIterado = 0, xIterado = 0, alfaIterado = 0;
 
                 double[,] solucao = new double[0, 0];
 
@@ -685,7 +685,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                         Z[d] = vT * boostend / numVaroesY;
                     }
 
-                    true_or_false = fd.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, EsforçoAxial, MomentoFlectorY, MomentoFlectorZ, numgrandeza, nodesX, nodesY, solucao, pres, xbetao, ybetao, ref xbetaodt, ref ybetaodt, Dmalha, numeroLinhas, ref contvertcalc, ref pormen, epscu2, epsc2, n, fcd, numrepOK, Z, X, Y, fsd, es_kPa, XAG, YAG, ref x3, ref y3, ref x4, ref y4, ref valorxVERDE, ref valorx, ref valory, intervaloGeracaoAngulos, oplustik, ref xCM, ref sirSol, ref valorxTRAC, ref EsforçosParaDeterminadoNed, yCG, ref pos1, ref pos2, areaTotal);
+                    true_or_false = fd.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, EsforçoAxial, MomentoFlectorY, MomentoFlectorZ, numgrandeza, nodesX, nodesY, solucao, pres, xbetao, ybetao, ref xbetaodt, ref ybetaodt, Dmalha, numeroLinhas, ref pontoMaisAfastado, ref xEixoNeutro, epscu2, epsc2, n, fcd, numrepOK, Z, X, Y, fsd, es_kPa, XAG, YAG, ref distXbetao, ref distYbetao, ref distXaco, ref distYaco, ref NInterno, ref MyRd, ref MzRd, intervaloGeracaoAngulos, 0, ref MzIterado, ref xIterado, ref alfaIterado, ref EsforçosParaDeterminadoNed, dA, ref NrdPos, ref NrdNeg, areaTotal);
                     if (true_or_false == true)
                     {
                         v1[contcal + 1] = v1[contcal];
@@ -704,15 +704,15 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     {
                         label16.Text = Math.Round(vT * 10000, 2).ToString();
                         label14.Text = Math.Round(vT * 10000 * boostend, 2).ToString();
-                        label20.Text = Math.Round(sirSol, 3).ToString();
+                        label20.Text = Math.Round(xIterado, 3).ToString();
                         textBoxASoptimo.Text = (Z[0] * 10000).ToString("0.00");
 
                         // When both moments are non-negative, angles above 90 are shifted by -270
                         // before display. For example, 300 becomes 30.
-                        if ((MomentoFlectorY >= 0 && MomentoFlectorZ >= 0) && (valorxTRAC > 90))
-                            valorxTRAC -= 270;
+                        if ((MomentoFlectorY >= 0 && MomentoFlectorZ >= 0) && (alfaIterado > 90))
+                            alfaIterado -= 270;
 
-                        label22.Text = Math.Round(valorxTRAC, 1).ToString();
+                        label22.Text = Math.Round(alfaIterado, 1).ToString();
 
                         // Diameter in millimetres of the area one bar needs: sqrt(4A/pi) with A
                         // converted to mm². For example, 2.0e-4 gives 200 mm², then 15.96 mm, and

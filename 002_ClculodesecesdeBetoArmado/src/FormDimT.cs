@@ -125,15 +125,15 @@ namespace Cálculo_de_secções_de_Betão_Armado
             Flexao_Desviada fd = new Flexao_Desviada();
             double pres = FormParametros.PrecisaoDivMalhaT;
             double[] xbetao = new double[1000000], ybetao = new double[1000000];
-            double[] x3 = new double[1000000], y3 = new double[1000000], x4 = new double[1000000], y4 = new double[1000000];
+            double[] distXbetao = new double[1000000], distYbetao = new double[1000000], distXaco = new double[1000000], distYaco = new double[1000000];
             double areaMalha = 0, dA = 0, Dmalha = 0;
             int numeroLinhas = fd.MalhaDePontos(numgrandeza, nodesX, nodesY, pres, ref xbetao, ref ybetao, ref areaMalha, ref dA, ref Dmalha);
             double XAG = 0, YAG = 0;
             double areaTotal = fd.AreaPoligon(numgrandeza, nodesX, nodesY, ref XAG, ref YAG);
 
-            double valorx = 0, valory = 0, valorxVERDE = 0, fusão = 0, deter = 0, pos1 = 0, pos2 = 0;
-            double xCM = 0, yCM = 0, kfinal = 0;
-            int contvertcalc = 0;
+            double MyRd = 0, MzRd = 0, NInterno = 0, xEixoNeutro = 0, MyMaxParaNed = 0, NrdNeg = 0, NrdPos = 0;
+            double MzIterado = 0, alfaIterado = 0, xIterado = 0;
+            int pontoMaisAfastado = 0;
             double[] listaN = null, listaM = null;
 
             bool oplus, onondernudo;
@@ -141,14 +141,14 @@ namespace Cálculo_de_secções_de_Betão_Armado
             {
                 z[0] = area * percInf;
                 z[1] = area * percBanzo;
-                return fd.SolucaoIterativaCompostaMyPositivo(false, EsforçoAxial, MomentoFlectorY, numgrandeza, nodesX, nodesY, new double[0, 0], pres, xbetao, ybetao, ref Dmalha, numeroLinhas, ref contvertcalc, ref fusão, epscu2, epsc2, n, fcd, 2, z, x, y, fsd, es_kPa, XAG, YAG, ref x3, ref y3, ref x4, ref y4, ref valorxVERDE, ref valorx, ref valory, FormParametros.IntervaloAngulosT, 0, ref xCM, ref kfinal, ref yCM, dA, ref pos1, ref pos2, ref deter, ref listaN, ref listaM, FormParametros.IntervaloDivT, areaTotal);
+                return fd.SolucaoIterativaCompostaMyPositivo(false, EsforçoAxial, MomentoFlectorY, numgrandeza, nodesX, nodesY, new double[0, 0], pres, xbetao, ybetao, ref Dmalha, numeroLinhas, ref pontoMaisAfastado, ref xEixoNeutro, epscu2, epsc2, n, fcd, 2, z, x, y, fsd, es_kPa, XAG, YAG, ref distXbetao, ref distYbetao, ref distXaco, ref distYaco, ref NInterno, ref MyRd, ref MzRd, FormParametros.IntervaloAngulosT, 0, ref MzIterado, ref xIterado, ref alfaIterado, dA, ref NrdNeg, ref NrdPos, ref MyMaxParaNed, ref listaN, ref listaM, FormParametros.IntervaloDivT, areaTotal);
             }, out oplus, out onondernudo);
 
             // With only one outcome ever seen the bracket never closed: nothing or too much steel.
             if (oplus != onondernudo)
             {
                 z = new double[2];
-                fusão = 0;
+                xEixoNeutro = 0;
                 if (oplus)
                 {
                     MessageBox.Show("Such load/geometry settings just require to set a minimal reinforcerment defined in EC2. Note that the calculation of this value depends of the element type.", "Design Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -160,8 +160,8 @@ namespace Cálculo_de_secções_de_Betão_Armado
             }
             labelAsBanzo.Text = (z[1] * 10000).ToString("0.00");
             labelAsInf.Text = (z[0] * 10000).ToString("0.00");
-            labelX.Text = fusão.ToString("0.000");
-            labelXD.Text = (fusão / (hw + hf - d2)).ToString("0.000");
+            labelX.Text = xEixoNeutro.ToString("0.000");
+            labelXD.Text = (xEixoNeutro / (hw + hf - d2)).ToString("0.000");
 
             // Bars of the chosen diameters, at least two in a face that needs steel, as FormDimRec
             // counts them.
