@@ -122,7 +122,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
             double MzIterado = 0, xIterado = 0, alfaIterado = 0;
             int pontoMaisAfastado = 0;
 
-            bool oplus, onondernudo;
+            bool resistiu, falhou;
             double asTotal = FormDimRec.AreaPorBissecao(0.1 * areaTotal, area =>
             {
                 for (int i = 0; i < numVaroes; i++)
@@ -130,12 +130,12 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     Z[i] = area / numVaroes;
                 }
                 return fd.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, EsforçoAxial, MomentoFlectorY, MomentoFlectorZ, NumVerticesCirculo, nodesX, nodesY, new double[0, 0], FormParametros.PrecisaoDivRECTdim, xbetao, ybetao, ref xbetaodt, ref ybetaodt, Dmalha, numeroLinhas, ref pontoMaisAfastado, ref xEixoNeutro, epscu2, epsc2, n, fcd, numVaroes, Z, X, Y, fsd, es_kPa, XAG, YAG, ref distXbetao, ref distYbetao, ref distXaco, ref distYaco, ref NInterno, ref MyRd, ref MzRd, intervaloGeracaoAngulos, 0, ref MzIterado, ref xIterado, ref alfaIterado, ref EsforçosParaDeterminadoNed, dA, ref NrdPos, ref NrdNeg, areaTotal);
-            }, out oplus, out onondernudo);
+            }, out resistiu, out falhou);
 
             // The smallest listed diameter whose bar holds the area each bar needs, as FormDimRec
             // chooses it; 0 above 32 mm.
             double diamVarao = 0;
-            if (oplus && onondernudo)
+            if (resistiu && falhou)
             {
                 double valort = Math.Pow(asTotal / numVaroes * 1000000 * 4 / Math.PI, 0.5);
                 diamVarao = new double[] { 6, 8, 10, 12, 16, 20, 25, 32 }.FirstOrDefault(dv => dv >= valort);
@@ -147,7 +147,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
             else
             {
                 asTotal = 0;
-                if (oplus)
+                if (resistiu)
                 {
                     MessageBox.Show("Such load/geometry settings just require to set a minimal reinforcerment defined in EC2. Note that the calculation of this value depends of the element type.", "Design Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }

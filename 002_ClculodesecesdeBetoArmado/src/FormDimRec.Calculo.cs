@@ -393,7 +393,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
                 int numeroMedicoesRota = 40;
                 bool solucaoValida = false;
-                int oplus = 0, onondernudo = 0;
+                int resistiu = 0, falhou = 0;
 
                 double[] valoresRotaMIN = new double[numeroMedicoesRota];
                 double[] valoresRotaMAX = new double[numeroMedicoesRota];
@@ -420,19 +420,19 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     {
                         valoresRotaMIN[valorCalculo + 1] = valoresRotaMIN[valorCalculo];
                         valoresRotaMAX[valorCalculo + 1] = (valoresRotaMAX[valorCalculo] + valoresRotaMIN[valorCalculo]) / 2;
-                        oplus = 1;
+                        resistiu = 1;
                     }
                     else
                     {
                         valoresRotaMIN[valorCalculo + 1] = (valoresRotaMAX[valorCalculo] + valoresRotaMIN[valorCalculo]) / 2;
                         valoresRotaMAX[valorCalculo + 1] = valoresRotaMAX[valorCalculo];
-                        onondernudo = 1;
+                        falhou = 1;
                     }
 
                     //variar valoresRotaNC
                     valoresRotaNC[valorCalculo + 1] = (valoresRotaMAX[valorCalculo + 1] + valoresRotaMIN[valorCalculo + 1]) / 2;
 
-                    if ((Math.Abs(valoresRotaNC[valorCalculo] - valoresRotaNC[valorCalculo + 1]) < 0.00000001) && (oplus == 1) && (onondernudo == 1))
+                    if ((Math.Abs(valoresRotaNC[valorCalculo] - valoresRotaNC[valorCalculo + 1]) < 0.00000001) && (resistiu == 1) && (falhou == 1))
                     {
                         this.label32.Text = (z[1] * 10000).ToString("0.00");
                         this.label56.Text = (z[0] * 10000).ToString("0.00");
@@ -475,7 +475,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 // If only one outcome was ever seen, the bracket never closed. If every trial
                 // passed, even near-zero steel is enough. If every trial failed, even 10% of the
                 // gross area is not enough. In both cases the results are zeroed.
-                if ((oplus == 1 && onondernudo == 0) || (oplus == 0 && onondernudo == 1))
+                if ((resistiu == 1 && falhou == 0) || (resistiu == 0 && falhou == 1))
                 {
                     this.label32.Text = (0).ToString("0.00");
                     this.label56.Text = (0).ToString("0.00");
@@ -485,11 +485,11 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     nvaraoAsinf = 0;
                     efic2 = 0;
                     efic = 0;
-                    if (oplus == 1 && onondernudo == 0)
+                    if (resistiu == 1 && falhou == 0)
                     {
                         MessageBox.Show("Such load/geometry settings just require to set a minimal reinforcerment defined in EC2. Note that the calculation of this value depends of the element type.", "RENRELOR-CoSec - Design Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
-                    if (oplus == 0 && onondernudo == 1)
+                    if (resistiu == 0 && falhou == 1)
                     {
                         MessageBox.Show("The calculated value of reinforcement is too large. The crosss section dimensions are too small for such loads.", "RENRELOR-CoSec - Design Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
@@ -644,8 +644,8 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 double areacompletobet = alt * larg;
 
                 int numAng = 40;
-                bool true_or_false = false; // true é o funciona
-                int oplus = 0, onondernudo = 0;
+                bool solucaoValida = false; // true é o funciona
+                int resistiu = 0, falhou = 0;
                 double[] v1 = new double[numAng];
                 double[] v2 = new double[numAng];
                 double[] v3 = new double[numAng];
@@ -685,22 +685,22 @@ namespace Cálculo_de_secções_de_Betão_Armado
                         Z[d] = vT * boostend / numVaroesY;
                     }
 
-                    true_or_false = fd.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, EsforçoAxial, MomentoFlectorY, MomentoFlectorZ, numgrandeza, nodesX, nodesY, solucao, pres, xbetao, ybetao, ref xbetaodt, ref ybetaodt, Dmalha, numeroLinhas, ref pontoMaisAfastado, ref xEixoNeutro, epscu2, epsc2, n, fcd, numrepOK, Z, X, Y, fsd, es_kPa, XAG, YAG, ref distXbetao, ref distYbetao, ref distXaco, ref distYaco, ref NInterno, ref MyRd, ref MzRd, intervaloGeracaoAngulos, 0, ref MzIterado, ref xIterado, ref alfaIterado, ref EsforçosParaDeterminadoNed, dA, ref NrdPos, ref NrdNeg, areaTotal);
-                    if (true_or_false == true)
+                    solucaoValida = fd.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, EsforçoAxial, MomentoFlectorY, MomentoFlectorZ, numgrandeza, nodesX, nodesY, solucao, pres, xbetao, ybetao, ref xbetaodt, ref ybetaodt, Dmalha, numeroLinhas, ref pontoMaisAfastado, ref xEixoNeutro, epscu2, epsc2, n, fcd, numrepOK, Z, X, Y, fsd, es_kPa, XAG, YAG, ref distXbetao, ref distYbetao, ref distXaco, ref distYaco, ref NInterno, ref MyRd, ref MzRd, intervaloGeracaoAngulos, 0, ref MzIterado, ref xIterado, ref alfaIterado, ref EsforçosParaDeterminadoNed, dA, ref NrdPos, ref NrdNeg, areaTotal);
+                    if (solucaoValida == true)
                     {
                         v1[contcal + 1] = v1[contcal];
                         v2[contcal + 1] = (v1[contcal] + v2[contcal]) / 2;
-                        oplus = 1;
+                        resistiu = 1;
                     }
                     else
                     {
                         v1[contcal + 1] = (v1[contcal] + v2[contcal]) / 2;
                         v2[contcal + 1] = v2[contcal];
-                        onondernudo = 1;
+                        falhou = 1;
                     }
 
                     v3[contcal + 1] = (v2[contcal + 1] + v1[contcal + 1]) / 2;
-                    if ((Math.Abs(v3[contcal] - v3[contcal + 1]) < 0.00000001) && (oplus == 1) && (onondernudo == 1))
+                    if ((Math.Abs(v3[contcal] - v3[contcal + 1]) < 0.00000001) && (resistiu == 1) && (falhou == 1))
                     {
                         label16.Text = Math.Round(vT * 10000, 2).ToString();
                         label14.Text = Math.Round(vT * 10000 * boostend, 2).ToString();
@@ -763,7 +763,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
                     contcal++;
                 }
-                if ((oplus == 1 && onondernudo == 0) || (oplus == 0 && onondernudo == 1))
+                if ((resistiu == 1 && falhou == 0) || (resistiu == 0 && falhou == 1))
                 {
                     this.label16.Text = (0).ToString("0.00");
                     this.label14.Text = (0).ToString("0.00");
@@ -777,11 +777,11 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     // shows bar positions only.
                     Z = new double[numrepOK];
 
-                    if (oplus == 1 && onondernudo == 0)
+                    if (resistiu == 1 && falhou == 0)
                     {
                         MessageBox.Show("Such load/geometry settings just require to set a minimal reinforcerment defined in EC2. Note that the calculation of this value depends of the element type.", "RENRELOR-CoSec - Design Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
-                    if (oplus == 0 && onondernudo == 1)
+                    if (resistiu == 0 && falhou == 1)
                     {
                         MessageBox.Show("The calculated value of reinforcement is too large. The crosss section dimensions are too small for such loads.", "RENRELOR-CoSec - Design Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }

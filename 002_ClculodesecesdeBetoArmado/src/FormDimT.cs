@@ -136,20 +136,20 @@ namespace Cálculo_de_secções_de_Betão_Armado
             int pontoMaisAfastado = 0;
             double[] listaN = null, listaM = null;
 
-            bool oplus, onondernudo;
+            bool resistiu, falhou;
             FormDimRec.AreaPorBissecao(0.1 * areaTotal, area =>
             {
                 z[0] = area * percInf;
                 z[1] = area * percBanzo;
                 return fd.SolucaoIterativaCompostaMyPositivo(false, EsforçoAxial, MomentoFlectorY, numgrandeza, nodesX, nodesY, new double[0, 0], pres, xbetao, ybetao, ref Dmalha, numeroLinhas, ref pontoMaisAfastado, ref xEixoNeutro, epscu2, epsc2, n, fcd, 2, z, x, y, fsd, es_kPa, XAG, YAG, ref distXbetao, ref distYbetao, ref distXaco, ref distYaco, ref NInterno, ref MyRd, ref MzRd, FormParametros.IntervaloAngulosT, 0, ref MzIterado, ref xIterado, ref alfaIterado, dA, ref NrdNeg, ref NrdPos, ref MyMaxParaNed, ref listaN, ref listaM, FormParametros.IntervaloDivT, areaTotal);
-            }, out oplus, out onondernudo);
+            }, out resistiu, out falhou);
 
             // With only one outcome ever seen the bracket never closed: nothing or too much steel.
-            if (oplus != onondernudo)
+            if (resistiu != falhou)
             {
                 z = new double[2];
                 xEixoNeutro = 0;
-                if (oplus)
+                if (resistiu)
                 {
                     MessageBox.Show("Such load/geometry settings just require to set a minimal reinforcerment defined in EC2. Note that the calculation of this value depends of the element type.", "Design Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
