@@ -564,7 +564,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 double verificaçãoPercArmadura = 0;
                 double distX = 0, distY = 0;
                 int numVaroesX = 0, numVaroesY = 0;
-                double boostend = 0;
+                double razaoVaroesYX = 0;
 
 
                 try
@@ -580,7 +580,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     MessageBox.Show("The number of rebars is not well defined!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
 
-                boostend = (double)numVaroesY / numVaroesX;
+                razaoVaroesYX = (double)numVaroesY / numVaroesX;
 
                 distX = (larg - 2 * d2) / (numVaroesX - 1);
                 // numVaroesY intermediate bars give numVaroesY + 1 gaps between the top and bottom
@@ -643,12 +643,12 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
                 double areacompletobet = alt * larg;
 
-                int numAng = 40;
+                int numeroMedicoesRota = 40;
                 bool solucaoValida = false; // true é o funciona
                 int resistiu = 0, falhou = 0;
-                double[] v1 = new double[numAng];
-                double[] v2 = new double[numAng];
-                double[] v3 = new double[numAng];
+                double[] v1 = new double[numeroMedicoesRota];
+                double[] v2 = new double[numeroMedicoesRota];
+                double[] v3 = new double[numeroMedicoesRota];
                 v1[0] = 0;
                 // Same bisection as in the combined-bending branch: between 0 and 10% of the gross
                 // area, over 40 trials.
@@ -658,15 +658,15 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 double vT = 0;
                 int contcal = 0;
 
-                while (contcal < numAng - 1)
+                while (contcal < numeroMedicoesRota - 1)
                 {
                     // Every bar ends up with the same area. The top and bottom rows each get vT,
-                    // and each side gets vT*boostend, so the four parts add back to v3. Since
-                    // boostend = numVaroesY/numVaroesX, a side bar gets vT*boostend/numVaroesY =
+                    // and each side gets vT*razaoVaroesYX, so the four parts add back to v3. Since
+                    // razaoVaroesYX = numVaroesY/numVaroesX, a side bar gets vT*razaoVaroesYX/numVaroesY =
                     // vT/numVaroesX, the same as a row bar. For example, with 3 bars across and 4
                     // up the height (numVaroesY = 2), numrepOK = 10, vT = 0.3*v3, and every bar
                     // gets 0.1*v3.
-                    vT = v3[contcal] / (2 + 2 * boostend);
+                    vT = v3[contcal] / (2 + 2 * razaoVaroesYX);
 
                     for (int a = 0; a < numVaroesX; a++)
                     {
@@ -678,11 +678,11 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     }
                     for (int c = numVaroesX + numVaroesX; c < numVaroesX * 2 + numVaroesY; c++)
                     {
-                        Z[c] = vT * boostend / numVaroesY;
+                        Z[c] = vT * razaoVaroesYX / numVaroesY;
                     }
                     for (int d = numVaroesX * 2 + numVaroesY; d < numrepOK; d++)
                     {
-                        Z[d] = vT * boostend / numVaroesY;
+                        Z[d] = vT * razaoVaroesYX / numVaroesY;
                     }
 
                     solucaoValida = fd.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, EsforçoAxial, MomentoFlectorY, MomentoFlectorZ, numgrandeza, nodesX, nodesY, solucao, pres, xbetao, ybetao, ref xbetaodt, ref ybetaodt, Dmalha, numeroLinhas, ref pontoMaisAfastado, ref xEixoNeutro, epscu2, epsc2, n, fcd, numrepOK, Z, X, Y, fsd, es_kPa, XAG, YAG, ref distXbetao, ref distYbetao, ref distXaco, ref distYaco, ref NInterno, ref MyRd, ref MzRd, intervaloGeracaoAngulos, 0, ref MzIterado, ref xIterado, ref alfaIterado, ref EsforçosParaDeterminadoNed, dA, ref NrdPos, ref NrdNeg, areaTotal);
@@ -703,7 +703,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     if ((Math.Abs(v3[contcal] - v3[contcal + 1]) < 0.00000001) && (resistiu == 1) && (falhou == 1))
                     {
                         label16.Text = Math.Round(vT * 10000, 2).ToString();
-                        label14.Text = Math.Round(vT * 10000 * boostend, 2).ToString();
+                        label14.Text = Math.Round(vT * 10000 * razaoVaroesYX, 2).ToString();
                         label20.Text = Math.Round(xIterado, 3).ToString();
                         textBoxASoptimo.Text = (Z[0] * 10000).ToString("0.00");
 
