@@ -137,8 +137,8 @@ namespace Cálculo_de_secções_de_Betão_Armado
             double diamVarao = 0;
             if (resistiu && falhou)
             {
-                double valort = Math.Pow(asTotal / numVaroes * 1000000 * 4 / Math.PI, 0.5);
-                diamVarao = new double[] { 6, 8, 10, 12, 16, 20, 25, 32 }.FirstOrDefault(dv => dv >= valort);
+                double diamNecessario = Math.Pow(asTotal / numVaroes * 1000000 * 4 / Math.PI, 0.5);
+                diamVarao = new double[] { 6, 8, 10, 12, 16, 20, 25, 32 }.FirstOrDefault(dv => dv >= diamNecessario);
                 if (diamVarao == 0)
                 {
                     MessageBox.Show("The resulting reinforcement value is too high. Try to change the cross section dimensions or the number of rebars.", "Design Information", MessageBoxButtons.OK, MessageBoxIcon.Information);

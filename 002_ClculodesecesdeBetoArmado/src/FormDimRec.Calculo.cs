@@ -718,25 +718,25 @@ namespace Cálculo_de_secções_de_Betão_Armado
                         // converted to mm². For example, 2.0e-4 gives 200 mm², then 15.96 mm, and
                         // the cascade below picks 16. The cascade takes the smallest listed
                         // diameter that is not below this value. Above 32 it sets 0.
-                        double valort = Math.Pow(Z[0] * 1000000 * 4 / Math.PI, 0.5);
-                        double val123 = 6;
-                        double BR = 0;
-                        if (valort > 6) val123 = 8;
-                        if (valort > 8) val123 = 10;
-                        if (valort > 10) val123 = 12;
-                        if (valort > 12) val123 = 16;
-                        if (valort > 16) val123 = 20;
-                        if (valort > 20) val123 = 25;
-                        if (valort > 25) val123 = 32;
-                        if (valort > 32) val123 = 0;
+                        double diamNecessario = Math.Pow(Z[0] * 1000000 * 4 / Math.PI, 0.5);
+                        double diamVarao = 6;
+                        double areaVarao = 0;
+                        if (diamNecessario > 6) diamVarao = 8;
+                        if (diamNecessario > 8) diamVarao = 10;
+                        if (diamNecessario > 10) diamVarao = 12;
+                        if (diamNecessario > 12) diamVarao = 16;
+                        if (diamNecessario > 16) diamVarao = 20;
+                        if (diamNecessario > 20) diamVarao = 25;
+                        if (diamNecessario > 25) diamVarao = 32;
+                        if (diamNecessario > 32) diamVarao = 0;
 
-                        // Any computed diameter of 32 mm or more takes the else branch. There BR
+                        // Any computed diameter of 32 mm or more takes the else branch. There areaVarao
                         // stays 0, so the bars are drawn with zero area.
-                        if (valort < 32)
+                        if (diamNecessario < 32)
                         {
-                            this.textBoxDIAMacima.Text = val123.ToString();
-                            BR = Math.Pow(val123 / 1000, 2) / 4 * Math.PI;
-                            this.textBoxEficienciaDESV.Text = (Z[0] / BR * 100).ToString("0.00");
+                            this.textBoxDIAMacima.Text = diamVarao.ToString();
+                            areaVarao = Math.Pow(diamVarao / 1000, 2) / 4 * Math.PI;
+                            this.textBoxEficienciaDESV.Text = (Z[0] / areaVarao * 100).ToString("0.00");
                         }
                         else
                         {
@@ -751,7 +751,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                         // ASlongTOTAL then use provided steel, not the bisection value.
                         for (int os = 0; os < Z.Length; os++)
                         {
-                            Z[os] = BR;
+                            Z[os] = areaVarao;
                         }
 
                         verificaçãoPercArmadura = Z.Sum() / (larg * alt) * 100;
