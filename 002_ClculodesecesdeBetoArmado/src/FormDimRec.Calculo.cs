@@ -156,16 +156,16 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 library.ArmaduraFlexãoSimplesRect fs = new library.ArmaduraFlexãoSimplesRect();
 
 
-                double asinf = 0, asinfcm2 = 0, assup = 0, assupcm2 = 0, xcm = 0, xD_cm = 0;
+                double asinf = 0, asinfcm2 = 0, assup = 0, assupcm2 = 0, xEixoNeutro = 0, xD = 0;
                 double Umax = FormParametros.U_max;
 
                 FormParametros fp = new FormParametros();
 
-                // This first call must come first, because its u (xD_cm) selects which of the
+                // This first call must come first, because its u (xD) selects which of the
                 // branches below runs.
                 asinf = fs.ArmaduraInferiorFlexãoSimplesRec(larg, alt, d2, fsd_kPa, fcd_kPa, MomentoFlectorY, landa, etaa);
-                xcm = fs.x;
-                xD_cm = fs.u;
+                xEixoNeutro = fs.x;
+                xD = fs.u;
                 double xlimite = (alt - d2) * FormParametros.XD_max;
 
                 // Without compression steel, only a warning is given when u exceeds Umax. The
@@ -175,15 +175,15 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     asinf = fs.ArmaduraInferiorFlexãoSimplesRec(larg, alt, d2, fsd_kPa, fcd_kPa, MomentoFlectorY, landa, etaa);
                     asinfcm2 = asinf * 10000;
                     asinfcm2 = Math.Round(asinfcm2, 2);
-                    if ((xD_cm > Umax) || (fs.XmaiorkH == true))
+                    if ((xD > Umax) || (fs.XmaiorkH == true))
                     {
                         MessageBox.Show("The neutral axis of the section is too low (u > " + Umax + ") , try to modify the section dimension or set compression rebars.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
-                    xcm = fs.x;
+                    xEixoNeutro = fs.x;
                 }
                 // With compression steel allowed and u above Umax, the neutral axis is fixed at
                 // Umax. Both faces are then designed for that position.
-                if ((this.radioButtonAsCompSim.Checked == true) && (xD_cm > Umax))
+                if ((this.radioButtonAsCompSim.Checked == true) && (xD > Umax))
                 {
                     assup = fs.ArmaduraSuperiorFlexãoSimples(larg, alt, d2, fsd_kPa, fcd_kPa, MomentoFlectorY, Umax, landa, etaa);
                     asinf = fs.AsInfComp;
@@ -191,23 +191,23 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     assupcm2 = Math.Round(assupcm2, 2);
                     asinfcm2 = asinf * 10000;
                     asinfcm2 = Math.Round(asinfcm2, 2);
-                    xcm = fs.x;
-                    // Setting xD_cm to Umax stops the next branch (xD_cm < Umax) from also
+                    xEixoNeutro = fs.x;
+                    // Setting xD to Umax stops the next branch (xD < Umax) from also
                     // running. Its recalculation would otherwise overwrite the compression-steel
                     // result.
-                    xD_cm = Umax;
+                    xD = Umax;
                     if (fs.XmaiorkH == true)
                     {
                         MessageBox.Show("The defined dimensions are too small for such loads.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
-                if ((xD_cm < Umax) && (this.radioButtonAsCompSim.Checked == true))
+                if ((xD < Umax) && (this.radioButtonAsCompSim.Checked == true))
                 {
                     asinf = fs.ArmaduraInferiorFlexãoSimplesRec(larg, alt, d2, fsd_kPa, fcd_kPa, MomentoFlectorY, landa, etaa);
                     asinfcm2 = asinf * 10000;
                     asinfcm2 = Math.Round(asinfcm2, 2);
-                    xcm = fs.x;
-                    if (xcm < xlimite) MessageBox.Show("Such moment didn´t require compression rebars.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    xEixoNeutro = fs.x;
+                    if (xEixoNeutro < xlimite) MessageBox.Show("Such moment didn´t require compression rebars.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
 
                 // Bar area from a diameter in millimetres, in square metres. For example, 16 mm
@@ -254,8 +254,8 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
                 this.labelAsInf.Text = asinfcm2.ToString("0.00");
                 this.labelAsSup.Text = assupcm2.ToString("0.00");
-                this.labelX.Text = xcm.ToString("0.000");
-                this.labelX_D.Text = xD_cm.ToString("0.000");
+                this.labelX.Text = xEixoNeutro.ToString("0.000");
+                this.labelX_D.Text = xD.ToString("0.000");
                 this.textBoxNumVaroesINF.Text = nvaraoAsinf.ToString("0");
                 this.textBoxNumVaroesSUP.Text = nvaraoAssup.ToString("0");
                 this.textBoxEficienciaINF.Text = efic.ToString("0");
