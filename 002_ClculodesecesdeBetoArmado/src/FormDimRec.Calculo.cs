@@ -497,8 +497,8 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
                 #region Desenho da solução encontrada
                 int numGrandezaTipo = nvaraoAssup + nvaraoAsinf;
-                // z is reallocated here to hold one area per drawn bar. The labels at 396 must
-                // read the solver's z before this point. From here on, z and its sum at 487
+                // z is reallocated here to hold one area per drawn bar. The loop's labels above must
+                // read the solver's z before this point. From here on, z and its sum below
                 // describe the bars provided, not the solver's areas.
                 x = new double[numGrandezaTipo];
                 y = new double[numGrandezaTipo];
@@ -820,7 +820,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
             this.labelAsTrans_Y.Text = (asTransSec*10000).ToString("0.000000");
             // aet's properties belong to the last call. They must be read before the Z-direction
-            // call at 757 replaces them.
+            // call below replaces them.
             this.labelcotTETAtransverso_Y.Text = aet.cotTETA.ToString("0.00");
             this.labelVRDCtrans_Y.Text = aet.Vrdc.ToString("0.00");
             this.labelVRDmax_Y.Text = aet.VrdMAX.ToString("0.00");
