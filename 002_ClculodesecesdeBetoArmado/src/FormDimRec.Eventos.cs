@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 namespace Cálculo_de_secções_de_Betão_Armado
 {

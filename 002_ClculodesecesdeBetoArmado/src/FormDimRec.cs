@@ -1,8 +1,6 @@
 #region Directives
 
 using System;
-using System.Collections.Generic;
-using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Linq;
 
