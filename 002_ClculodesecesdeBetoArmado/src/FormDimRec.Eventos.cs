@@ -99,7 +99,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
       
         public void desenharSemArmadura()
         {
-            int numbTrams = 0;
+            int numVaroes = 0;
 
             try
             {
@@ -130,8 +130,8 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 {
                     // This value is only checked here. If it fails, the method returns with no
                     // message and draws nothing.
-                    double diamPorta = Decimal.ToDouble(numericUpDown1.Value) / 100;
-                    if (diamPorta < 0) { throw new NotSupportedException(); }
+                    double recobrimento = Decimal.ToDouble(numericUpDown1.Value) / 100;
+                    if (recobrimento < 0) { throw new NotSupportedException(); }
                 }
                 catch
                 {
@@ -144,16 +144,16 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 double[] Xhr = { 0, 0, largura, largura };
                 double[] Yhr = { 0, altura, altura, 0 };
 
-                double f_ys = 0;
-                double f_yf = 0;
+                double cgX = 0;
+                double cgY = 0;
 
                 var graph = new library.Graficos();
 
-                // Zero spans, false flags and zero f_ys/f_yf give the bare outline with no bars.
+                // Zero bars, false flags and zero cgX/cgY give the bare outline with no bars.
                 // Any error while drawing falls into the empty outer catch and leaves the previous
                 // picture in place.
-                graph.DrawSectionDIMENSIONAMENTOsemARMADURA(this.pictureBoxConfirm, pictureBoxConfirm.Size.Height, pictureBoxConfirm.Size.Width, nPoints, numbTrams, Xhr, Yhr,
-                    false, false, f_ys, f_yf);
+                graph.DrawSectionDIMENSIONAMENTOsemARMADURA(this.pictureBoxConfirm, pictureBoxConfirm.Size.Height, pictureBoxConfirm.Size.Width, nPoints, numVaroes, Xhr, Yhr,
+                    false, false, cgX, cgY);
             }
             catch
             {
