@@ -294,10 +294,11 @@ namespace Cálculo_de_secções_de_Betão_Armado
         }
 
         /// <summary>
-        /// The bisection of btCalcular_Click on the total steel area, between 0 and areaMaxima over
-        /// 40 trials: a trial the section resists halves the area from above, one it does not from
-        /// below. Returns the area where two trials agree to 1e-8 m²; resistiu and falhou tell
-        /// whether each outcome was seen (only one of them: minimal or too much steel).
+        /// The bisection that btCalcular_Click writes out in its combined and biaxial branches, on
+        /// the total steel area, between 0 and areaMaxima over 40 trials: a trial the section
+        /// resists halves the area from above, one it does not from below. Returns the area where
+        /// two trials agree to 1e-8 m²; resistiu and falhou tell whether each outcome was seen
+        /// (only one of them: minimal or too much steel).
         /// </summary>
         internal static double AreaPorBissecao(double areaMaxima, Func<double, bool> resiste, out bool resistiu, out bool falhou)
         {
