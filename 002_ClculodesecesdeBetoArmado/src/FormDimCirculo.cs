@@ -112,33 +112,33 @@ namespace Cálculo_de_secções_de_Betão_Armado
             double[,] EsforçosParaDeterminadoNed = new double[(90 / intervaloGeracaoAngulos + 1) * 4, 5];
             double[] xbetao = new double[1000000], ybetao = new double[1000000];
             double[] xbetaodt = new double[1000000], ybetaodt = new double[1000000];
-            double[] x3 = new double[1000000], y3 = new double[1000000], x4 = new double[1000000], y4 = new double[1000000];
+            double[] distXbetao = new double[1000000], distYbetao = new double[1000000], distXaco = new double[1000000], distYaco = new double[1000000];
             double areaMalha = 0, dA = 0, Dmalha = 0;
             int numeroLinhas = fd.MalhaDePontos(NumVerticesCirculo, nodesX, nodesY, FormParametros.PrecisaoDivRECTdim, ref xbetao, ref ybetao, ref areaMalha, ref dA, ref Dmalha);
             double XAG = 0, YAG = 0;
             double areaTotal = fd.AreaPoligon(NumVerticesCirculo, nodesX, nodesY, ref XAG, ref YAG);
 
-            double valorx = 0, valory = 0, valorxVERDE = 0, pormen = 0, pos1 = 0, pos2 = 0;
-            double xCM = 0, sirSol = 0, valorxTRAC = 0;
-            int contvertcalc = 0;
+            double MyRd = 0, MzRd = 0, NInterno = 0, xEixoNeutro = 0, NrdPos = 0, NrdNeg = 0;
+            double MzIterado = 0, xIterado = 0, alfaIterado = 0;
+            int pontoMaisAfastado = 0;
 
-            bool oplus, onondernudo;
+            bool resistiu, falhou;
             double asTotal = FormDimRec.AreaPorBissecao(0.1 * areaTotal, area =>
             {
                 for (int i = 0; i < numVaroes; i++)
                 {
                     Z[i] = area / numVaroes;
                 }
-                return fd.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, EsforçoAxial, MomentoFlectorY, MomentoFlectorZ, NumVerticesCirculo, nodesX, nodesY, new double[0, 0], FormParametros.PrecisaoDivRECTdim, xbetao, ybetao, ref xbetaodt, ref ybetaodt, Dmalha, numeroLinhas, ref contvertcalc, ref pormen, epscu2, epsc2, n, fcd, numVaroes, Z, X, Y, fsd, es_kPa, XAG, YAG, ref x3, ref y3, ref x4, ref y4, ref valorxVERDE, ref valorx, ref valory, (double)intervaloGeracaoAngulos, 0, ref xCM, ref sirSol, ref valorxTRAC, ref EsforçosParaDeterminadoNed, dA, ref pos1, ref pos2, areaTotal);
-            }, out oplus, out onondernudo);
+                return fd.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, EsforçoAxial, MomentoFlectorY, MomentoFlectorZ, NumVerticesCirculo, nodesX, nodesY, new double[0, 0], FormParametros.PrecisaoDivRECTdim, xbetao, ybetao, ref xbetaodt, ref ybetaodt, Dmalha, numeroLinhas, ref pontoMaisAfastado, ref xEixoNeutro, epscu2, epsc2, n, fcd, numVaroes, Z, X, Y, fsd, es_kPa, XAG, YAG, ref distXbetao, ref distYbetao, ref distXaco, ref distYaco, ref NInterno, ref MyRd, ref MzRd, intervaloGeracaoAngulos, 0, ref MzIterado, ref xIterado, ref alfaIterado, ref EsforçosParaDeterminadoNed, dA, ref NrdPos, ref NrdNeg, areaTotal);
+            }, out resistiu, out falhou);
 
             // The smallest listed diameter whose bar holds the area each bar needs, as FormDimRec
             // chooses it; 0 above 32 mm.
             double diamVarao = 0;
-            if (oplus && onondernudo)
+            if (resistiu && falhou)
             {
-                double valort = Math.Pow(asTotal / numVaroes * 1000000 * 4 / Math.PI, 0.5);
-                diamVarao = new double[] { 6, 8, 10, 12, 16, 20, 25, 32 }.FirstOrDefault(dv => dv >= valort);
+                double diamNecessario = Math.Pow(asTotal / numVaroes * 1000000 * 4 / Math.PI, 0.5);
+                diamVarao = new double[] { 6, 8, 10, 12, 16, 20, 25, 32 }.FirstOrDefault(dv => dv >= diamNecessario);
                 if (diamVarao == 0)
                 {
                     MessageBox.Show("The resulting reinforcement value is too high. Try to change the cross section dimensions or the number of rebars.", "Design Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -147,7 +147,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
             else
             {
                 asTotal = 0;
-                if (oplus)
+                if (resistiu)
                 {
                     MessageBox.Show("Such load/geometry settings just require to set a minimal reinforcerment defined in EC2. Note that the calculation of this value depends of the element type.", "Design Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }

@@ -1,6 +1,4 @@
 using System;
-using System.Data;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using library;
@@ -15,7 +13,6 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
             #region Obtenção de dados próprios dos materiais (betão e aço)
 
-            double f1 = FormParametros.gS;
             double fsd = 0,
                 fsd_kPa = 0,
                 fsk = 0,
@@ -24,7 +21,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
             Steel st;
             try
             {
-                st = Steel.GetSteel(comboBoxAço.Text, f1);
+                st = Steel.GetSteel(comboBoxAço.Text, FormParametros.gS);
                 fsk = st.Fyk;
                 fsd_kPa = st.Fyd * 1000;
                 fsd = st.Fyd;
@@ -42,14 +39,12 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
             double fcd = 0, fcd_kPa = 0,
                 fck = 0, ecm = 0;
-            double f2 = FormParametros.AlfaCC,
-                 f3 = FormParametros.gC,
-                 landa = 0.8,
+            double landa = 0.8,
                  etaa = 1, epsc2 = 0, epscu2 = 0, n = 0;
             Concrete cc;
             try
             {
-                cc = Concrete.GetConcrete(comboBoxBetão.Text, f2, f3);
+                cc = Concrete.GetConcrete(comboBoxBetão.Text, FormParametros.AlfaCC, FormParametros.gC);
                 fck = cc.Fck;
                 fcd = cc.FcdCalc;
                 fcd_kPa = cc.FcdCalc * 1000;
@@ -104,10 +99,9 @@ namespace Cálculo_de_secções_de_Betão_Armado
             try
             {
                 d2 = 0;
-                decimal dec = this.numericUpDown1.Value;
                 // The cover control's value is divided by 100 to match the section dimensions. For
                 // example, 3 becomes 0.03.
-                d2 = Decimal.ToDouble(dec) / 100;
+                d2 = Decimal.ToDouble(this.numericUpDown1.Value) / 100;
                 if (d2 < 0) throw new NotSupportedException();
             }
             catch (Exception ex)
@@ -160,16 +154,16 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 library.ArmaduraFlexãoSimplesRect fs = new library.ArmaduraFlexãoSimplesRect();
 
 
-                double asinf = 0, asinfcm2 = 0, assup = 0, assupcm2 = 0, xcm = 0, xD_cm = 0;
+                double asinf = 0, asinfcm2 = 0, assup = 0, assupcm2 = 0, xEixoNeutro = 0, xD = 0;
                 double Umax = FormParametros.U_max;
 
                 FormParametros fp = new FormParametros();
 
-                // This first call must come first, because its u (xD_cm) selects which of the
+                // This first call must come first, because its u (xD) selects which of the
                 // branches below runs.
                 asinf = fs.ArmaduraInferiorFlexãoSimplesRec(larg, alt, d2, fsd_kPa, fcd_kPa, MomentoFlectorY, landa, etaa);
-                xcm = fs.x;
-                xD_cm = fs.u;
+                xEixoNeutro = fs.x;
+                xD = fs.u;
                 double xlimite = (alt - d2) * FormParametros.XD_max;
 
                 // Without compression steel, only a warning is given when u exceeds Umax. The
@@ -179,15 +173,15 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     asinf = fs.ArmaduraInferiorFlexãoSimplesRec(larg, alt, d2, fsd_kPa, fcd_kPa, MomentoFlectorY, landa, etaa);
                     asinfcm2 = asinf * 10000;
                     asinfcm2 = Math.Round(asinfcm2, 2);
-                    if ((xD_cm > Umax) || (fs.XmaiorkH == true))
+                    if ((xD > Umax) || (fs.XmaiorkH == true))
                     {
                         MessageBox.Show("The neutral axis of the section is too low (u > " + Umax + ") , try to modify the section dimension or set compression rebars.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
-                    xcm = fs.x;
+                    xEixoNeutro = fs.x;
                 }
                 // With compression steel allowed and u above Umax, the neutral axis is fixed at
                 // Umax. Both faces are then designed for that position.
-                if ((this.radioButtonAsCompSim.Checked == true) && (xD_cm > Umax))
+                if ((this.radioButtonAsCompSim.Checked == true) && (xD > Umax))
                 {
                     assup = fs.ArmaduraSuperiorFlexãoSimples(larg, alt, d2, fsd_kPa, fcd_kPa, MomentoFlectorY, Umax, landa, etaa);
                     asinf = fs.AsInfComp;
@@ -195,23 +189,23 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     assupcm2 = Math.Round(assupcm2, 2);
                     asinfcm2 = asinf * 10000;
                     asinfcm2 = Math.Round(asinfcm2, 2);
-                    xcm = fs.x;
-                    // Setting xD_cm to Umax stops the next branch (xD_cm < Umax) from also
+                    xEixoNeutro = fs.x;
+                    // Setting xD to Umax stops the next branch (xD < Umax) from also
                     // running. Its recalculation would otherwise overwrite the compression-steel
                     // result.
-                    xD_cm = Umax;
+                    xD = Umax;
                     if (fs.XmaiorkH == true)
                     {
                         MessageBox.Show("The defined dimensions are too small for such loads.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
-                if ((xD_cm < Umax) && (this.radioButtonAsCompSim.Checked == true))
+                if ((xD < Umax) && (this.radioButtonAsCompSim.Checked == true))
                 {
                     asinf = fs.ArmaduraInferiorFlexãoSimplesRec(larg, alt, d2, fsd_kPa, fcd_kPa, MomentoFlectorY, landa, etaa);
                     asinfcm2 = asinf * 10000;
                     asinfcm2 = Math.Round(asinfcm2, 2);
-                    xcm = fs.x;
-                    if (xcm < xlimite) MessageBox.Show("Such moment didn´t require compression rebars.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    xEixoNeutro = fs.x;
+                    if (xEixoNeutro < xlimite) MessageBox.Show("Such moment didn´t require compression rebars.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
 
                 // Bar area from a diameter in millimetres, in square metres. For example, 16 mm
@@ -223,7 +217,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     // Bar count is truncate(As/bar area) + 1, with a minimum of 2. For example,
                     // 5.0e-4 / 2.011e-4 = 2.49 gives 3 bars. An exact multiple also gets one extra
                     // bar: 4.022e-4 gives 3, not 2.
-                    nvaraoAsinf = (int)Math.Max(((Math.Truncate(asinf / Areavaraoselecionado) + 1)), 2);
+                    nvaraoAsinf = (int)Math.Max(Math.Truncate(asinf / Areavaraoselecionado) + 1, 2);
                 }
                 else
                 {
@@ -238,7 +232,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 int nvaraoAssup;
                 if (assup != 0)
                 {
-                    nvaraoAssup = (int)Math.Max(((Math.Truncate(assup / Areavaraoselecionado1) + 1)), 2);
+                    nvaraoAssup = (int)Math.Max(Math.Truncate(assup / Areavaraoselecionado1) + 1, 2);
                 }
                 else
                 {
@@ -258,8 +252,8 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
                 this.labelAsInf.Text = asinfcm2.ToString("0.00");
                 this.labelAsSup.Text = assupcm2.ToString("0.00");
-                this.labelX.Text = xcm.ToString("0.000");
-                this.labelX_D.Text = xD_cm.ToString("0.000");
+                this.labelX.Text = xEixoNeutro.ToString("0.000");
+                this.labelX_D.Text = xD.ToString("0.000");
                 this.textBoxNumVaroesINF.Text = nvaraoAsinf.ToString("0");
                 this.textBoxNumVaroesSUP.Text = nvaraoAssup.ToString("0");
                 this.textBoxEficienciaINF.Text = efic.ToString("0");
@@ -362,33 +356,33 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
                 double pres = FormParametros.PrecisaoDivRECTdim;
 
-                double xCG = 0, yCG = 0, Dmalha = 0;
-                double valorx = 0, valory = 0, valorxVERDE = 0;
-                double fusão = 0, deter = 0;
-                double pos1 = 0, pos2 = 0;
-                int confiroplus = 0, contvertcalc = 0;
+                double areaMalha = 0, dA = 0, Dmalha = 0;
+                double MyRd = 0, MzRd = 0, NInterno = 0;
+                double xEixoNeutro = 0, MyMaxParaNed = 0;
+                double NrdNeg = 0, NrdPos = 0;
+                int pontoMaisAfastado = 0;
                 // Work buffers of one million points each, passed by reference to the solver.
-                double[] x3 = new double[1000000];
-                double[] y3 = new double[1000000];
-                double[] x4 = new double[1000000];
-                double[] y4 = new double[1000000];
+                double[] distXbetao = new double[1000000];
+                double[] distYbetao = new double[1000000];
+                double[] distXaco = new double[1000000];
+                double[] distYaco = new double[1000000];
 
                 int numeroLinhas;
 
                 #region Determinacao dos pontos da secção X,Y PRESSUPONDO O MOMENTO SÓ EM Y
                 double[] xbetao = new double[1000000];
                 double[] ybetao = new double[1000000];
-                numeroLinhas = fd.MalhaDePontos(numgrandeza, nodesX, nodesY, pres, ref xbetao, ref ybetao, ref xCG, ref yCG, ref Dmalha);
+                numeroLinhas = fd.MalhaDePontos(numgrandeza, nodesX, nodesY, pres, ref xbetao, ref ybetao, ref areaMalha, ref dA, ref Dmalha);
 
                 double XAG = 0, YAG = 0;
                 double areaTotal = fd.AreaPoligon(numgrandeza, nodesX, nodesY, ref XAG, ref YAG);
                 #endregion
 
 
-                double xCM, yCM, kfinal;//centro da secção de betão
-                xCM = 0;
-                yCM = 0;
-                kfinal = 0;
+                double MzIterado, alfaIterado, xIterado;
+                MzIterado = 0;
+                alfaIterado = 0;
+                xIterado = 0;
 
                 //solução
                 double[,] solucao = new double[0, 0];
@@ -397,7 +391,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
                 int numeroMedicoesRota = 40;
                 bool solucaoValida = false;
-                int oplus = 0, onondernudo = 0;
+                int resistiu = 0, falhou = 0;
 
                 double[] valoresRotaMIN = new double[numeroMedicoesRota];
                 double[] valoresRotaMAX = new double[numeroMedicoesRota];
@@ -419,29 +413,29 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     z[1] = valoresRotaNC[valorCalculo] * (1 - perc);
 
                     //Calcular
-                    solucaoValida = fd.SolucaoIterativaCompostaMyPositivo(false, EsforçoAxial, MomentoFlectorY, numgrandeza, nodesX, nodesY, solucao, pres, xbetao, ybetao, ref Dmalha, numeroLinhas, ref contvertcalc, ref fusão, epscu2, epsc2, n, fcd, numgrandezaTipo1, z, x, y, fsd, es_kPa, XAG, YAG, ref x3, ref y3, ref x4, ref y4, ref valorxVERDE, ref valorx, ref valory, (double)this.intervaloGeracaoAngulos, confiroplus, ref xCM, ref kfinal, ref yCM, yCG, ref pos1, ref pos2, ref deter, ref listaN, ref listaM, FormParametros.IntervaloDivRECTdim, areaTotal);
+                    solucaoValida = fd.SolucaoIterativaCompostaMyPositivo(false, EsforçoAxial, MomentoFlectorY, numgrandeza, nodesX, nodesY, solucao, pres, xbetao, ybetao, ref Dmalha, numeroLinhas, ref pontoMaisAfastado, ref xEixoNeutro, epscu2, epsc2, n, fcd, numgrandezaTipo1, z, x, y, fsd, es_kPa, XAG, YAG, ref distXbetao, ref distYbetao, ref distXaco, ref distYaco, ref NInterno, ref MyRd, ref MzRd, this.intervaloGeracaoAngulos, 0, ref MzIterado, ref xIterado, ref alfaIterado, dA, ref NrdNeg, ref NrdPos, ref MyMaxParaNed, ref listaN, ref listaM, FormParametros.IntervaloDivRECTdim, areaTotal);
                     if (solucaoValida)
                     {
                         valoresRotaMIN[valorCalculo + 1] = valoresRotaMIN[valorCalculo];
                         valoresRotaMAX[valorCalculo + 1] = (valoresRotaMAX[valorCalculo] + valoresRotaMIN[valorCalculo]) / 2;
-                        oplus = 1;
+                        resistiu = 1;
                     }
                     else
                     {
                         valoresRotaMIN[valorCalculo + 1] = (valoresRotaMAX[valorCalculo] + valoresRotaMIN[valorCalculo]) / 2;
                         valoresRotaMAX[valorCalculo + 1] = valoresRotaMAX[valorCalculo];
-                        onondernudo = 1;
+                        falhou = 1;
                     }
 
                     //variar valoresRotaNC
                     valoresRotaNC[valorCalculo + 1] = (valoresRotaMAX[valorCalculo + 1] + valoresRotaMIN[valorCalculo + 1]) / 2;
 
-                    if ((Math.Abs(valoresRotaNC[valorCalculo] - valoresRotaNC[valorCalculo + 1]) < 0.00000001) && (oplus == 1) && (onondernudo == 1))
+                    if ((Math.Abs(valoresRotaNC[valorCalculo] - valoresRotaNC[valorCalculo + 1]) < 0.00000001) && (resistiu == 1) && (falhou == 1))
                     {
                         this.label32.Text = (z[1] * 10000).ToString("0.00");
                         this.label56.Text = (z[0] * 10000).ToString("0.00");
-                        this.label57.Text = fusão.ToString("0.000");
-                        this.labelXD_composta.Text = (fusão / (alt - d2)).ToString("0.000");
+                        this.label57.Text = xEixoNeutro.ToString("0.000");
+                        this.labelXD_composta.Text = (xEixoNeutro / (alt - d2)).ToString("0.000");
                         break;
                     }
                 }
@@ -452,7 +446,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 int nvaraoAsinf;
                 if (z[0] != 0)
                 {
-                    nvaraoAsinf = (int)Math.Max(((Math.Truncate(z[0] / Areavaraoselecionado) + 1)), 2);
+                    nvaraoAsinf = (int)Math.Max(Math.Truncate(z[0] / Areavaraoselecionado) + 1, 2);
                 }
                 else
                 {
@@ -467,7 +461,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 int nvaraoAssup;
                 if (z[1] != 0)
                 {
-                    nvaraoAssup = (int)Math.Max(((Math.Truncate(z[1] / Areavaraoselecionado1) + 1)), 2);
+                    nvaraoAssup = (int)Math.Max(Math.Truncate(z[1] / Areavaraoselecionado1) + 1, 2);
                 }
                 else
                 {
@@ -479,7 +473,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 // If only one outcome was ever seen, the bracket never closed. If every trial
                 // passed, even near-zero steel is enough. If every trial failed, even 10% of the
                 // gross area is not enough. In both cases the results are zeroed.
-                if ((oplus == 1 && onondernudo == 0) || (oplus == 0 && onondernudo == 1))
+                if ((resistiu == 1 && falhou == 0) || (resistiu == 0 && falhou == 1))
                 {
                     this.label32.Text = (0).ToString("0.00");
                     this.label56.Text = (0).ToString("0.00");
@@ -489,11 +483,11 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     nvaraoAsinf = 0;
                     efic2 = 0;
                     efic = 0;
-                    if (oplus == 1 && onondernudo == 0)
+                    if (resistiu == 1 && falhou == 0)
                     {
                         MessageBox.Show("Such load/geometry settings just require to set a minimal reinforcerment defined in EC2. Note that the calculation of this value depends of the element type.", "RENRELOR-CoSec - Design Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
-                    if (oplus == 0 && onondernudo == 1)
+                    if (resistiu == 0 && falhou == 1)
                     {
                         MessageBox.Show("The calculated value of reinforcement is too large. The crosss section dimensions are too small for such loads.", "RENRELOR-CoSec - Design Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
@@ -501,8 +495,8 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
                 #region Desenho da solução encontrada
                 int numGrandezaTipo = nvaraoAssup + nvaraoAsinf;
-                // z is reallocated here to hold one area per drawn bar. The labels at 396 must
-                // read the solver's z before this point. From here on, z and its sum at 487
+                // z is reallocated here to hold one area per drawn bar. The loop's labels above must
+                // read the solver's z before this point. From here on, z and its sum below
                 // describe the bars provided, not the solver's areas.
                 x = new double[numGrandezaTipo];
                 y = new double[numGrandezaTipo];
@@ -568,7 +562,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 double verificaçãoPercArmadura = 0;
                 double distX = 0, distY = 0;
                 int numVaroesX = 0, numVaroesY = 0;
-                double boostend = 0;
+                double razaoVaroesYX = 0;
 
 
                 try
@@ -584,7 +578,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     MessageBox.Show("The number of rebars is not well defined!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
 
-                boostend = (double)numVaroesY / (double)numVaroesX;
+                razaoVaroesYX = (double)numVaroesY / numVaroesX;
 
                 distX = (larg - 2 * d2) / (numVaroesX - 1);
                 // numVaroesY intermediate bars give numVaroesY + 1 gaps between the top and bottom
@@ -627,32 +621,32 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 double[] xbetaodt = new double[10000000];
                 double[] ybetaodt = new double[10000000];
 
-                double xCG = 0, yCG = 0, Dmalha = 0;
-                double valorx = 0, valory = 0, valorxVERDE = 0, pormen = 0;
-                double pos1 = 0, pos2 = 0;
-                int oplustik = 0, contvertcalc = 0;
-                double[] x3 = new double[1000000];
-                double[] y3 = new double[1000000];
-                double[] x4 = new double[1000000];
-                double[] y4 = new double[1000000];
+                double areaMalha = 0, dA = 0, Dmalha = 0;
+                double MyRd = 0, MzRd = 0, NInterno = 0, xEixoNeutro = 0;
+                double NrdPos = 0, NrdNeg = 0;
+                int pontoMaisAfastado = 0;
+                double[] distXbetao = new double[1000000];
+                double[] distYbetao = new double[1000000];
+                double[] distXaco = new double[1000000];
+                double[] distYaco = new double[1000000];
 
-                int numeroLinhas = fd.MalhaDePontos(numgrandeza, nodesX, nodesY, pres, ref xbetao, ref ybetao, ref xCG, ref yCG, ref Dmalha);
+                int numeroLinhas = fd.MalhaDePontos(numgrandeza, nodesX, nodesY, pres, ref xbetao, ref ybetao, ref areaMalha, ref dA, ref Dmalha);
 
                 double XAG = 0, YAG = 0;
                 double areaTotal = fd.AreaPoligon(numgrandeza, nodesX, nodesY, ref XAG, ref YAG);
 
-                double xCM = 0, sirSol = 0, valorxTRAC = 0;
+                double MzIterado = 0, xIterado = 0, alfaIterado = 0;
 
                 double[,] solucao = new double[0, 0];
 
                 double areacompletobet = alt * larg;
 
-                int numAng = 40;
-                bool true_or_false = false; // true é o funciona
-                int oplus = 0, onondernudo = 0;
-                double[] v1 = new double[numAng];
-                double[] v2 = new double[numAng];
-                double[] v3 = new double[numAng];
+                int numeroMedicoesRota = 40;
+                bool solucaoValida = false; // true é o funciona
+                int resistiu = 0, falhou = 0;
+                double[] v1 = new double[numeroMedicoesRota];
+                double[] v2 = new double[numeroMedicoesRota];
+                double[] v3 = new double[numeroMedicoesRota];
                 v1[0] = 0;
                 // Same bisection as in the combined-bending branch: between 0 and 10% of the gross
                 // area, over 40 trials.
@@ -662,15 +656,15 @@ namespace Cálculo_de_secções_de_Betão_Armado
                 double vT = 0;
                 int contcal = 0;
 
-                while (contcal < numAng - 1)
+                while (contcal < numeroMedicoesRota - 1)
                 {
                     // Every bar ends up with the same area. The top and bottom rows each get vT,
-                    // and each side gets vT*boostend, so the four parts add back to v3. Since
-                    // boostend = numVaroesY/numVaroesX, a side bar gets vT*boostend/numVaroesY =
+                    // and each side gets vT*razaoVaroesYX, so the four parts add back to v3. Since
+                    // razaoVaroesYX = numVaroesY/numVaroesX, a side bar gets vT*razaoVaroesYX/numVaroesY =
                     // vT/numVaroesX, the same as a row bar. For example, with 3 bars across and 4
                     // up the height (numVaroesY = 2), numrepOK = 10, vT = 0.3*v3, and every bar
                     // gets 0.1*v3.
-                    vT = v3[contcal] / (2 + 2 * boostend);
+                    vT = v3[contcal] / (2 + 2 * razaoVaroesYX);
 
                     for (int a = 0; a < numVaroesX; a++)
                     {
@@ -682,65 +676,65 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     }
                     for (int c = numVaroesX + numVaroesX; c < numVaroesX * 2 + numVaroesY; c++)
                     {
-                        Z[c] = vT * boostend / numVaroesY;
+                        Z[c] = vT * razaoVaroesYX / numVaroesY;
                     }
                     for (int d = numVaroesX * 2 + numVaroesY; d < numrepOK; d++)
                     {
-                        Z[d] = vT * boostend / numVaroesY;
+                        Z[d] = vT * razaoVaroesYX / numVaroesY;
                     }
 
-                    true_or_false = fd.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, EsforçoAxial, MomentoFlectorY, MomentoFlectorZ, numgrandeza, nodesX, nodesY, solucao, pres, xbetao, ybetao, ref xbetaodt, ref ybetaodt, Dmalha, numeroLinhas, ref contvertcalc, ref pormen, epscu2, epsc2, n, fcd, numrepOK, Z, X, Y, fsd, es_kPa, XAG, YAG, ref x3, ref y3, ref x4, ref y4, ref valorxVERDE, ref valorx, ref valory, (double)intervaloGeracaoAngulos, oplustik, ref xCM, ref sirSol, ref valorxTRAC, ref EsforçosParaDeterminadoNed, yCG, ref pos1, ref pos2, areaTotal);
-                    if (true_or_false == true)
+                    solucaoValida = fd.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, EsforçoAxial, MomentoFlectorY, MomentoFlectorZ, numgrandeza, nodesX, nodesY, solucao, pres, xbetao, ybetao, ref xbetaodt, ref ybetaodt, Dmalha, numeroLinhas, ref pontoMaisAfastado, ref xEixoNeutro, epscu2, epsc2, n, fcd, numrepOK, Z, X, Y, fsd, es_kPa, XAG, YAG, ref distXbetao, ref distYbetao, ref distXaco, ref distYaco, ref NInterno, ref MyRd, ref MzRd, intervaloGeracaoAngulos, 0, ref MzIterado, ref xIterado, ref alfaIterado, ref EsforçosParaDeterminadoNed, dA, ref NrdPos, ref NrdNeg, areaTotal);
+                    if (solucaoValida == true)
                     {
                         v1[contcal + 1] = v1[contcal];
                         v2[contcal + 1] = (v1[contcal] + v2[contcal]) / 2;
-                        oplus = 1;
+                        resistiu = 1;
                     }
                     else
                     {
                         v1[contcal + 1] = (v1[contcal] + v2[contcal]) / 2;
                         v2[contcal + 1] = v2[contcal];
-                        onondernudo = 1;
+                        falhou = 1;
                     }
 
                     v3[contcal + 1] = (v2[contcal + 1] + v1[contcal + 1]) / 2;
-                    if ((Math.Abs(v3[contcal] - v3[contcal + 1]) < 0.00000001) && (oplus == 1) && (onondernudo == 1))
+                    if ((Math.Abs(v3[contcal] - v3[contcal + 1]) < 0.00000001) && (resistiu == 1) && (falhou == 1))
                     {
                         label16.Text = Math.Round(vT * 10000, 2).ToString();
-                        label14.Text = Math.Round(vT * 10000 * boostend, 2).ToString();
-                        label20.Text = Math.Round(sirSol, 3).ToString();
+                        label14.Text = Math.Round(vT * 10000 * razaoVaroesYX, 2).ToString();
+                        label20.Text = Math.Round(xIterado, 3).ToString();
                         textBoxASoptimo.Text = (Z[0] * 10000).ToString("0.00");
 
                         // When both moments are non-negative, angles above 90 are shifted by -270
                         // before display. For example, 300 becomes 30.
-                        if ((MomentoFlectorY >= 0 && MomentoFlectorZ >= 0) && (valorxTRAC > 90))
-                            valorxTRAC -= 270;
+                        if ((MomentoFlectorY >= 0 && MomentoFlectorZ >= 0) && (alfaIterado > 90))
+                            alfaIterado -= 270;
 
-                        label22.Text = Math.Round(valorxTRAC, 1).ToString();
+                        label22.Text = Math.Round(alfaIterado, 1).ToString();
 
                         // Diameter in millimetres of the area one bar needs: sqrt(4A/pi) with A
                         // converted to mm². For example, 2.0e-4 gives 200 mm², then 15.96 mm, and
                         // the cascade below picks 16. The cascade takes the smallest listed
                         // diameter that is not below this value. Above 32 it sets 0.
-                        double valort = Math.Pow(Z[0] * 1000000 * 4 / Math.PI, 0.5);
-                        double val123 = 6;
-                        double BR = 0;
-                        if (valort > 6) val123 = 8;
-                        if (valort > 8) val123 = 10;
-                        if (valort > 10) val123 = 12;
-                        if (valort > 12) val123 = 16;
-                        if (valort > 16) val123 = 20;
-                        if (valort > 20) val123 = 25;
-                        if (valort > 25) val123 = 32;
-                        if (valort > 32) val123 = 0;
+                        double diamNecessario = Math.Pow(Z[0] * 1000000 * 4 / Math.PI, 0.5);
+                        double diamVarao = 6;
+                        double areaVarao = 0;
+                        if (diamNecessario > 6) diamVarao = 8;
+                        if (diamNecessario > 8) diamVarao = 10;
+                        if (diamNecessario > 10) diamVarao = 12;
+                        if (diamNecessario > 12) diamVarao = 16;
+                        if (diamNecessario > 16) diamVarao = 20;
+                        if (diamNecessario > 20) diamVarao = 25;
+                        if (diamNecessario > 25) diamVarao = 32;
+                        if (diamNecessario > 32) diamVarao = 0;
 
-                        // Any computed diameter of 32 mm or more takes the else branch. There BR
+                        // Any computed diameter of 32 mm or more takes the else branch. There areaVarao
                         // stays 0, so the bars are drawn with zero area.
-                        if (valort < 32)
+                        if (diamNecessario < 32)
                         {
-                            this.textBoxDIAMacima.Text = val123.ToString();
-                            BR = Math.Pow(val123 / 1000, 2) / 4 * Math.PI;
-                            this.textBoxEficienciaDESV.Text = (Z[0] / BR * 100).ToString("0.00");
+                            this.textBoxDIAMacima.Text = diamVarao.ToString();
+                            areaVarao = Math.Pow(diamVarao / 1000, 2) / 4 * Math.PI;
+                            this.textBoxEficienciaDESV.Text = (Z[0] / areaVarao * 100).ToString("0.00");
                         }
                         else
                         {
@@ -755,7 +749,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
                         // ASlongTOTAL then use provided steel, not the bisection value.
                         for (int os = 0; os < Z.Length; os++)
                         {
-                            Z[os] = BR;
+                            Z[os] = areaVarao;
                         }
 
                         verificaçãoPercArmadura = Z.Sum() / (larg * alt) * 100;
@@ -767,7 +761,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
                     contcal++;
                 }
-                if ((oplus == 1 && onondernudo == 0) || (oplus == 0 && onondernudo == 1))
+                if ((resistiu == 1 && falhou == 0) || (resistiu == 0 && falhou == 1))
                 {
                     this.label16.Text = (0).ToString("0.00");
                     this.label14.Text = (0).ToString("0.00");
@@ -781,11 +775,11 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     // shows bar positions only.
                     Z = new double[numrepOK];
 
-                    if (oplus == 1 && onondernudo == 0)
+                    if (resistiu == 1 && falhou == 0)
                     {
                         MessageBox.Show("Such load/geometry settings just require to set a minimal reinforcerment defined in EC2. Note that the calculation of this value depends of the element type.", "RENRELOR-CoSec - Design Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
-                    if (oplus == 0 && onondernudo == 1)
+                    if (resistiu == 0 && falhou == 1)
                     {
                         MessageBox.Show("The calculated value of reinforcement is too large. The crosss section dimensions are too small for such loads.", "RENRELOR-CoSec - Design Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
@@ -820,11 +814,11 @@ namespace Cálculo_de_secções_de_Betão_Armado
             }
             // ASlongINF is the provided bottom steel from the bending branch above, so that branch
             // must run before this call.
-            double asTransSec = aet.ArmaduraDeEsforçoTransversoAlma(EsforçoTransverso, EsforçoAxial, fck, fcd_kPa, fsd_kPa, ASlongINF, larg, alt, d2, f3);
+            double asTransSec = aet.ArmaduraDeEsforçoTransversoAlma(EsforçoTransverso, EsforçoAxial, fck, fcd_kPa, fsd_kPa, ASlongINF, larg, alt, d2, FormParametros.gC);
 
             this.labelAsTrans_Y.Text = (asTransSec*10000).ToString("0.000000");
             // aet's properties belong to the last call. They must be read before the Z-direction
-            // call at 757 replaces them.
+            // call below replaces them.
             this.labelcotTETAtransverso_Y.Text = aet.cotTETA.ToString("0.00");
             this.labelVRDCtrans_Y.Text = aet.Vrdc.ToString("0.00");
             this.labelVRDmax_Y.Text = aet.VrdMAX.ToString("0.00");
@@ -848,7 +842,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
             // Width and height are swapped relative to the Y call, so the same routine designs
             // links for the other direction. ASlongINF_Z is the side-bar steel of the biaxial
             // branch, and 0 in the other modes.
-            double asTransSec_z = aet.ArmaduraDeEsforçoTransversoAlma(EsforçoTransversoZ, EsforçoAxial, fck, fcd_kPa, fsd_kPa, ASlongINF_Z, alt, larg, d2, f3);
+            double asTransSec_z = aet.ArmaduraDeEsforçoTransversoAlma(EsforçoTransversoZ, EsforçoAxial, fck, fcd_kPa, fsd_kPa, ASlongINF_Z, alt, larg, d2, FormParametros.gC);
 
             this.labelasw_z.Text = (asTransSec_z * 10000).ToString("0.000000");
             this.labelcotTETA_z.Text = aet.cotTETA.ToString("0.00");
