@@ -1,6 +1,5 @@
 using System.Linq;
 using System;
-using sysFunction = System.Math;
 using System.Windows.Forms;
 using System.Drawing;
 
@@ -124,9 +123,9 @@ namespace library
         {
             double AreaRetanguloMax;
             double I, J;
-            I = sysFunction.Abs(VertexX.Max() - VertexX.Min());
-            J = sysFunction.Abs(VertexY.Max() - VertexY.Min());
-            double maiorDist = sysFunction.Max(I, J);
+            I = Math.Abs(VertexX.Max() - VertexX.Min());
+            J = Math.Abs(VertexY.Max() - VertexY.Min());
+            double maiorDist = Math.Max(I, J);
             // The cell size is PrecisãoDiv times each box side. For example, a 0.30 × 0.50 box
             // with PrecisãoDiv 0.1 gives cells of 0.03 × 0.05 and a reported spacing of 0.05 (the
             // larger side times 0.1).
@@ -172,8 +171,8 @@ namespace library
                     {
                         // Coordinates are rounded to 6 decimals, which is the resolution used by
                         // every later distance and moment calculation.
-                        MalhaX[indicePontoValido] = sysFunction.Round(currentX, 6);
-                        MalhaY[indicePontoValido] = sysFunction.Round(currentY, 6);
+                        MalhaX[indicePontoValido] = Math.Round(currentX, 6);
+                        MalhaY[indicePontoValido] = Math.Round(currentY, 6);
                         indicePontoValido++;
                     }
                 }
@@ -181,7 +180,7 @@ namespace library
             // The elementary area dA is one cell, the box area times PrecisãoDiv². In the example
             // above that is 0.15 × 0.01 = 0.0015. The mesh area is dA times the accepted points,
             // so it approximates the polygon area only to within the cells cut by the boundary.
-            AreaRetanguloMax = ((VertexX.Max() - VertexX.Min()) * (VertexY.Max() - VertexY.Min())) * sysFunction.Pow(PrecisãoDiv, 2);
+            AreaRetanguloMax = ((VertexX.Max() - VertexX.Min()) * (VertexY.Max() - VertexY.Min())) * Math.Pow(PrecisãoDiv, 2);
             dA = AreaRetanguloMax;
             AreaDaMalha = dA * indicePontoValido;
             return indicePontoValido;
@@ -371,7 +370,7 @@ namespace library
                 cg_Y += xi_yi1_cg_y;
             }
             // The returned area is always non-negative, whatever the vertex order.
-            return sysFunction.Abs(area);
+            return Math.Abs(area);
         }
 
         /*
@@ -404,7 +403,7 @@ namespace library
             // The numerator is the same cross product as in PontoAcimaDaLinha, so the distance is
             // positive exactly on the side that method calls "above". P0 and P1 must differ, or
             // the denominator is zero.
-            double distanciaCentro_p_LinhaNeutra = ((Linha_P0_Y - Linha_P1_Y) * X + (Linha_P1_X - Linha_P0_X) * Y + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (sysFunction.Sqrt(sysFunction.Pow((Linha_P1_X - Linha_P0_X), 2) + sysFunction.Pow((Linha_P1_Y - Linha_P0_Y), 2)));
+            double distanciaCentro_p_LinhaNeutra = ((Linha_P0_Y - Linha_P1_Y) * X + (Linha_P1_X - Linha_P0_X) * Y + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (Math.Sqrt(Math.Pow((Linha_P1_X - Linha_P0_X), 2) + Math.Pow((Linha_P1_Y - Linha_P0_Y), 2)));
             return distanciaCentro_p_LinhaNeutra;
         }
 
@@ -438,7 +437,7 @@ namespace library
             {
                 // Distances of compressed points are taken as absolute values, so they are never
                 // negative even for a point lying exactly on the line.
-                distanciaCentro[i] = sysFunction.Abs(((Linha_P0_Y - Linha_P1_Y) * MalhaXcomp[i] + (Linha_P1_X - Linha_P0_X) * MalhaYcomp[i] + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (sysFunction.Sqrt(sysFunction.Pow((Linha_P1_X - Linha_P0_X), 2) + sysFunction.Pow((Linha_P1_Y - Linha_P0_Y), 2))));
+                distanciaCentro[i] = Math.Abs(((Linha_P0_Y - Linha_P1_Y) * MalhaXcomp[i] + (Linha_P1_X - Linha_P0_X) * MalhaYcomp[i] + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (Math.Sqrt(Math.Pow((Linha_P1_X - Linha_P0_X), 2) + Math.Pow((Linha_P1_Y - Linha_P0_Y), 2))));
                 if (distanciaCentro[i] > distanciaCentro[IndiceDoPontoMaisAfastadoDoEixo])
                 {
                     IndiceDoPontoMaisAfastadoDoEixo = i;
@@ -448,7 +447,7 @@ namespace library
             {
                 // Vertex distances keep their sign. The largest positive one is the depth from the
                 // axis to the most compressed corner.
-                distanciaPerimetro[i] = ((Linha_P0_Y - Linha_P1_Y) * Vx[i] + (Linha_P1_X - Linha_P0_X) * Vy[i] + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (sysFunction.Sqrt(sysFunction.Pow((Linha_P1_X - Linha_P0_X), 2) + sysFunction.Pow((Linha_P1_Y - Linha_P0_Y), 2)));
+                distanciaPerimetro[i] = ((Linha_P0_Y - Linha_P1_Y) * Vx[i] + (Linha_P1_X - Linha_P0_X) * Vy[i] + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (Math.Sqrt(Math.Pow((Linha_P1_X - Linha_P0_X), 2) + Math.Pow((Linha_P1_Y - Linha_P0_Y), 2)));
             }
             // X becomes the compression depth measured to the furthest vertex. It falls to 0 when
             // no vertex lies on the compressed side.
@@ -484,7 +483,7 @@ namespace library
             double[] distanciaEixo = new double[NumPontosCriados];
             for (i = 0; i < NumPontosCriados; i++)
             {
-                distanciaEixo[i] = ((Linha_P0_Y - Linha_P1_Y) * MalhaX[i] + (Linha_P1_X - Linha_P0_X) * MalhaY[i] + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (sysFunction.Sqrt(sysFunction.Pow((Linha_P1_X - Linha_P0_X), 2) + sysFunction.Pow((Linha_P1_Y - Linha_P0_Y), 2)));
+                distanciaEixo[i] = ((Linha_P0_Y - Linha_P1_Y) * MalhaX[i] + (Linha_P1_X - Linha_P0_X) * MalhaY[i] + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (Math.Sqrt(Math.Pow((Linha_P1_X - Linha_P0_X), 2) + Math.Pow((Linha_P1_Y - Linha_P0_Y), 2)));
             }
             return distanciaEixo;
         }
@@ -509,12 +508,12 @@ namespace library
             double[] distanciaPerimetro = new double[nVertex];
             for (i = 0; i < nVertex; i++)
             {
-                distanciaPerimetro[i] = ((Linha_P0_Y - Linha_P1_Y) * Vx[i] + (Linha_P1_X - Linha_P0_X) * Vy[i] + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (sysFunction.Sqrt(sysFunction.Pow((Linha_P1_X - Linha_P0_X), 2) + sysFunction.Pow((Linha_P1_Y - Linha_P0_Y), 2)));
+                distanciaPerimetro[i] = ((Linha_P0_Y - Linha_P1_Y) * Vx[i] + (Linha_P1_X - Linha_P0_X) * Vy[i] + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (Math.Sqrt(Math.Pow((Linha_P1_X - Linha_P0_X), 2) + Math.Pow((Linha_P1_Y - Linha_P0_Y), 2)));
             }
             // The section depth perpendicular to the axis is the furthest vertex on one side plus
             // the furthest on the other. For a 0.3 × 0.5 rectangle and a horizontal axis through
             // its middle, this gives 0.25 + 0.25 = 0.5.
-            H = distanciaPerimetro.Max() + sysFunction.Abs(distanciaPerimetro.Min());
+            H = distanciaPerimetro.Max() + Math.Abs(distanciaPerimetro.Min());
             return H;
 
         }
@@ -541,7 +540,7 @@ namespace library
             double[] distanciaPosicaoArmadura = new double[NumVaroes];
             for (i = 0; i < NumVaroes; i++)
             {
-                distanciaPosicaoArmadura[i] = ((Linha_P0_Y - Linha_P1_Y) * PosicaoArmaduraX[i] + (Linha_P1_X - Linha_P0_X) * PosicaoArmaduraY[i] + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (sysFunction.Sqrt(sysFunction.Pow((Linha_P1_X - Linha_P0_X), 2) + sysFunction.Pow((Linha_P1_Y - Linha_P0_Y), 2)));
+                distanciaPosicaoArmadura[i] = ((Linha_P0_Y - Linha_P1_Y) * PosicaoArmaduraX[i] + (Linha_P1_X - Linha_P0_X) * PosicaoArmaduraY[i] + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (Math.Sqrt(Math.Pow((Linha_P1_X - Linha_P0_X), 2) + Math.Pow((Linha_P1_Y - Linha_P0_Y), 2)));
             }
             return distanciaPosicaoArmadura;
         }
@@ -571,7 +570,7 @@ namespace library
             // Altura reaches from the most compressed fibre (X above the axis) to the bar furthest
             // on the other side. Bar distances there are negative, hence the Abs of the minimum.
             // With no bars, Altura is X, so the strains pivot on εcu2 at the top fibre.
-            double Altura = X + sysFunction.Abs(DistanciaDasArmadurasAoEixo.DefaultIfEmpty(0).Min());//Altura;
+            double Altura = X + Math.Abs(DistanciaDasArmadurasAoEixo.DefaultIfEmpty(0).Min());//Altura;
 
             /*
              * Determinação da distância máxima de betão comprimido vou utilizar como parâmetro de definição da extensão máxima do betão:
@@ -580,7 +579,7 @@ namespace library
             double maxX; // X máximo para ser utilizado na 3º distribuição das extensões
             // H is the full depth of the meshed concrete perpendicular to the axis, used to detect
             // a fully compressed section.
-            double H = sysFunction.Abs(DistanciaTodosPontos.Max() - DistanciaTodosPontos.Min());
+            double H = Math.Abs(DistanciaTodosPontos.Max() - DistanciaTodosPontos.Min());
 
             double limite1 = EpsilonCu2 / (EpsilonCu2 + epsilon_s2); //limite da 1º à 2º distribuição
             // First strain domain: the axis depth X is below εcu2/(εcu2+0.01)·Altura. The strain
@@ -650,14 +649,14 @@ namespace library
             {
                 int I;
                 double epsilon_s2 = (0.01); //Valor da deformação das armaduras 1% pg132 do Bulletin 65
-                double Altura = X + sysFunction.Abs(DistanciaDasArmadurasAoEixo.Min());//Altura;
+                double Altura = X + Math.Abs(DistanciaDasArmadurasAoEixo.Min());//Altura;
 
                 /*
                 * Determinação da distância máxima de betão comprimido vou utilizar como parâmetro de definição da extensão máxima do betão:
                */
 
                 double maxX; // X máximo para ser utilizado na 3º distribuição das extensões
-                double H = sysFunction.Abs(DistanciaTodosPontos.Max() - DistanciaTodosPontos.Min());
+                double H = Math.Abs(DistanciaTodosPontos.Max() - DistanciaTodosPontos.Min());
 
                 double limite1 = EpsilonCu2 / (EpsilonCu2 + epsilon_s2); //limite da 1º à 2º distribuição
                 if (X < ((EpsilonCu2 / (EpsilonCu2 + epsilon_s2)) * (Altura)))
