@@ -27,7 +27,7 @@ namespace library
             // flips the result at each edge it crosses. An odd count means the point is inside.
             // The polygon is closed implicitly, because j starts at the last vertex.
             int i, j;
-            bool oddTransitions = (false);
+            bool oddTransitions = false;
             for (i = 0, j = Nvertex - 1; i < Nvertex; j = i++) //nº de vertices do poligono
             {
                 // The half-open comparison (<= on one end, < on the other) counts a vertex shared
@@ -95,8 +95,8 @@ namespace library
                 {
                     // The intersection point is computed from line 1 only, as P1 + u·(P2−P1). The
                     // ref outputs are written only when true is returned.
-                    intersection_X = L1_P1_X + (0 + (u * (L1_P2_X - L1_P1_X)));
-                    intersection_Y = L1_P1_Y + (0 + (u * (L1_P2_Y - L1_P1_Y)));
+                    intersection_X = L1_P1_X + u * (L1_P2_X - L1_P1_X);
+                    intersection_Y = L1_P1_Y + u * (L1_P2_Y - L1_P1_Y);
 
                     return true;
                 }
@@ -566,7 +566,7 @@ namespace library
         {
             int I;
             double[] Epsilon_s = new double[NumPontosComp];
-            double epsilon_s2 = (0.01); //Valor da deformação das armaduras 1% pg132 do Bulletin 65
+            double epsilon_s2 = 0.01; //Valor da deformação das armaduras 1% pg132 do Bulletin 65
             // Altura reaches from the most compressed fibre (X above the axis) to the bar furthest
             // on the other side. Bar distances there are negative, hence the Abs of the minimum.
             // With no bars, Altura is X, so the strains pivot on εcu2 at the top fibre.
@@ -585,18 +585,18 @@ namespace library
             // First strain domain: the axis depth X is below εcu2/(εcu2+0.01)·Altura. The strain
             // diagram then pivots on a strain of 0.01 at the furthest bar. With εcu2 = 0.0035 the
             // ratio is 0.0035/0.0135 ≈ 0.259, so for Altura 0.5 this domain covers X < 0.13.
-            if (X < ((EpsilonCu2 / (EpsilonCu2 + epsilon_s2)) * (Altura)))
+            if (X < ((EpsilonCu2 / (EpsilonCu2 + epsilon_s2)) * Altura))
             {
                 for (I = 0; I < NumPontosComp; I++)
                 {
                     // This simplifies to 0.01·d/(Altura−X), where d is the signed distance to the
                     // axis. Strain is linear in d and zero on the axis.
-                    Epsilon_s[I] = epsilon_s2 * -(((X - DistPontosCompAoEixo[I]) - X) / ((Altura) - X));
+                    Epsilon_s[I] = epsilon_s2 * -(((X - DistPontosCompAoEixo[I]) - X) / (Altura - X));
                 }
             }
             // Second domain: the axis is deep enough but the section is not fully compressed. The
             // diagram pivots on εcu2 at the top fibre.
-            if (X >= ((EpsilonCu2 / (EpsilonCu2 + epsilon_s2)) * (Altura)) && X <= (H))
+            if (X >= ((EpsilonCu2 / (EpsilonCu2 + epsilon_s2)) * Altura) && X <= H)
             {
                 for (I = 0; I < NumPontosComp; I++)
                 {
@@ -648,7 +648,7 @@ namespace library
             if (NumVaroes > 0)
             {
                 int I;
-                double epsilon_s2 = (0.01); //Valor da deformação das armaduras 1% pg132 do Bulletin 65
+                double epsilon_s2 = 0.01; //Valor da deformação das armaduras 1% pg132 do Bulletin 65
                 double Altura = X + Math.Abs(DistanciaDasArmadurasAoEixo.Min());//Altura;
 
                 /*
@@ -659,14 +659,14 @@ namespace library
                 double H = Math.Abs(DistanciaTodosPontos.Max() - DistanciaTodosPontos.Min());
 
                 double limite1 = EpsilonCu2 / (EpsilonCu2 + epsilon_s2); //limite da 1º à 2º distribuição
-                if (X < ((EpsilonCu2 / (EpsilonCu2 + epsilon_s2)) * (Altura)))
+                if (X < ((EpsilonCu2 / (EpsilonCu2 + epsilon_s2)) * Altura))
                 {
                     for (I = 0; I < NumVaroes; I++)
                     {
-                        Epsilon_s[I] = epsilon_s2 * -(((X - DistArmadurasAoEixo[I]) - X) / ((Altura) - X));
+                        Epsilon_s[I] = epsilon_s2 * -(((X - DistArmadurasAoEixo[I]) - X) / (Altura - X));
                     }
                 }
-                if (X >= ((EpsilonCu2 / (EpsilonCu2 + epsilon_s2)) * (Altura)) && X <= (H))
+                if (X >= ((EpsilonCu2 / (EpsilonCu2 + epsilon_s2)) * Altura) && X <= H)
                 {
                     for (I = 0; I < NumVaroes; I++)
                     {
@@ -1323,10 +1323,10 @@ namespace library
                 var_alfa = alfa * Math.PI / 180;
                 // In this quadrant the axis direction is (1, −tan α). The axis point is offset
                 // from the corner (maxX, maxY).
-                listaX_Y_Rect_xvertexMax[0] = (-Math.Tan(var_alfa));
+                listaX_Y_Rect_xvertexMax[0] = -Math.Tan(var_alfa);
                 listaX_Y_Rect_xvertexMax[1] = -1;
                 listaX_Y_Rect_yvertexMin[0] = (listaX_Y_Rect_xvertexMax[1] * -1);
-                listaX_Y_Rect_yvertexMin[1] = (listaX_Y_Rect_xvertexMax[0]);
+                listaX_Y_Rect_yvertexMin[1] = listaX_Y_Rect_xvertexMax[0];
                 //Definir os pontos (x, y) na secção que vão definir o ponto de encastramento virtual do eixo para o alfa determinado.
                 var1 = (maxX - Math.Sin(var_alfa) * Y_H_indiceSecante[i]);
                 var2 = (maxY - Math.Cos(var_alfa) * Y_H_indiceSecante[i]);
@@ -1529,10 +1529,10 @@ namespace library
                 var_alfa = alfa * Math.PI / 180;
                 // In this quadrant the axis direction is (−tan α, −1), offset from the corner
                 // (maxX, minY) along cos α and sin α.
-                listaX_Y_Rect_xvertexMax[0] = (-1);
-                listaX_Y_Rect_xvertexMax[1] = (Math.Tan(var_alfa));
+                listaX_Y_Rect_xvertexMax[0] = -1;
+                listaX_Y_Rect_xvertexMax[1] = Math.Tan(var_alfa);
                 listaX_Y_Rect_yvertexMin[0] = (listaX_Y_Rect_xvertexMax[1] * -1);
-                listaX_Y_Rect_yvertexMin[1] = (listaX_Y_Rect_xvertexMax[0]);
+                listaX_Y_Rect_yvertexMin[1] = listaX_Y_Rect_xvertexMax[0];
                 //Definir os pontos (x, y) na secção que vão definir o ponto de encastramento virtual do eixo para o alfa determinado.
                 var1 = (maxX - Math.Cos(var_alfa) * Y_H_indiceSecante[i]);
                 var2 = (minY + Math.Sin(var_alfa) * Y_H_indiceSecante[i]);
@@ -1725,10 +1725,10 @@ namespace library
                 var_alfa = alfa * Math.PI / 180;
                 // In this quadrant the axis direction is (−tan α, 1), offset from the corner
                 // (minX, minY).
-                listaX_Y_Rect_xvertexMax[0] = (1);
-                listaX_Y_Rect_xvertexMax[1] = (Math.Tan(var_alfa));
+                listaX_Y_Rect_xvertexMax[0] = 1;
+                listaX_Y_Rect_xvertexMax[1] = Math.Tan(var_alfa);
                 listaX_Y_Rect_yvertexMin[0] = (listaX_Y_Rect_xvertexMax[1] * -1);
-                listaX_Y_Rect_yvertexMin[1] = (listaX_Y_Rect_xvertexMax[0]);
+                listaX_Y_Rect_yvertexMin[1] = listaX_Y_Rect_xvertexMax[0];
                 //Definir os pontos (x, y) na secção que vão definir o ponto de encastramento virtual do eixo para o alfa determinado.
                 var1 = (minX + Math.Cos(var_alfa) * Y_H_indiceSecante[i]);
                 var2 = (minY + Math.Sin(var_alfa) * Y_H_indiceSecante[i]);
