@@ -1059,14 +1059,14 @@ namespace library
             double[] listaX_Y_Rect_xvertexMax = new double[2];
             double[] listaX_Y_Rect_yvertexMin = new double[2];
             double[,] Linha_Rect_Angulo_XY = new double[limiteXnd, 6]; //X e Y das posições noa vertices da diagonal
-            double[] Y_indiceBisseccao = new double[limiteXnd]; //parâmetro da secante à esquerda
-            double[] X_indiceSecante = new double[limiteXnd]; //parâmetro da secante à direita
-            double[] Ymd_Iterado = new double[limiteXnd]; //esforço axial à esquerda
+            double[] X_ndEsq = new double[limiteXnd]; //parâmetro da secante à esquerda
+            double[] X_ndDir = new double[limiteXnd]; //parâmetro da secante à direita
+            double[] Nd_IteradoEsq = new double[limiteXnd]; //esforço axial à esquerda
             double[] Nd_IteradoDir = new double[limiteXnd]; //esforço axial à direita
             double[] Y_H_indiceSecante = new double[limiteXnd]; //profundidade do eixo virtual
             double[] X_ndArr = new double[limiteXnd]; //parâmetro normalizado da profundidade
             double[] H_porAngulo = new double[countAngulo]; //H da secção para cada alfa
-            double[] iterIndexArrayR = new double[limiteXnd]; //esforço axial de cada iteração
+            double[] Nd_Iterado = new double[limiteXnd]; //esforço axial de cada iteração
 
             double minX = xVertex.Min();
             double maxY = yVertex.Max();
@@ -1081,8 +1081,8 @@ namespace library
             // iterations, the second is not multiplied by H.
             Y_H_indiceSecante[0] = -1 / (X_ndArr[0] + 1) + 1; //inicialização pelo 1º método da secante
             Y_H_indiceSecante[1] = 1 / (-X_ndArr[1] + 2); //inicialização pelo 1º método da secante
-            Y_indiceBisseccao[2] = X_ndArr[0]; //inicialização pelo 1º método da secante
-            X_indiceSecante[2] = X_ndArr[1]; //inicialização pelo 1º método da secante
+            X_ndEsq[2] = X_ndArr[0]; //inicialização pelo 1º método da secante
+            X_ndDir[2] = X_ndArr[1]; //inicialização pelo 1º método da secante
 
             double My0 = 0, My1 = 0, Mz0 = 0, Mz1 = 0;
             double var1 = 0, var2 = 0, var3 = 0, var4 = 0;
@@ -1092,8 +1092,8 @@ namespace library
             while (alfa <= ALFA_fini)
             {
                 Nd_IteradoDir = new double[limiteXnd];
-                Ymd_Iterado = new double[limiteXnd];
-                iterIndexArrayR = new double[limiteXnd];
+                Nd_IteradoEsq = new double[limiteXnd];
+                Nd_Iterado = new double[limiteXnd];
                 var_alfa = alfa * Math.PI / 180;
                 // The axis direction is (1, tan α) in this quadrant. The axis point is offset from
                 // the corner (minX, maxY) by the depth along sin α and cos α.
@@ -1127,17 +1127,17 @@ namespace library
                 Linha_Rect_Angulo_XY[1, 5] = Y_H_indiceSecante[1];
                 //recalcula o Nd_Iterado para a linha gerada
 
-                int NpontosComp_iter0 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[0, 0], Linha_Rect_Angulo_XY[0, 1], Linha_Rect_Angulo_XY[0, 2], Linha_Rect_Angulo_XY[0, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref iterIndexArrayR[0], ref My0, ref Mz0, AreaElementar);
-                int NpontosComp_iter1 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[1, 0], Linha_Rect_Angulo_XY[1, 1], Linha_Rect_Angulo_XY[1, 2], Linha_Rect_Angulo_XY[1, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref iterIndexArrayR[1], ref My1, ref Mz1, AreaElementar);
+                int NpontosComp_iter0 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[0, 0], Linha_Rect_Angulo_XY[0, 1], Linha_Rect_Angulo_XY[0, 2], Linha_Rect_Angulo_XY[0, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref Nd_Iterado[0], ref My0, ref Mz0, AreaElementar);
+                int NpontosComp_iter1 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[1, 0], Linha_Rect_Angulo_XY[1, 1], Linha_Rect_Angulo_XY[1, 2], Linha_Rect_Angulo_XY[1, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref Nd_Iterado[1], ref My1, ref Mz1, AreaElementar);
 
-                Ymd_Iterado[2] = iterIndexArrayR[0];
-                Nd_IteradoDir[2] = iterIndexArrayR[1];
+                Nd_IteradoEsq[2] = Nd_Iterado[0];
+                Nd_IteradoDir[2] = Nd_Iterado[1];
 
                 for (I = 2; I < limiteXnd - 1; I++)
                 {
                     // The secant step interpolates the normalised parameter to hit Ned. It is then
                     // clamped just inside (−1, 2) so the depth mapping below stays finite.
-                    X_ndArr[I] = Math.Max(Math.Min(ValorAposIteracao(Y_indiceBisseccao[I], X_indiceSecante[I], Ymd_Iterado[I], Nd_IteradoDir[I], Ned), 1.99999), -0.99999);
+                    X_ndArr[I] = Math.Max(Math.Min(ValorAposIteracao(X_ndEsq[I], X_ndDir[I], Nd_IteradoEsq[I], Nd_IteradoDir[I], Ned), 1.99999), -0.99999);
                     if (X_ndArr[I] > -1 && X_ndArr[I] < 0)
                     {
                         Y_H_indiceSecante[I] = -1 / (X_ndArr[I] + 1) + 1;
@@ -1172,14 +1172,14 @@ namespace library
 
                     // Only this call writes MomentoFlectorInterno_Y and _Z, so those values always
                     // lag one step behind X_ndArr[I].
-                    int NpontosComp_iter = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[I, 0], Linha_Rect_Angulo_XY[I, 1], Linha_Rect_Angulo_XY[I, 2], Linha_Rect_Angulo_XY[I, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref iterIndexArrayR[I], ref MomentoFlectorInterno_Y, ref MomentoFlectorInterno_Z, AreaElementar);
+                    int NpontosComp_iter = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[I, 0], Linha_Rect_Angulo_XY[I, 1], Linha_Rect_Angulo_XY[I, 2], Linha_Rect_Angulo_XY[I, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref Nd_Iterado[I], ref MomentoFlectorInterno_Y, ref MomentoFlectorInterno_Z, AreaElementar);
 
                     // The secant window slides forward: the previous right point becomes the left
                     // point, and the new point becomes the right point.
-                    Y_indiceBisseccao[I + 1] = X_indiceSecante[I];
-                    X_indiceSecante[I + 1] = X_ndArr[I];
-                    Ymd_Iterado[I + 1] = Nd_IteradoDir[I];
-                    Nd_IteradoDir[I + 1] = iterIndexArrayR[I];
+                    X_ndEsq[I + 1] = X_ndDir[I];
+                    X_ndDir[I + 1] = X_ndArr[I];
+                    Nd_IteradoEsq[I + 1] = Nd_IteradoDir[I];
+                    Nd_IteradoDir[I + 1] = Nd_Iterado[I];
                 }
                 k++;
                 // From the second angle on, if My lies between the previous two converged My
@@ -1296,14 +1296,14 @@ namespace library
             double[] listaX_Y_Rect_xvertexMax = new double[2];
             double[] listaX_Y_Rect_yvertexMin = new double[2];
             double[,] Linha_Rect_Angulo_XY = new double[limiteXnd, 6]; //X e Y das posições noa vertices da diagonal
-            double[] Y_indiceBisseccao = new double[limiteXnd]; //parâmetro da secante à esquerda
-            double[] X_indiceSecante = new double[limiteXnd]; //parâmetro da secante à direita
-            double[] Ymd_Iterado = new double[limiteXnd]; //esforço axial à esquerda
+            double[] X_ndEsq = new double[limiteXnd]; //parâmetro da secante à esquerda
+            double[] X_ndDir = new double[limiteXnd]; //parâmetro da secante à direita
+            double[] Nd_IteradoEsq = new double[limiteXnd]; //esforço axial à esquerda
             double[] Nd_IteradoDir = new double[limiteXnd]; //esforço axial à direita
             double[] Y_H_indiceSecante = new double[limiteXnd]; //profundidade do eixo virtual
             double[] X_ndArr = new double[limiteXnd]; //parâmetro normalizado da profundidade
             double[] H_porAngulo = new double[countAngulo]; //H da secção para cada alfa
-            double[] iterIndexArrayR = new double[limiteXnd]; //esforço axial de cada iteração
+            double[] Nd_Iterado = new double[limiteXnd]; //esforço axial de cada iteração
 
             double maxX = xVertex.Max();
             double maxY = yVertex.Max();
@@ -1312,8 +1312,8 @@ namespace library
             X_ndArr[1] = 1.5; //inicialização pelo 1º método da secante
             Y_H_indiceSecante[0] = -1 / (X_ndArr[0] + 1) + 1; //inicialização pelo 1º método da secante
             Y_H_indiceSecante[1] = 1 / (-X_ndArr[1] + 2); //inicialização pelo 1º método da secante
-            Y_indiceBisseccao[2] = X_ndArr[0]; //inicialização pelo 1º método da secante
-            X_indiceSecante[2] = X_ndArr[1]; //inicialização pelo 1º método da secante
+            X_ndEsq[2] = X_ndArr[0]; //inicialização pelo 1º método da secante
+            X_ndDir[2] = X_ndArr[1]; //inicialização pelo 1º método da secante
 
             double My0 = 0, My1 = 0, Mz0 = 0, Mz1 = 0;
             double var1 = 0, var2 = 0, var3 = 0, var4 = 0;
@@ -1351,11 +1351,11 @@ namespace library
                 Linha_Rect_Angulo_XY[1, 5] = Y_H_indiceSecante[1];
                 //recalcula o Nd_Iterado para a linha gerada
 
-                int NpontosComp_iter0 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[0, 0], Linha_Rect_Angulo_XY[0, 1], Linha_Rect_Angulo_XY[0, 2], Linha_Rect_Angulo_XY[0, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref iterIndexArrayR[0], ref My0, ref Mz0, AreaElementar);
-                int NpontosComp_iter1 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[1, 0], Linha_Rect_Angulo_XY[1, 1], Linha_Rect_Angulo_XY[1, 2], Linha_Rect_Angulo_XY[1, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref iterIndexArrayR[1], ref My1, ref Mz1, AreaElementar);
+                int NpontosComp_iter0 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[0, 0], Linha_Rect_Angulo_XY[0, 1], Linha_Rect_Angulo_XY[0, 2], Linha_Rect_Angulo_XY[0, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref Nd_Iterado[0], ref My0, ref Mz0, AreaElementar);
+                int NpontosComp_iter1 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[1, 0], Linha_Rect_Angulo_XY[1, 1], Linha_Rect_Angulo_XY[1, 2], Linha_Rect_Angulo_XY[1, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref Nd_Iterado[1], ref My1, ref Mz1, AreaElementar);
 
-                Ymd_Iterado[2] = iterIndexArrayR[0];
-                Nd_IteradoDir[2] = iterIndexArrayR[1];
+                Nd_IteradoEsq[2] = Nd_Iterado[0];
+                Nd_IteradoDir[2] = Nd_Iterado[1];
 
                 // Axial capacity limits are recomputed per angle from the bar areas, with MPa
                 // values turned into kPa by the factor 1000. When Ned lies outside them and parar
@@ -1369,7 +1369,7 @@ namespace library
                 }
                 for (i = 2; i < limiteXnd - 1; i++)
                 {
-                    X_ndArr[i] = Math.Max(Math.Min(ValorAposIteracao(Y_indiceBisseccao[i], X_indiceSecante[i], Ymd_Iterado[i], Nd_IteradoDir[i], Ned), 1.9999), -0.99999);
+                    X_ndArr[i] = Math.Max(Math.Min(ValorAposIteracao(X_ndEsq[i], X_ndDir[i], Nd_IteradoEsq[i], Nd_IteradoDir[i], Ned), 1.9999), -0.99999);
                     if (X_ndArr[i] > -1 && X_ndArr[i] < 0)
                     {
                         Y_H_indiceSecante[i] = -1 / (X_ndArr[i] + 1) + 1;
@@ -1399,12 +1399,12 @@ namespace library
                     Linha_Rect_Angulo_XY[i, 4] = Math.Round(57.29577951308232 * Math.Atan((Linha_Rect_Angulo_XY[i, 3] - Linha_Rect_Angulo_XY[i, 1]) / (Linha_Rect_Angulo_XY[i, 2] - Linha_Rect_Angulo_XY[i, 0])), 4);
                     Linha_Rect_Angulo_XY[i, 5] = Y_H_indiceSecante[i];
 
-                    int NpontosComp_iter = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[i, 0], Linha_Rect_Angulo_XY[i, 1], Linha_Rect_Angulo_XY[i, 2], Linha_Rect_Angulo_XY[i, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref iterIndexArrayR[i], ref MomentoFlectorInterno_Y, ref MomentoFlectorInterno_Z, AreaElementar);
+                    int NpontosComp_iter = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[i, 0], Linha_Rect_Angulo_XY[i, 1], Linha_Rect_Angulo_XY[i, 2], Linha_Rect_Angulo_XY[i, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref Nd_Iterado[i], ref MomentoFlectorInterno_Y, ref MomentoFlectorInterno_Z, AreaElementar);
 
-                    Y_indiceBisseccao[i + 1] = X_indiceSecante[i];
-                    X_indiceSecante[i + 1] = X_ndArr[i];
-                    Ymd_Iterado[i + 1] = Nd_IteradoDir[i];
-                    Nd_IteradoDir[i + 1] = iterIndexArrayR[i];
+                    X_ndEsq[i + 1] = X_ndDir[i];
+                    X_ndDir[i + 1] = X_ndArr[i];
+                    Nd_IteradoEsq[i + 1] = Nd_IteradoDir[i];
+                    Nd_IteradoDir[i + 1] = Nd_Iterado[i];
                 }
                 k++;
                 if (k > 1 && k < with + 1)
@@ -1502,14 +1502,14 @@ namespace library
             double[] listaX_Y_Rect_xvertexMax = new double[2];
             double[] listaX_Y_Rect_yvertexMin = new double[2];
             double[,] Linha_Rect_Angulo_XY = new double[limiteXnd, 6]; //X e Y das posições noa vertices da diagonal
-            double[] Y_indiceBisseccao = new double[limiteXnd]; //parâmetro da secante à esquerda
-            double[] X_indiceSecante = new double[limiteXnd]; //parâmetro da secante à direita
-            double[] Ymd_Iterado = new double[limiteXnd]; //esforço axial à esquerda
+            double[] X_ndEsq = new double[limiteXnd]; //parâmetro da secante à esquerda
+            double[] X_ndDir = new double[limiteXnd]; //parâmetro da secante à direita
+            double[] Nd_IteradoEsq = new double[limiteXnd]; //esforço axial à esquerda
             double[] Nd_IteradoDir = new double[limiteXnd]; //esforço axial à direita
             double[] Y_H_indiceSecante = new double[limiteXnd]; //profundidade do eixo virtual
             double[] X_ndArr = new double[limiteXnd]; //parâmetro normalizado da profundidade
             double[] H_porAngulo = new double[countAngulo]; //H da secção para cada alfa
-            double[] iterIndexArrayR = new double[limiteXnd]; //esforço axial de cada iteração
+            double[] Nd_Iterado = new double[limiteXnd]; //esforço axial de cada iteração
 
             double maxX = xVertex.Max();
             double minY = yVertex.Min();
@@ -1518,8 +1518,8 @@ namespace library
             X_ndArr[1] = 1.5; //inicialização pelo 1º método da secante
             Y_H_indiceSecante[0] = -1 / (X_ndArr[0] + 1) + 1; //inicialização pelo 1º método da secante
             Y_H_indiceSecante[1] = 1 / (-X_ndArr[1] + 2); //inicialização pelo 1º método da secante
-            Y_indiceBisseccao[2] = X_ndArr[0]; //inicialização pelo 1º método da secante
-            X_indiceSecante[2] = X_ndArr[1]; //inicialização pelo 1º método da secante
+            X_ndEsq[2] = X_ndArr[0]; //inicialização pelo 1º método da secante
+            X_ndDir[2] = X_ndArr[1]; //inicialização pelo 1º método da secante
 
             double My0 = 0, My1 = 0, Mz0 = 0, Mz1 = 0;
             double var1 = 0, var2 = 0, var3 = 0, var4 = 0;
@@ -1557,15 +1557,15 @@ namespace library
                 Linha_Rect_Angulo_XY[1, 5] = Y_H_indiceSecante[1];
                 //recalcula o Nd_Iterado para a linha gerada
 
-                int NpontosComp_iter0 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[0, 0], Linha_Rect_Angulo_XY[0, 1], Linha_Rect_Angulo_XY[0, 2], Linha_Rect_Angulo_XY[0, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref iterIndexArrayR[0], ref My0, ref Mz0, AreaElementar);
-                int NpontosComp_iter1 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[1, 0], Linha_Rect_Angulo_XY[1, 1], Linha_Rect_Angulo_XY[1, 2], Linha_Rect_Angulo_XY[1, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref iterIndexArrayR[1], ref My1, ref Mz1, AreaElementar);
+                int NpontosComp_iter0 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[0, 0], Linha_Rect_Angulo_XY[0, 1], Linha_Rect_Angulo_XY[0, 2], Linha_Rect_Angulo_XY[0, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref Nd_Iterado[0], ref My0, ref Mz0, AreaElementar);
+                int NpontosComp_iter1 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[1, 0], Linha_Rect_Angulo_XY[1, 1], Linha_Rect_Angulo_XY[1, 2], Linha_Rect_Angulo_XY[1, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref Nd_Iterado[1], ref My1, ref Mz1, AreaElementar);
 
-                Ymd_Iterado[2] = iterIndexArrayR[0];
-                Nd_IteradoDir[2] = iterIndexArrayR[1];
+                Nd_IteradoEsq[2] = Nd_Iterado[0];
+                Nd_IteradoDir[2] = Nd_Iterado[1];
 
                 for (i = 2; i < limiteXnd - 1; i++)
                 {
-                    X_ndArr[i] = Math.Max(Math.Min(ValorAposIteracao(Y_indiceBisseccao[i], X_indiceSecante[i], Ymd_Iterado[i], Nd_IteradoDir[i], Ned), 1.99999), -0.99999);
+                    X_ndArr[i] = Math.Max(Math.Min(ValorAposIteracao(X_ndEsq[i], X_ndDir[i], Nd_IteradoEsq[i], Nd_IteradoDir[i], Ned), 1.99999), -0.99999);
                     if (X_ndArr[i] > -1 && X_ndArr[i] < 0)
                     {
                         Y_H_indiceSecante[i] = -1 / (X_ndArr[i] + 1) + 1;
@@ -1595,12 +1595,12 @@ namespace library
                     Linha_Rect_Angulo_XY[i, 4] = Math.Round(57.29577951308232 * Math.Atan((Linha_Rect_Angulo_XY[i, 3] - Linha_Rect_Angulo_XY[i, 1]) / (Linha_Rect_Angulo_XY[i, 2] - Linha_Rect_Angulo_XY[i, 0])), 4);
                     Linha_Rect_Angulo_XY[i, 5] = Y_H_indiceSecante[i];
 
-                    int NpontosComp_iter = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[i, 0], Linha_Rect_Angulo_XY[i, 1], Linha_Rect_Angulo_XY[i, 2], Linha_Rect_Angulo_XY[i, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref iterIndexArrayR[i], ref MomentoFlectorInterno_Y, ref MomentoFlectorInterno_Z, AreaElementar);
+                    int NpontosComp_iter = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[i, 0], Linha_Rect_Angulo_XY[i, 1], Linha_Rect_Angulo_XY[i, 2], Linha_Rect_Angulo_XY[i, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref Nd_Iterado[i], ref MomentoFlectorInterno_Y, ref MomentoFlectorInterno_Z, AreaElementar);
 
-                    Y_indiceBisseccao[i + 1] = X_indiceSecante[i];
-                    X_indiceSecante[i + 1] = X_ndArr[i];
-                    Ymd_Iterado[i + 1] = Nd_IteradoDir[i];
-                    Nd_IteradoDir[i + 1] = iterIndexArrayR[i];
+                    X_ndEsq[i + 1] = X_ndDir[i];
+                    X_ndDir[i + 1] = X_ndArr[i];
+                    Nd_IteradoEsq[i + 1] = Nd_IteradoDir[i];
+                    Nd_IteradoDir[i + 1] = Nd_Iterado[i];
                 }
                 k++;
                 if (k > 1 && k < with + 1)
@@ -1698,14 +1698,14 @@ namespace library
             double[] listaX_Y_Rect_xvertexMax = new double[2];
             double[] listaX_Y_Rect_yvertexMin = new double[2];
             double[,] Linha_Rect_Angulo_XY = new double[limiteXnd, 6]; //X e Y das posições noa vertices da diagonal
-            double[] Y_indiceBisseccao = new double[limiteXnd]; //parâmetro da secante à esquerda
-            double[] X_indiceSecante = new double[limiteXnd]; //parâmetro da secante à direita
-            double[] Ymd_Iterado = new double[limiteXnd]; //esforço axial à esquerda
+            double[] X_ndEsq = new double[limiteXnd]; //parâmetro da secante à esquerda
+            double[] X_ndDir = new double[limiteXnd]; //parâmetro da secante à direita
+            double[] Nd_IteradoEsq = new double[limiteXnd]; //esforço axial à esquerda
             double[] Nd_IteradoDir = new double[limiteXnd]; //esforço axial à direita
             double[] Y_H_indiceSecante = new double[limiteXnd]; //profundidade do eixo virtual
             double[] X_ndArr = new double[limiteXnd]; //parâmetro normalizado da profundidade
             double[] H_porAngulo = new double[countAngulo]; //H da secção para cada alfa
-            double[] iterIndexArrayR = new double[limiteXnd]; //esforço axial de cada iteração
+            double[] Nd_Iterado = new double[limiteXnd]; //esforço axial de cada iteração
 
             double minX = xVertex.Min();
             double minY = yVertex.Min();
@@ -1714,8 +1714,8 @@ namespace library
             X_ndArr[1] = 1.5; //inicialização pelo 1º método da secante
             Y_H_indiceSecante[0] = -1 / (X_ndArr[0] + 1) + 1; //inicialização pelo 1º método da secante
             Y_H_indiceSecante[1] = 1 / (-X_ndArr[1] + 2); //inicialização pelo 1º método da secante
-            Y_indiceBisseccao[2] = X_ndArr[0]; //inicialização pelo 1º método da secante
-            X_indiceSecante[2] = X_ndArr[1]; //inicialização pelo 1º método da secante
+            X_ndEsq[2] = X_ndArr[0]; //inicialização pelo 1º método da secante
+            X_ndDir[2] = X_ndArr[1]; //inicialização pelo 1º método da secante
 
             double My0 = 0, My1 = 0, Mz0 = 0, Mz1 = 0;
             double var1 = 0, var2 = 0, var3 = 0, var4 = 0;
@@ -1753,15 +1753,15 @@ namespace library
                 Linha_Rect_Angulo_XY[1, 5] = Y_H_indiceSecante[1];
                 //recalcula o Nd_Iterado para a linha gerada
 
-                int NpontosComp_iter0 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[0, 0], Linha_Rect_Angulo_XY[0, 1], Linha_Rect_Angulo_XY[0, 2], Linha_Rect_Angulo_XY[0, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref iterIndexArrayR[0], ref My0, ref Mz0, AreaElementar);
-                int NpontosComp_iter1 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[1, 0], Linha_Rect_Angulo_XY[1, 1], Linha_Rect_Angulo_XY[1, 2], Linha_Rect_Angulo_XY[1, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref iterIndexArrayR[1], ref My1, ref Mz1, AreaElementar);
+                int NpontosComp_iter0 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[0, 0], Linha_Rect_Angulo_XY[0, 1], Linha_Rect_Angulo_XY[0, 2], Linha_Rect_Angulo_XY[0, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref Nd_Iterado[0], ref My0, ref Mz0, AreaElementar);
+                int NpontosComp_iter1 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[1, 0], Linha_Rect_Angulo_XY[1, 1], Linha_Rect_Angulo_XY[1, 2], Linha_Rect_Angulo_XY[1, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref Nd_Iterado[1], ref My1, ref Mz1, AreaElementar);
 
-                Ymd_Iterado[2] = iterIndexArrayR[0];
-                Nd_IteradoDir[2] = iterIndexArrayR[1];
+                Nd_IteradoEsq[2] = Nd_Iterado[0];
+                Nd_IteradoDir[2] = Nd_Iterado[1];
 
                 for (i = 2; i < limiteXnd - 1; i++)
                 {
-                    X_ndArr[i] = Math.Max(Math.Min(ValorAposIteracao(Y_indiceBisseccao[i], X_indiceSecante[i], Ymd_Iterado[i], Nd_IteradoDir[i], Ned), 1.99999), -0.99999);
+                    X_ndArr[i] = Math.Max(Math.Min(ValorAposIteracao(X_ndEsq[i], X_ndDir[i], Nd_IteradoEsq[i], Nd_IteradoDir[i], Ned), 1.99999), -0.99999);
                     if (X_ndArr[i] > -1 && X_ndArr[i] < 0)
                     {
                         Y_H_indiceSecante[i] = -1 / (X_ndArr[i] + 1) + 1;
@@ -1791,12 +1791,12 @@ namespace library
                     Linha_Rect_Angulo_XY[i, 4] = Math.Round(57.29577951308232 * Math.Atan((Linha_Rect_Angulo_XY[i, 3] - Linha_Rect_Angulo_XY[i, 1]) / (Linha_Rect_Angulo_XY[i, 2] - Linha_Rect_Angulo_XY[i, 0])), 4);
                     Linha_Rect_Angulo_XY[i, 5] = Y_H_indiceSecante[i];
 
-                    int NpontosComp_iter = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[i, 0], Linha_Rect_Angulo_XY[i, 1], Linha_Rect_Angulo_XY[i, 2], Linha_Rect_Angulo_XY[i, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref iterIndexArrayR[i], ref MomentoFlectorInterno_Y, ref MomentoFlectorInterno_Z, AreaElementar);
+                    int NpontosComp_iter = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[i, 0], Linha_Rect_Angulo_XY[i, 1], Linha_Rect_Angulo_XY[i, 2], Linha_Rect_Angulo_XY[i, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref Nd_Iterado[i], ref MomentoFlectorInterno_Y, ref MomentoFlectorInterno_Z, AreaElementar);
 
-                    Y_indiceBisseccao[i + 1] = X_indiceSecante[i];
-                    X_indiceSecante[i + 1] = X_ndArr[i];
-                    Ymd_Iterado[i + 1] = Nd_IteradoDir[i];
-                    Nd_IteradoDir[i + 1] = iterIndexArrayR[i];
+                    X_ndEsq[i + 1] = X_ndDir[i];
+                    X_ndDir[i + 1] = X_ndArr[i];
+                    Nd_IteradoEsq[i + 1] = Nd_IteradoDir[i];
+                    Nd_IteradoDir[i + 1] = Nd_Iterado[i];
                 }
                 k++;
                 if (k > 1 && k < with + 1)
@@ -2251,7 +2251,7 @@ namespace library
             double[] N_Esq = new double[limiteXnd]; //esforço axial à esquerda
             double[] N_Dir = new double[limiteXnd]; //esforço axial à direita
             double[] X_indiceBisseccao = new double[limiteXnd]; //profundidade de cada iteração
-            double[] PositiveIterIndexArray = new double[limiteXnd];//esforço axial de cada iteração
+            double[] N_Iterado = new double[limiteXnd];//esforço axial de cada iteração
 
             double maxX = xVertex.Max();
             double maxY = yVertex.Max();
@@ -2290,11 +2290,11 @@ namespace library
             // caller's compressed-point arrays in this method.
             double[] Malha_X_Comp0 = new double[1000000]; double[] Malha_Y_Comp0 = new double[1000000];
 
-            int NpontosComp_iter0 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[0, 0], Linha_Rect_Angulo_XY[0, 1], Linha_Rect_Angulo_XY[0, 2], Linha_Rect_Angulo_XY[0, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp0, ref Malha_Y_Comp0, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref PositiveIterIndexArray[0], ref My0, ref Mz0, AreaElementar);
-            int NpontosComp_iter1 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[1, 0], Linha_Rect_Angulo_XY[1, 1], Linha_Rect_Angulo_XY[1, 2], Linha_Rect_Angulo_XY[1, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp0, ref Malha_Y_Comp0, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref PositiveIterIndexArray[1], ref My1, ref Mz1, AreaElementar);
+            int NpontosComp_iter0 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[0, 0], Linha_Rect_Angulo_XY[0, 1], Linha_Rect_Angulo_XY[0, 2], Linha_Rect_Angulo_XY[0, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp0, ref Malha_Y_Comp0, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref N_Iterado[0], ref My0, ref Mz0, AreaElementar);
+            int NpontosComp_iter1 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[1, 0], Linha_Rect_Angulo_XY[1, 1], Linha_Rect_Angulo_XY[1, 2], Linha_Rect_Angulo_XY[1, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp0, ref Malha_Y_Comp0, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref N_Iterado[1], ref My1, ref Mz1, AreaElementar);
 
-            N_Esq[2] = PositiveIterIndexArray[0];
-            N_Dir[2] = PositiveIterIndexArray[1];
+            N_Esq[2] = N_Iterado[0];
+            N_Dir[2] = N_Iterado[1];
 
             NrdNeg = NRDneg(AreaVarao, fyd_MPa * 1000);
             NrdPos = NRDpos(AreaVarao, fyd_MPa * 1000, AreaSeccao, fcd_Mpa * 1000, EpsilonC2, ModElastAco);
@@ -2337,22 +2337,22 @@ namespace library
                     Linha_Rect_Angulo_XY[i, 4] = Math.Round(57.29577951308232 * Math.Atan((Linha_Rect_Angulo_XY[i, 3] - Linha_Rect_Angulo_XY[i, 1]) / (Linha_Rect_Angulo_XY[i, 2] - Linha_Rect_Angulo_XY[i, 0])), 4);
                     Linha_Rect_Angulo_XY[i, 5] = X_indiceBisseccao[i];
 
-                    int NpontosComp_iter = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[i, 0], Linha_Rect_Angulo_XY[i, 1], Linha_Rect_Angulo_XY[i, 2], Linha_Rect_Angulo_XY[i, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp0, ref Malha_Y_Comp0, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref PositiveIterIndexArray[i], ref MomentoFlectorInterno_Y, ref MomentoFlectorInterno_Z, AreaElementar);
+                    int NpontosComp_iter = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[i, 0], Linha_Rect_Angulo_XY[i, 1], Linha_Rect_Angulo_XY[i, 2], Linha_Rect_Angulo_XY[i, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp0, ref Malha_Y_Comp0, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref N_Iterado[i], ref MomentoFlectorInterno_Y, ref MomentoFlectorInterno_Z, AreaElementar);
 
                     // The bracket is updated on whichever side of Ned the new force falls. A force
                     // exactly equal to Ned updates neither side.
-                    if (PositiveIterIndexArray[i] > Ned)
+                    if (N_Iterado[i] > Ned)
                     {
                         X_Esq[i + 1] = X_Esq[i];
                         X_Dir[i + 1] = X_indiceBisseccao[i];
                         N_Esq[i + 1] = N_Esq[i];
-                        N_Dir[i + 1] = PositiveIterIndexArray[i];
+                        N_Dir[i + 1] = N_Iterado[i];
                     }
-                    if (PositiveIterIndexArray[i] < Ned)
+                    if (N_Iterado[i] < Ned)
                     {
                         X_Esq[i + 1] = X_indiceBisseccao[i];
                         X_Dir[i + 1] = X_Dir[i];
-                        N_Esq[i + 1] = PositiveIterIndexArray[i];
+                        N_Esq[i + 1] = N_Iterado[i];
                         N_Dir[i + 1] = N_Dir[i];
                     }
                 }
