@@ -122,27 +122,27 @@ namespace library
              )
         {
             double AreaRetanguloMax;
-            double I, J;
-            I = Math.Abs(VertexX.Max() - VertexX.Min());
-            J = Math.Abs(VertexY.Max() - VertexY.Min());
-            double maiorDist = Math.Max(I, J);
+            double larguraX, alturaY;
+            larguraX = Math.Abs(VertexX.Max() - VertexX.Min());
+            alturaY = Math.Abs(VertexY.Max() - VertexY.Min());
+            double maiorDist = Math.Max(larguraX, alturaY);
             // The cell size is PrecisãoDiv times each box side. For example, a 0.30 × 0.50 box
             // with PrecisãoDiv 0.1 gives cells of 0.03 × 0.05 and a reported spacing of 0.05 (the
             // larger side times 0.1).
             EspacamentoDivisoesEmMetros = maiorDist * PrecisãoDiv;//variavel para poderes extrair o numero de pontos que queres para ter essa div.
-            double Xdiv = I * PrecisãoDiv;
-            double Ydiv = J * PrecisãoDiv;
+            double Xdiv = larguraX * PrecisãoDiv;
+            double Ydiv = alturaY * PrecisãoDiv;
             int indiceX = 0;
             int indiceY = 0;
             int indicePontoValido = 0;
 
 
             // The cells start at the lowest vertex X and Y, so the mesh covers the polygon's box
-            // wherever it lies. The loop runs while the cell's start is ≤ J, so it can create one
+            // wherever it lies. The loop runs while the cell's start is ≤ alturaY, so it can create one
             // extra row and column whose centres lie beyond the box. PointIsIn rejects those
             // points. MalhaX and MalhaY must be sized by the caller for the largest possible
             // count, since nothing here grows them.
-            for (indiceY = 0; indiceY * Ydiv <= J; indiceY++)
+            for (indiceY = 0; indiceY * Ydiv <= alturaY; indiceY++)
             {
                 double currentY = (VertexY.Min() + indiceY * Ydiv + Ydiv / 2);
                 // A centre landing exactly on the box boundary is nudged 1e-13 inwards, so the
@@ -155,7 +155,7 @@ namespace library
                 {
                     currentY = VertexY.Max() - 1e-13;
                 }
-                for (indiceX = 0; indiceX * Xdiv <= I; indiceX++)
+                for (indiceX = 0; indiceX * Xdiv <= larguraX; indiceX++)
                 {
                     double currentX = (VertexX.Min() + indiceX * Xdiv + Xdiv / 2);
                     if (currentX == VertexX.Min())//para evitar os "beta"
@@ -223,7 +223,7 @@ namespace library
             double intersectX = 0;
             double intersectY = 0;
             bool exists = false;
-            bool critical = false;
+            bool acima = false;
 
             indicePontoInterseccao = 0;
 
@@ -231,8 +231,8 @@ namespace library
             // reset, so NvertexAcimaEixo must be 0 on entry.
             for (I = 0; I < Nvertex; I++)
             {
-                critical = PontoAcimaDaLinha(P1x_Line, P1y_Line, P2x_Line, P2y_Line, xVertex[I], yVertex[I]);
-                if (critical) NvertexAcimaEixo++;
+                acima = PontoAcimaDaLinha(P1x_Line, P1y_Line, P2x_Line, P2y_Line, xVertex[I], yVertex[I]);
+                if (acima) NvertexAcimaEixo++;
             }
             // Each polygon edge is tested in order, closing with the edge from the last vertex
             // back to the first. The loop stops after the second hit, so intersection_X/Y need
@@ -576,7 +576,7 @@ namespace library
              * Determinação da distância máxima de betão comprimido vou utilizar como parâmetro de definição da extensão máxima do betão:
             */
 
-            double maxX; // X máximo para ser utilizado na 3º distribuição das extensões
+            double declive; // declive da reta das extensões na 3º distribuição
             // H is the full depth of the meshed concrete perpendicular to the axis, used to detect
             // a fully compressed section.
             double H = Math.Abs(DistanciaTodosPontos.Max() - DistanciaTodosPontos.Min());
@@ -610,12 +610,12 @@ namespace library
             // strain stays εc2.
             if (X > H)
             {
-                // maxX is the slope of that strain line per unit of distance. The two terms of the
+                // declive is the slope of that strain line per unit of distance. The two terms of the
                 // next formula reuse the same subexpressions, so both must change together.
-                maxX = ((EpsilonCu2 - EpsilonC2) * H / EpsilonCu2 * EpsilonC2) / (X - ((EpsilonCu2 - EpsilonC2) / EpsilonCu2 * H)) / (((EpsilonCu2 - EpsilonC2) * H) / EpsilonCu2);
+                declive = ((EpsilonCu2 - EpsilonC2) * H / EpsilonCu2 * EpsilonC2) / (X - ((EpsilonCu2 - EpsilonC2) / EpsilonCu2 * H)) / (((EpsilonCu2 - EpsilonC2) * H) / EpsilonCu2);
                 for (I = 0; I < NumPontosComp; I++)
                 {
-                    Epsilon_s[I] = -maxX * (X - DistPontosCompAoEixo[I]) + (EpsilonCu2 - EpsilonC2) * H / EpsilonCu2 * EpsilonC2 / (X - (EpsilonCu2 - EpsilonC2) / EpsilonCu2 * H) + EpsilonC2;
+                    Epsilon_s[I] = -declive * (X - DistPontosCompAoEixo[I]) + (EpsilonCu2 - EpsilonC2) * H / EpsilonCu2 * EpsilonC2 / (X - (EpsilonCu2 - EpsilonC2) / EpsilonCu2 * H) + EpsilonC2;
                 }
             }
             // Entries stay 0 for any X that fits none of the three conditions, for example a
@@ -655,7 +655,7 @@ namespace library
                 * Determinação da distância máxima de betão comprimido vou utilizar como parâmetro de definição da extensão máxima do betão:
                */
 
-                double maxX; // X máximo para ser utilizado na 3º distribuição das extensões
+                double declive; // declive da reta das extensões na 3º distribuição
                 double H = Math.Abs(DistanciaTodosPontos.Max() - DistanciaTodosPontos.Min());
 
                 double limite1 = EpsilonCu2 / (EpsilonCu2 + epsilon_s2); //limite da 1º à 2º distribuição
@@ -675,10 +675,10 @@ namespace library
                 }
                 if (X > H)
                 {
-                    maxX = ((EpsilonCu2 - EpsilonC2) * H / EpsilonCu2 * EpsilonC2) / (X - ((EpsilonCu2 - EpsilonC2) / EpsilonCu2 * H)) / (((EpsilonCu2 - EpsilonC2) * H) / EpsilonCu2);
+                    declive = ((EpsilonCu2 - EpsilonC2) * H / EpsilonCu2 * EpsilonC2) / (X - ((EpsilonCu2 - EpsilonC2) / EpsilonCu2 * H)) / (((EpsilonCu2 - EpsilonC2) * H) / EpsilonCu2);
                     for (I = 0; I < NumVaroes; I++)
                     {
-                        Epsilon_s[I] = -maxX * (X - DistArmadurasAoEixo[I]) + (EpsilonCu2 - EpsilonC2) * H / EpsilonCu2 * EpsilonC2 / (X - (EpsilonCu2 - EpsilonC2) / EpsilonCu2 * H) + EpsilonC2;
+                        Epsilon_s[I] = -declive * (X - DistArmadurasAoEixo[I]) + (EpsilonCu2 - EpsilonC2) * H / EpsilonCu2 * EpsilonC2 / (X - (EpsilonCu2 - EpsilonC2) / EpsilonCu2 * H) + EpsilonC2;
                     }
                 }
             }
@@ -750,14 +750,14 @@ namespace library
             )
         {
             int I;
-            double[] Stress = new double[NumPontosComp];
+            double[] Forca = new double[NumPontosComp];
             for (I = 0; I < NumPontosComp; I++)
             {
                 // Force = elementary area × stress × 1000. With area in m² and stress in MPa, this
                 // yields kN.
-                Stress[I] = AreaElementar * TensaoDosPontosComprimidos[I] * 1000;
+                Forca[I] = AreaElementar * TensaoDosPontosComprimidos[I] * 1000;
             }
-            return Stress;
+            return Forca;
         }
 
         /*
@@ -770,13 +770,13 @@ namespace library
             )
         {
             int i;
-            double[] Stress = new double[NumVaroes];
+            double[] Forca = new double[NumVaroes];
             for (i = 0; i < NumVaroes; i++)
             {
                 // The same factor of 1000 applies to each bar's own area.
-                Stress[i] = AreaVarao[i] * TensaoDasArmaduras[i] * 1000;
+                Forca[i] = AreaVarao[i] * TensaoDasArmaduras[i] * 1000;
             }
-            return Stress;
+            return Forca;
         }
 
         /*
@@ -808,16 +808,16 @@ namespace library
             )
         {
             int I;
-            double[] Mx = new double[NumPontosComp];
+            double[] My = new double[NumPontosComp];
             for (I = 0; I < NumPontosComp; I++)
             {
                 // My takes each force times its y offset from the centroid. Mz takes each force
                 // times its x offset, further down. Both use plain coordinate differences, so the
                 // moment signs follow the coordinate axes.
                 DistCG_Y[I] = DistanciaYentre2pontos(posicaoY[I], Y_CG);
-                Mx[I] = DistCG_Y[I] * ForcaEmCadaAreaInfinDeBetao[I];
+                My[I] = DistCG_Y[I] * ForcaEmCadaAreaInfinDeBetao[I];
             }
-            return Mx.Sum();
+            return My.Sum();
         }//fim da função My_provocadoPeloBetaoComprimido
 
         /*
@@ -834,16 +834,16 @@ namespace library
             )
         {
             int I;
-            double[] Mx = new double[NumPontosComp];
+            double[] Mz = new double[NumPontosComp];
 
             for (I = 0; I < NumPontosComp; I++)
             {
                 // The helper named for Y is used here on x values. Both helpers are the same
                 // subtraction, so the result is the x offset.
                 DistCG_X[I] = DistanciaYentre2pontos(posicaoX[I], X_CG);
-                Mx[I] = DistCG_X[I] * ForcaEmCadaAreaInfinDeBetao[I];
+                Mz[I] = DistCG_X[I] * ForcaEmCadaAreaInfinDeBetao[I];
             }
-            return Mx.Sum();
+            return Mz.Sum();
         }//fim da função Mz_provocadoPeloBetaoComprimido
 
         /*
@@ -861,13 +861,13 @@ namespace library
             )
         {
             int I;
-            double[] Mx = new double[NumVaroes];
+            double[] My = new double[NumVaroes];
             for (I = 0; I < NumVaroes; I++)
             {
                 DistCG_Y_Armadura[I] = DistanciaYentre2pontos(PosicaoArmaduraY[I], Y_CG);
-                Mx[I] = DistCG_Y_Armadura[I] * ForcaEmCadaVarao[I];
+                My[I] = DistCG_Y_Armadura[I] * ForcaEmCadaVarao[I];
             }
-            return Mx.Sum();
+            return My.Sum();
         }//fim da função My_provocadoPelosVaroes
 
         /*
@@ -885,14 +885,14 @@ namespace library
             )
         {
             int i;
-            double[] Mx = new double[NumVaroes];
+            double[] Mz = new double[NumVaroes];
 
             for (i = 0; i < NumVaroes; i++)
             {
                 DistCG_X_Armadura[i] = DistanciaXentre2pontos(PosicaoArmaduraX[i], X_CG);
-                Mx[i] = DistCG_X_Armadura[i] * ForcaEmCadaVarao[i];
+                Mz[i] = DistCG_X_Armadura[i] * ForcaEmCadaVarao[i];
             }
-            return Mx.Sum();
+            return Mz.Sum();
         }//fim da função Mz_provocadoPelosVaroes
 
         /*
@@ -2362,7 +2362,7 @@ namespace library
             if (grafico)
             {
                 int nIntervCalcGraf = nIntervalosDEcalculo + 1;
-                double spacePT9 = V / nIntervalosDEcalculo;
+                double espacamentoLinhas = V / nIntervalosDEcalculo;
                 double y1, y2, x1, x2;
                 // The graph points use horizontal lines drawn left to right, so the compressed
                 // side is above the line. A line at y = 1000 leaves no compressed concrete (pure
@@ -2383,7 +2383,7 @@ namespace library
                     // The intermediate lines step down from the top by V/nIntervalosDEcalculo each
                     // time, down to the bottom of the section. Slots 2..nIntervCalcGraf receive the
                     // N and My of each.
-                    x1 = 0; x2 = 1; y1 = maxY - (i - 1) * spacePT9; y2 = maxY - (i - 1) * spacePT9;
+                    x1 = 0; x2 = 1; y1 = maxY - (i - 1) * espacamentoLinhas; y2 = maxY - (i - 1) * espacamentoLinhas;
                     NpontosComp_i = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(x1, y1, x2, y2, Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp0, ref Malha_Y_Comp0, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref listaN[i], ref listaM[i], ref MomentoFlectorInterno_Z, AreaElementar);
                 }
             }
