@@ -121,7 +121,6 @@ namespace library
                                      ref double EspacamentoDivisoesEmMetros //• distancia em metros correspondente a uma div
              )
         {
-            double AreaRetanguloMax;
             double larguraX, alturaY;
             larguraX = Math.Abs(VertexX.Max() - VertexX.Min());
             alturaY = Math.Abs(VertexY.Max() - VertexY.Min());
@@ -180,8 +179,7 @@ namespace library
             // The elementary area dA is one cell, the box area times PrecisãoDiv². In the example
             // above that is 0.15 × 0.01 = 0.0015. The mesh area is dA times the accepted points,
             // so it approximates the polygon area only to within the cells cut by the boundary.
-            AreaRetanguloMax = ((VertexX.Max() - VertexX.Min()) * (VertexY.Max() - VertexY.Min())) * Math.Pow(PrecisãoDiv, 2);
-            dA = AreaRetanguloMax;
+            dA = ((VertexX.Max() - VertexX.Min()) * (VertexY.Max() - VertexY.Min())) * Math.Pow(PrecisãoDiv, 2);
             AreaDaMalha = dA * indicePontoValido;
             return indicePontoValido;
         }
@@ -403,8 +401,7 @@ namespace library
             // The numerator is the same cross product as in PontoAcimaDaLinha, so the distance is
             // positive exactly on the side that method calls "above". P0 and P1 must differ, or
             // the denominator is zero.
-            double distanciaCentro_p_LinhaNeutra = ((Linha_P0_Y - Linha_P1_Y) * X + (Linha_P1_X - Linha_P0_X) * Y + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (Math.Sqrt(Math.Pow((Linha_P1_X - Linha_P0_X), 2) + Math.Pow((Linha_P1_Y - Linha_P0_Y), 2)));
-            return distanciaCentro_p_LinhaNeutra;
+            return ((Linha_P0_Y - Linha_P1_Y) * X + (Linha_P1_X - Linha_P0_X) * Y + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (Math.Sqrt(Math.Pow((Linha_P1_X - Linha_P0_X), 2) + Math.Pow((Linha_P1_Y - Linha_P0_Y), 2)));
         }
 
         /*
@@ -581,7 +578,6 @@ namespace library
             // a fully compressed section.
             double H = Math.Abs(DistanciaTodosPontos.Max() - DistanciaTodosPontos.Min());
 
-            double limite1 = EpsilonCu2 / (EpsilonCu2 + epsilon_s2); //limite da 1º à 2º distribuição
             // First strain domain: the axis depth X is below εcu2/(εcu2+0.01)·Altura. The strain
             // diagram then pivots on a strain of 0.01 at the furthest bar. With εcu2 = 0.0035 the
             // ratio is 0.0035/0.0135 ≈ 0.259, so for Altura 0.5 this domain covers X < 0.13.
@@ -658,7 +654,6 @@ namespace library
                 double declive; // declive da reta das extensões na 3º distribuição
                 double H = Math.Abs(DistanciaTodosPontos.Max() - DistanciaTodosPontos.Min());
 
-                double limite1 = EpsilonCu2 / (EpsilonCu2 + epsilon_s2); //limite da 1º à 2º distribuição
                 if (X < ((EpsilonCu2 / (EpsilonCu2 + epsilon_s2)) * Altura))
                 {
                     for (I = 0; I < NumVaroes; I++)
@@ -789,8 +784,7 @@ namespace library
         {
             // Net axial force, with concrete forces always non-negative and bar forces signed by
             // their strain. Positive means net compression.
-            double N_resultante = (ForcaEmCadaAreaInfinDeBetao.Sum() + ForcaEmCadaVarao.Sum());
-            return N_resultante;
+            return ForcaEmCadaAreaInfinDeBetao.Sum() + ForcaEmCadaVarao.Sum();
         }//fim da função NresultanteNaSeccao
 
         /*
