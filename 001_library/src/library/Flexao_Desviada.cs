@@ -1079,7 +1079,7 @@ namespace library
             X_ndDir[2] = X_ndArr[1]; //inicialização pelo 1º método da secante
 
             double My0 = 0, My1 = 0, Mz0 = 0, Mz1 = 0;
-            double var1 = 0, var2 = 0, var3 = 0, var4 = 0;
+            double eixoX1 = 0, eixoY1 = 0, eixoX2 = 0, eixoY2 = 0;
             alfa = ALFA_ini;
             // Each angle restarts its own secant search. The N histories are reallocated, but the
             // normalised-parameter histories carry over from the previous angle.
@@ -1096,13 +1096,13 @@ namespace library
                 listaX_Y_Rect_yvertexMin[0] = (listaX_Y_Rect_xvertexMax[1] * -1);
                 listaX_Y_Rect_yvertexMin[1] = listaX_Y_Rect_xvertexMax[0];
                 //Definir os pontos (x, y) na secção que vão definir o ponto de encastramento virtual do eixo para o alfa determinado.
-                var1 = (minX - Math.Sin(var_alfa) * Y_H_indiceSecante[I]);
-                var2 = (maxY - Math.Cos(var_alfa) * Y_H_indiceSecante[I]);
-                var3 = var1 + listaX_Y_Rect_yvertexMin[0];
-                var4 = var2 + listaX_Y_Rect_yvertexMin[1];
+                eixoX1 = (minX - Math.Sin(var_alfa) * Y_H_indiceSecante[I]);
+                eixoY1 = (maxY - Math.Cos(var_alfa) * Y_H_indiceSecante[I]);
+                eixoX2 = eixoX1 + listaX_Y_Rect_yvertexMin[0];
+                eixoY2 = eixoY1 + listaX_Y_Rect_yvertexMin[1];
 
                 H_porAngulo[k] = H_da_seccao_para_determinado_alfa(Nvertex, xVertex, yVertex,
-                    var1, var2, var3, var4);
+                    eixoX1, eixoY1, eixoX2, eixoY2);
 
                 Linha_Rect_Angulo_XY[0, 0] = (minX + Math.Sin(var_alfa) * Y_H_indiceSecante[0]);
                 Linha_Rect_Angulo_XY[0, 1] = (maxY - Math.Cos(var_alfa) * Y_H_indiceSecante[0]);
@@ -1310,7 +1310,7 @@ namespace library
             X_ndDir[2] = X_ndArr[1]; //inicialização pelo 1º método da secante
 
             double My0 = 0, My1 = 0, Mz0 = 0, Mz1 = 0;
-            double var1 = 0, var2 = 0, var3 = 0, var4 = 0;
+            double eixoX1 = 0, eixoY1 = 0, eixoX2 = 0, eixoY2 = 0;
             alfa = ALFA_ini;
             while (alfa <= ALFA_fini)
             {
@@ -1322,13 +1322,13 @@ namespace library
                 listaX_Y_Rect_yvertexMin[0] = (listaX_Y_Rect_xvertexMax[1] * -1);
                 listaX_Y_Rect_yvertexMin[1] = listaX_Y_Rect_xvertexMax[0];
                 //Definir os pontos (x, y) na secção que vão definir o ponto de encastramento virtual do eixo para o alfa determinado.
-                var1 = (maxX - Math.Sin(var_alfa) * Y_H_indiceSecante[i]);
-                var2 = (maxY - Math.Cos(var_alfa) * Y_H_indiceSecante[i]);
-                var3 = var1 + listaX_Y_Rect_yvertexMin[0];
-                var4 = var2 + listaX_Y_Rect_yvertexMin[1];
+                eixoX1 = (maxX - Math.Sin(var_alfa) * Y_H_indiceSecante[i]);
+                eixoY1 = (maxY - Math.Cos(var_alfa) * Y_H_indiceSecante[i]);
+                eixoX2 = eixoX1 + listaX_Y_Rect_yvertexMin[0];
+                eixoY2 = eixoY1 + listaX_Y_Rect_yvertexMin[1];
 
                 H_porAngulo[k] = H_da_seccao_para_determinado_alfa(Nvertex, xVertex, yVertex,
-                    var1, var2, var3, var4);
+                    eixoX1, eixoY1, eixoX2, eixoY2);
 
                 Linha_Rect_Angulo_XY[0, 0] = (maxX - Math.Sin(var_alfa) * Y_H_indiceSecante[0]);
                 Linha_Rect_Angulo_XY[0, 1] = (maxY - Math.Cos(var_alfa) * Y_H_indiceSecante[0]);
@@ -1516,7 +1516,7 @@ namespace library
             X_ndDir[2] = X_ndArr[1]; //inicialização pelo 1º método da secante
 
             double My0 = 0, My1 = 0, Mz0 = 0, Mz1 = 0;
-            double var1 = 0, var2 = 0, var3 = 0, var4 = 0;
+            double eixoX1 = 0, eixoY1 = 0, eixoX2 = 0, eixoY2 = 0;
             alfa = ALFA_ini;
             while (alfa <= ALFA_fini)
             {
@@ -1528,13 +1528,13 @@ namespace library
                 listaX_Y_Rect_yvertexMin[0] = (listaX_Y_Rect_xvertexMax[1] * -1);
                 listaX_Y_Rect_yvertexMin[1] = listaX_Y_Rect_xvertexMax[0];
                 //Definir os pontos (x, y) na secção que vão definir o ponto de encastramento virtual do eixo para o alfa determinado.
-                var1 = (maxX - Math.Cos(var_alfa) * Y_H_indiceSecante[i]);
-                var2 = (minY + Math.Sin(var_alfa) * Y_H_indiceSecante[i]);
-                var3 = var1 + listaX_Y_Rect_yvertexMin[0];
-                var4 = var2 + listaX_Y_Rect_yvertexMin[1];
+                eixoX1 = (maxX - Math.Cos(var_alfa) * Y_H_indiceSecante[i]);
+                eixoY1 = (minY + Math.Sin(var_alfa) * Y_H_indiceSecante[i]);
+                eixoX2 = eixoX1 + listaX_Y_Rect_yvertexMin[0];
+                eixoY2 = eixoY1 + listaX_Y_Rect_yvertexMin[1];
 
                 H_porAngulo[k] = H_da_seccao_para_determinado_alfa(Nvertex, xVertex, yVertex,
-                    var1, var2, var3, var4);
+                    eixoX1, eixoY1, eixoX2, eixoY2);
 
                 Linha_Rect_Angulo_XY[0, 0] = (maxX - Math.Cos(var_alfa) * Y_H_indiceSecante[0]);
                 Linha_Rect_Angulo_XY[0, 1] = (minY + Math.Sin(var_alfa) * Y_H_indiceSecante[0]);
@@ -1712,7 +1712,7 @@ namespace library
             X_ndDir[2] = X_ndArr[1]; //inicialização pelo 1º método da secante
 
             double My0 = 0, My1 = 0, Mz0 = 0, Mz1 = 0;
-            double var1 = 0, var2 = 0, var3 = 0, var4 = 0;
+            double eixoX1 = 0, eixoY1 = 0, eixoX2 = 0, eixoY2 = 0;
             alfa = ALFA_ini;
             while (alfa <= ALFA_fini)
             {
@@ -1724,13 +1724,13 @@ namespace library
                 listaX_Y_Rect_yvertexMin[0] = (listaX_Y_Rect_xvertexMax[1] * -1);
                 listaX_Y_Rect_yvertexMin[1] = listaX_Y_Rect_xvertexMax[0];
                 //Definir os pontos (x, y) na secção que vão definir o ponto de encastramento virtual do eixo para o alfa determinado.
-                var1 = (minX + Math.Cos(var_alfa) * Y_H_indiceSecante[i]);
-                var2 = (minY + Math.Sin(var_alfa) * Y_H_indiceSecante[i]);
-                var3 = var1 + listaX_Y_Rect_yvertexMin[0];
-                var4 = var2 + listaX_Y_Rect_yvertexMin[1];
+                eixoX1 = (minX + Math.Cos(var_alfa) * Y_H_indiceSecante[i]);
+                eixoY1 = (minY + Math.Sin(var_alfa) * Y_H_indiceSecante[i]);
+                eixoX2 = eixoX1 + listaX_Y_Rect_yvertexMin[0];
+                eixoY2 = eixoY1 + listaX_Y_Rect_yvertexMin[1];
 
                 H_porAngulo[k] = H_da_seccao_para_determinado_alfa(Nvertex, xVertex, yVertex,
-                    var1, var2, var3, var4);
+                    eixoX1, eixoY1, eixoX2, eixoY2);
 
                 Linha_Rect_Angulo_XY[0, 0] = (minX + Math.Cos(var_alfa) * Y_H_indiceSecante[0]);
                 Linha_Rect_Angulo_XY[0, 1] = (minY + Math.Sin(var_alfa) * Y_H_indiceSecante[0]);
