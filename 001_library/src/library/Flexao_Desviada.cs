@@ -1048,7 +1048,6 @@ namespace library
             // Number of angle steps across 90°. A 1° interval gives 91 entries and 0.1° gives 901.
             // EsforçosParaDeterminadoNed must have at least this many rows.
             int countAngulo = (int)((90 / intervaloGeracaoAngulos) + 1);
-            int with = (int)((90 / intervaloGeracaoAngulos) + 1);
 
             double[] listaX_Y_Rect_xvertexMax = new double[2];
             double[] listaX_Y_Rect_yvertexMin = new double[2];
@@ -1179,7 +1178,7 @@ namespace library
                 // From the second angle on, if My lies between the previous two converged My
                 // values, the Mz, angle and depth at My are found by linear interpolation between
                 // those two angles.
-                if (k > 1 && k < with + 1)
+                if (k > 1 && k < countAngulo + 1)
                 {
                     if (parar && ((EsforçosParaDeterminadoNed[k - 1, 1] >= My && EsforçosParaDeterminadoNed[k - 2, 1] <= My)
                         || (EsforçosParaDeterminadoNed[k - 1, 1] < My && EsforçosParaDeterminadoNed[k - 2, 1] > My)))
@@ -1285,7 +1284,6 @@ namespace library
 
             int limiteXnd = 300;
             int countAngulo = (int)((90 / intervaloGeracaoAngulos) + 1);
-            int with = (int)((90 / intervaloGeracaoAngulos) + 1);
 
             double[] listaX_Y_Rect_xvertexMax = new double[2];
             double[] listaX_Y_Rect_yvertexMin = new double[2];
@@ -1401,7 +1399,7 @@ namespace library
                     Nd_IteradoDir[i + 1] = Nd_Iterado[i];
                 }
                 k++;
-                if (k > 1 && k < with + 1)
+                if (k > 1 && k < countAngulo + 1)
                 {
                     if (parar && ((EsforçosParaDeterminadoNed[k - 1, 1] >= My && EsforçosParaDeterminadoNed[k - 2, 1] <= My)
                         || (EsforçosParaDeterminadoNed[k - 1, 1] < My && EsforçosParaDeterminadoNed[k - 2, 1] > My)))
@@ -1491,7 +1489,6 @@ namespace library
 
             int limiteXnd = 300;
             int countAngulo = (int)((90 / intervaloGeracaoAngulos) + 1);
-            int with = (int)((90 / intervaloGeracaoAngulos) + 1);
 
             double[] listaX_Y_Rect_xvertexMax = new double[2];
             double[] listaX_Y_Rect_yvertexMin = new double[2];
@@ -1597,7 +1594,7 @@ namespace library
                     Nd_IteradoDir[i + 1] = Nd_Iterado[i];
                 }
                 k++;
-                if (k > 1 && k < with + 1)
+                if (k > 1 && k < countAngulo + 1)
                 {
                     if (parar && ((EsforçosParaDeterminadoNed[k - 1, 1] >= My && EsforçosParaDeterminadoNed[k - 2, 1] <= My)
                         || (EsforçosParaDeterminadoNed[k - 1, 1] < My && EsforçosParaDeterminadoNed[k - 2, 1] > My)))
@@ -1687,7 +1684,6 @@ namespace library
 
             int limiteXnd = 300;
             int countAngulo = (int)((90 / intervaloGeracaoAngulos) + 1);
-            int with = (int)((90 / intervaloGeracaoAngulos) + 1);
 
             double[] listaX_Y_Rect_xvertexMax = new double[2];
             double[] listaX_Y_Rect_yvertexMin = new double[2];
@@ -1793,7 +1789,7 @@ namespace library
                     Nd_IteradoDir[i + 1] = Nd_Iterado[i];
                 }
                 k++;
-                if (k > 1 && k < with + 1)
+                if (k > 1 && k < countAngulo + 1)
                 {
                     // Unlike the other quadrants, the second bracket test here uses >= for the
                     // earlier value.
@@ -1967,10 +1963,10 @@ namespace library
             }
 
             // The four quadrant tables are stacked in calling order: 90–180, 0–90, 180–270,
-            // 270–360. The output must hold 4 × with rows. Quadrants skipped by an early break
+            // 270–360. The output must hold 4 × countAngulo rows. Quadrants skipped by an early break
             // leave zero rows.
-            int with = (int)((90 / intervaloGeracaoAngulos) + 1);
-            for (k = 0; k < with; k++)
+            int countAngulo = (int)((90 / intervaloGeracaoAngulos) + 1);
+            for (k = 0; k < countAngulo; k++)
             {
                 EsforçosParaDeterminadoNed[k, 0] = get1out[k, 0];
                 EsforçosParaDeterminadoNed[k, 1] = get1out[k, 1];
@@ -1978,23 +1974,23 @@ namespace library
                 EsforçosParaDeterminadoNed[k, 3] = get1out[k, 3];
                 EsforçosParaDeterminadoNed[k, 4] = get1out[k, 4];
 
-                EsforçosParaDeterminadoNed[k + with, 0] = get2out[k, 0];
-                EsforçosParaDeterminadoNed[k + with, 1] = get2out[k, 1];
-                EsforçosParaDeterminadoNed[k + with, 2] = get2out[k, 2];
-                EsforçosParaDeterminadoNed[k + with, 3] = get2out[k, 3];
-                EsforçosParaDeterminadoNed[k + with, 4] = get2out[k, 4];
+                EsforçosParaDeterminadoNed[k + countAngulo, 0] = get2out[k, 0];
+                EsforçosParaDeterminadoNed[k + countAngulo, 1] = get2out[k, 1];
+                EsforçosParaDeterminadoNed[k + countAngulo, 2] = get2out[k, 2];
+                EsforçosParaDeterminadoNed[k + countAngulo, 3] = get2out[k, 3];
+                EsforçosParaDeterminadoNed[k + countAngulo, 4] = get2out[k, 4];
 
-                EsforçosParaDeterminadoNed[k + 2 * with, 0] = get3out[k, 0];
-                EsforçosParaDeterminadoNed[k + 2 * with, 1] = get3out[k, 1];
-                EsforçosParaDeterminadoNed[k + 2 * with, 2] = get3out[k, 2];
-                EsforçosParaDeterminadoNed[k + 2 * with, 3] = get3out[k, 3];
-                EsforçosParaDeterminadoNed[k + 2 * with, 4] = get3out[k, 4];
+                EsforçosParaDeterminadoNed[k + 2 * countAngulo, 0] = get3out[k, 0];
+                EsforçosParaDeterminadoNed[k + 2 * countAngulo, 1] = get3out[k, 1];
+                EsforçosParaDeterminadoNed[k + 2 * countAngulo, 2] = get3out[k, 2];
+                EsforçosParaDeterminadoNed[k + 2 * countAngulo, 3] = get3out[k, 3];
+                EsforçosParaDeterminadoNed[k + 2 * countAngulo, 4] = get3out[k, 4];
 
-                EsforçosParaDeterminadoNed[k + 3 * with, 0] = get4out[k, 0];
-                EsforçosParaDeterminadoNed[k + 3 * with, 1] = get4out[k, 1];
-                EsforçosParaDeterminadoNed[k + 3 * with, 2] = get4out[k, 2];
-                EsforçosParaDeterminadoNed[k + 3 * with, 3] = get4out[k, 3];
-                EsforçosParaDeterminadoNed[k + 3 * with, 4] = get4out[k, 4];
+                EsforçosParaDeterminadoNed[k + 3 * countAngulo, 0] = get4out[k, 0];
+                EsforçosParaDeterminadoNed[k + 3 * countAngulo, 1] = get4out[k, 1];
+                EsforçosParaDeterminadoNed[k + 3 * countAngulo, 2] = get4out[k, 2];
+                EsforçosParaDeterminadoNed[k + 3 * countAngulo, 3] = get4out[k, 3];
+                EsforçosParaDeterminadoNed[k + 3 * countAngulo, 4] = get4out[k, 4];
             }
             return flag;
         }
