@@ -1,7 +1,5 @@
 using System.Linq;
 using System;
-using System.Windows.Forms;
-using System.Drawing;
 
 namespace library
 {
