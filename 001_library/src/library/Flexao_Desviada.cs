@@ -1882,10 +1882,10 @@ namespace library
 
             // Each quadrant gets its own result table, sized like the angle count, so the four
             // sets can be concatenated afterwards.
-            double[,] get1out = new double[(int)((90 / intervaloGeracaoAngulos) + 1), 5];
-            double[,] get2out = new double[(int)((90 / intervaloGeracaoAngulos) + 1), 5];
-            double[,] get3out = new double[(int)((90 / intervaloGeracaoAngulos) + 1), 5];
-            double[,] get4out = new double[(int)((90 / intervaloGeracaoAngulos) + 1), 5];
+            double[,] Esforços90_180 = new double[(int)((90 / intervaloGeracaoAngulos) + 1), 5];
+            double[,] Esforços0_90 = new double[(int)((90 / intervaloGeracaoAngulos) + 1), 5];
+            double[,] Esforços180_270 = new double[(int)((90 / intervaloGeracaoAngulos) + 1), 5];
+            double[,] Esforços270_360 = new double[(int)((90 / intervaloGeracaoAngulos) + 1), 5];
 
 
             // The loop runs exactly once. It exists so that break can skip the remaining quadrants
@@ -1900,7 +1900,7 @@ namespace library
                     fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao,
                     ref DistCG_X_aco, ref DistCG_Y_aco, ref EsforçoAxialInterno, ref MomentoFlectorInterno_Y,
                     ref MomentoFlectorInterno_Z, intervaloGeracaoAngulos, NeixosDesviada, ref MzIterado,
-                    ref Xiterado, ref alfaIterado, ref get1out, AreaElementar, ref NrdNeg, ref NrdPos, AreaSeccao);
+                    ref Xiterado, ref alfaIterado, ref Esforços90_180, AreaElementar, ref NrdNeg, ref NrdPos, AreaSeccao);
                 if (flag == true)
                 {
                     flag = true;
@@ -1921,7 +1921,7 @@ namespace library
                     fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao,
                     ref DistCG_X_aco, ref DistCG_Y_aco, ref EsforçoAxialInterno, ref MomentoFlectorInterno_Y,
                     ref MomentoFlectorInterno_Z, intervaloGeracaoAngulos, NeixosDesviada, ref MzIterado,
-                    ref Xiterado, ref alfaIterado, ref get2out, AreaElementar);
+                    ref Xiterado, ref alfaIterado, ref Esforços0_90, AreaElementar);
                 if (flag == true)
                 {
                     flag = true;
@@ -1936,7 +1936,7 @@ namespace library
                    fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao,
                    ref DistCG_X_aco, ref DistCG_Y_aco, ref EsforçoAxialInterno, ref MomentoFlectorInterno_Y,
                    ref MomentoFlectorInterno_Z, intervaloGeracaoAngulos, NeixosDesviada, ref MzIterado,
-                   ref Xiterado, ref alfaIterado, ref get3out, AreaElementar);
+                   ref Xiterado, ref alfaIterado, ref Esforços180_270, AreaElementar);
                 if (flag == true)
                 {
                     flag = true;
@@ -1951,7 +1951,7 @@ namespace library
                    fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao,
                    ref DistCG_X_aco, ref DistCG_Y_aco, ref EsforçoAxialInterno, ref MomentoFlectorInterno_Y,
                    ref MomentoFlectorInterno_Z, intervaloGeracaoAngulos, NeixosDesviada, ref MzIterado,
-                   ref Xiterado, ref alfaIterado, ref get4out, AreaElementar);
+                   ref Xiterado, ref alfaIterado, ref Esforços270_360, AreaElementar);
                 if (flag == true)
                 {
                     flag = true;
@@ -1966,29 +1966,29 @@ namespace library
             int countAngulo = (int)((90 / intervaloGeracaoAngulos) + 1);
             for (k = 0; k < countAngulo; k++)
             {
-                EsforçosParaDeterminadoNed[k, 0] = get1out[k, 0];
-                EsforçosParaDeterminadoNed[k, 1] = get1out[k, 1];
-                EsforçosParaDeterminadoNed[k, 2] = get1out[k, 2];
-                EsforçosParaDeterminadoNed[k, 3] = get1out[k, 3];
-                EsforçosParaDeterminadoNed[k, 4] = get1out[k, 4];
+                EsforçosParaDeterminadoNed[k, 0] = Esforços90_180[k, 0];
+                EsforçosParaDeterminadoNed[k, 1] = Esforços90_180[k, 1];
+                EsforçosParaDeterminadoNed[k, 2] = Esforços90_180[k, 2];
+                EsforçosParaDeterminadoNed[k, 3] = Esforços90_180[k, 3];
+                EsforçosParaDeterminadoNed[k, 4] = Esforços90_180[k, 4];
 
-                EsforçosParaDeterminadoNed[k + countAngulo, 0] = get2out[k, 0];
-                EsforçosParaDeterminadoNed[k + countAngulo, 1] = get2out[k, 1];
-                EsforçosParaDeterminadoNed[k + countAngulo, 2] = get2out[k, 2];
-                EsforçosParaDeterminadoNed[k + countAngulo, 3] = get2out[k, 3];
-                EsforçosParaDeterminadoNed[k + countAngulo, 4] = get2out[k, 4];
+                EsforçosParaDeterminadoNed[k + countAngulo, 0] = Esforços0_90[k, 0];
+                EsforçosParaDeterminadoNed[k + countAngulo, 1] = Esforços0_90[k, 1];
+                EsforçosParaDeterminadoNed[k + countAngulo, 2] = Esforços0_90[k, 2];
+                EsforçosParaDeterminadoNed[k + countAngulo, 3] = Esforços0_90[k, 3];
+                EsforçosParaDeterminadoNed[k + countAngulo, 4] = Esforços0_90[k, 4];
 
-                EsforçosParaDeterminadoNed[k + 2 * countAngulo, 0] = get3out[k, 0];
-                EsforçosParaDeterminadoNed[k + 2 * countAngulo, 1] = get3out[k, 1];
-                EsforçosParaDeterminadoNed[k + 2 * countAngulo, 2] = get3out[k, 2];
-                EsforçosParaDeterminadoNed[k + 2 * countAngulo, 3] = get3out[k, 3];
-                EsforçosParaDeterminadoNed[k + 2 * countAngulo, 4] = get3out[k, 4];
+                EsforçosParaDeterminadoNed[k + 2 * countAngulo, 0] = Esforços180_270[k, 0];
+                EsforçosParaDeterminadoNed[k + 2 * countAngulo, 1] = Esforços180_270[k, 1];
+                EsforçosParaDeterminadoNed[k + 2 * countAngulo, 2] = Esforços180_270[k, 2];
+                EsforçosParaDeterminadoNed[k + 2 * countAngulo, 3] = Esforços180_270[k, 3];
+                EsforçosParaDeterminadoNed[k + 2 * countAngulo, 4] = Esforços180_270[k, 4];
 
-                EsforçosParaDeterminadoNed[k + 3 * countAngulo, 0] = get4out[k, 0];
-                EsforçosParaDeterminadoNed[k + 3 * countAngulo, 1] = get4out[k, 1];
-                EsforçosParaDeterminadoNed[k + 3 * countAngulo, 2] = get4out[k, 2];
-                EsforçosParaDeterminadoNed[k + 3 * countAngulo, 3] = get4out[k, 3];
-                EsforçosParaDeterminadoNed[k + 3 * countAngulo, 4] = get4out[k, 4];
+                EsforçosParaDeterminadoNed[k + 3 * countAngulo, 0] = Esforços270_360[k, 0];
+                EsforçosParaDeterminadoNed[k + 3 * countAngulo, 1] = Esforços270_360[k, 1];
+                EsforçosParaDeterminadoNed[k + 3 * countAngulo, 2] = Esforços270_360[k, 2];
+                EsforçosParaDeterminadoNed[k + 3 * countAngulo, 3] = Esforços270_360[k, 3];
+                EsforçosParaDeterminadoNed[k + 3 * countAngulo, 4] = Esforços270_360[k, 4];
             }
             return flag;
         }
