@@ -2354,8 +2354,7 @@ namespace library
                 double y1, y2, x1, x2;
                 // The graph points use horizontal lines drawn left to right, so the compressed
                 // side is above the line. A line at y = 1000 leaves no compressed concrete (pure
-                // tension), and one at y = −1000 compresses everything. Neither is at 1000 times
-                // anything.
+                // tension), and one at y = −1000 compresses everything.
                 x1 = 0; x2 = 1; y1 = 1000; y2 = 1000;
                 int NpontosComp_i = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(x1, y1, x2, y2, Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp0, ref Malha_Y_Comp0, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref listaN[0], ref listaM[0], ref MomentoFlectorInterno_Z, AreaElementar);
                 x1 = 0; x2 = 1; y1 = maxY; y2 = maxY;
