@@ -830,9 +830,7 @@ namespace library
 
             for (I = 0; I < NumPontosComp; I++)
             {
-                // The helper named for Y is used here on x values. Both helpers are the same
-                // subtraction, so the result is the x offset.
-                DistCG_X[I] = DistanciaYentre2pontos(posicaoX[I], X_CG);
+                DistCG_X[I] = DistanciaXentre2pontos(posicaoX[I], X_CG);
                 Mz[I] = DistCG_X[I] * ForcaEmCadaAreaInfinDeBetao[I];
             }
             return Mz.Sum();
