@@ -1,8 +1,5 @@
 using System.Linq;
 using System;
-using sysFunction = System.Math;
-using System.Windows.Forms;
-using System.Drawing;
 
 namespace library
 {
@@ -28,7 +25,7 @@ namespace library
             // flips the result at each edge it crosses. An odd count means the point is inside.
             // The polygon is closed implicitly, because j starts at the last vertex.
             int i, j;
-            bool oddTransitions = (false);
+            bool oddTransitions = false;
             for (i = 0, j = Nvertex - 1; i < Nvertex; j = i++) //nº de vertices do poligono
             {
                 // The half-open comparison (<= on one end, < on the other) counts a vertex shared
@@ -96,8 +93,8 @@ namespace library
                 {
                     // The intersection point is computed from line 1 only, as P1 + u·(P2−P1). The
                     // ref outputs are written only when true is returned.
-                    intersection_X = L1_P1_X + (0 + (u * (L1_P2_X - L1_P1_X)));
-                    intersection_Y = L1_P1_Y + (0 + (u * (L1_P2_Y - L1_P1_Y)));
+                    intersection_X = L1_P1_X + u * (L1_P2_X - L1_P1_X);
+                    intersection_Y = L1_P1_Y + u * (L1_P2_Y - L1_P1_Y);
 
                     return true;
                 }
@@ -122,28 +119,27 @@ namespace library
                                      ref double EspacamentoDivisoesEmMetros //• distancia em metros correspondente a uma div
              )
         {
-            double AreaRetanguloMax;
-            double I, J;
-            I = sysFunction.Abs(VertexX.Max() - VertexX.Min());
-            J = sysFunction.Abs(VertexY.Max() - VertexY.Min());
-            double maiorDist = sysFunction.Max(I, J);
+            double larguraX, alturaY;
+            larguraX = Math.Abs(VertexX.Max() - VertexX.Min());
+            alturaY = Math.Abs(VertexY.Max() - VertexY.Min());
+            double maiorDist = Math.Max(larguraX, alturaY);
             // The cell size is PrecisãoDiv times each box side. For example, a 0.30 × 0.50 box
             // with PrecisãoDiv 0.1 gives cells of 0.03 × 0.05 and a reported spacing of 0.05 (the
             // larger side times 0.1).
             EspacamentoDivisoesEmMetros = maiorDist * PrecisãoDiv;//variavel para poderes extrair o numero de pontos que queres para ter essa div.
-            double Xdiv = I * PrecisãoDiv;
-            double Ydiv = J * PrecisãoDiv;
+            double Xdiv = larguraX * PrecisãoDiv;
+            double Ydiv = alturaY * PrecisãoDiv;
             int indiceX = 0;
             int indiceY = 0;
             int indicePontoValido = 0;
 
 
             // The cells start at the lowest vertex X and Y, so the mesh covers the polygon's box
-            // wherever it lies. The loop runs while the cell's start is ≤ J, so it can create one
+            // wherever it lies. The loop runs while the cell's start is ≤ alturaY, so it can create one
             // extra row and column whose centres lie beyond the box. PointIsIn rejects those
             // points. MalhaX and MalhaY must be sized by the caller for the largest possible
             // count, since nothing here grows them.
-            for (indiceY = 0; indiceY * Ydiv <= J; indiceY++)
+            for (indiceY = 0; indiceY * Ydiv <= alturaY; indiceY++)
             {
                 double currentY = (VertexY.Min() + indiceY * Ydiv + Ydiv / 2);
                 // A centre landing exactly on the box boundary is nudged 1e-13 inwards, so the
@@ -156,7 +152,7 @@ namespace library
                 {
                     currentY = VertexY.Max() - 1e-13;
                 }
-                for (indiceX = 0; indiceX * Xdiv <= I; indiceX++)
+                for (indiceX = 0; indiceX * Xdiv <= larguraX; indiceX++)
                 {
                     double currentX = (VertexX.Min() + indiceX * Xdiv + Xdiv / 2);
                     if (currentX == VertexX.Min())//para evitar os "beta"
@@ -172,8 +168,8 @@ namespace library
                     {
                         // Coordinates are rounded to 6 decimals, which is the resolution used by
                         // every later distance and moment calculation.
-                        MalhaX[indicePontoValido] = sysFunction.Round(currentX, 6);
-                        MalhaY[indicePontoValido] = sysFunction.Round(currentY, 6);
+                        MalhaX[indicePontoValido] = Math.Round(currentX, 6);
+                        MalhaY[indicePontoValido] = Math.Round(currentY, 6);
                         indicePontoValido++;
                     }
                 }
@@ -181,8 +177,7 @@ namespace library
             // The elementary area dA is one cell, the box area times PrecisãoDiv². In the example
             // above that is 0.15 × 0.01 = 0.0015. The mesh area is dA times the accepted points,
             // so it approximates the polygon area only to within the cells cut by the boundary.
-            AreaRetanguloMax = ((VertexX.Max() - VertexX.Min()) * (VertexY.Max() - VertexY.Min())) * sysFunction.Pow(PrecisãoDiv, 2);
-            dA = AreaRetanguloMax;
+            dA = ((VertexX.Max() - VertexX.Min()) * (VertexY.Max() - VertexY.Min())) * Math.Pow(PrecisãoDiv, 2);
             AreaDaMalha = dA * indicePontoValido;
             return indicePontoValido;
         }
@@ -224,7 +219,7 @@ namespace library
             double intersectX = 0;
             double intersectY = 0;
             bool exists = false;
-            bool critical = false;
+            bool acima = false;
 
             indicePontoInterseccao = 0;
 
@@ -232,8 +227,8 @@ namespace library
             // reset, so NvertexAcimaEixo must be 0 on entry.
             for (I = 0; I < Nvertex; I++)
             {
-                critical = PontoAcimaDaLinha(P1x_Line, P1y_Line, P2x_Line, P2y_Line, xVertex[I], yVertex[I]);
-                if (critical) NvertexAcimaEixo++;
+                acima = PontoAcimaDaLinha(P1x_Line, P1y_Line, P2x_Line, P2y_Line, xVertex[I], yVertex[I]);
+                if (acima) NvertexAcimaEixo++;
             }
             // Each polygon edge is tested in order, closing with the edge from the last vertex
             // back to the first. The loop stops after the second hit, so intersection_X/Y need
@@ -371,7 +366,7 @@ namespace library
                 cg_Y += xi_yi1_cg_y;
             }
             // The returned area is always non-negative, whatever the vertex order.
-            return sysFunction.Abs(area);
+            return Math.Abs(area);
         }
 
         /*
@@ -404,8 +399,7 @@ namespace library
             // The numerator is the same cross product as in PontoAcimaDaLinha, so the distance is
             // positive exactly on the side that method calls "above". P0 and P1 must differ, or
             // the denominator is zero.
-            double distanciaCentro_p_LinhaNeutra = ((Linha_P0_Y - Linha_P1_Y) * X + (Linha_P1_X - Linha_P0_X) * Y + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (sysFunction.Sqrt(sysFunction.Pow((Linha_P1_X - Linha_P0_X), 2) + sysFunction.Pow((Linha_P1_Y - Linha_P0_Y), 2)));
-            return distanciaCentro_p_LinhaNeutra;
+            return ((Linha_P0_Y - Linha_P1_Y) * X + (Linha_P1_X - Linha_P0_X) * Y + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (Math.Sqrt(Math.Pow((Linha_P1_X - Linha_P0_X), 2) + Math.Pow((Linha_P1_Y - Linha_P0_Y), 2)));
         }
 
         /*
@@ -438,7 +432,7 @@ namespace library
             {
                 // Distances of compressed points are taken as absolute values, so they are never
                 // negative even for a point lying exactly on the line.
-                distanciaCentro[i] = sysFunction.Abs(((Linha_P0_Y - Linha_P1_Y) * MalhaXcomp[i] + (Linha_P1_X - Linha_P0_X) * MalhaYcomp[i] + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (sysFunction.Sqrt(sysFunction.Pow((Linha_P1_X - Linha_P0_X), 2) + sysFunction.Pow((Linha_P1_Y - Linha_P0_Y), 2))));
+                distanciaCentro[i] = Math.Abs(((Linha_P0_Y - Linha_P1_Y) * MalhaXcomp[i] + (Linha_P1_X - Linha_P0_X) * MalhaYcomp[i] + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (Math.Sqrt(Math.Pow((Linha_P1_X - Linha_P0_X), 2) + Math.Pow((Linha_P1_Y - Linha_P0_Y), 2))));
                 if (distanciaCentro[i] > distanciaCentro[IndiceDoPontoMaisAfastadoDoEixo])
                 {
                     IndiceDoPontoMaisAfastadoDoEixo = i;
@@ -448,7 +442,7 @@ namespace library
             {
                 // Vertex distances keep their sign. The largest positive one is the depth from the
                 // axis to the most compressed corner.
-                distanciaPerimetro[i] = ((Linha_P0_Y - Linha_P1_Y) * Vx[i] + (Linha_P1_X - Linha_P0_X) * Vy[i] + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (sysFunction.Sqrt(sysFunction.Pow((Linha_P1_X - Linha_P0_X), 2) + sysFunction.Pow((Linha_P1_Y - Linha_P0_Y), 2)));
+                distanciaPerimetro[i] = ((Linha_P0_Y - Linha_P1_Y) * Vx[i] + (Linha_P1_X - Linha_P0_X) * Vy[i] + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (Math.Sqrt(Math.Pow((Linha_P1_X - Linha_P0_X), 2) + Math.Pow((Linha_P1_Y - Linha_P0_Y), 2)));
             }
             // X becomes the compression depth measured to the furthest vertex. It falls to 0 when
             // no vertex lies on the compressed side.
@@ -484,7 +478,7 @@ namespace library
             double[] distanciaEixo = new double[NumPontosCriados];
             for (i = 0; i < NumPontosCriados; i++)
             {
-                distanciaEixo[i] = ((Linha_P0_Y - Linha_P1_Y) * MalhaX[i] + (Linha_P1_X - Linha_P0_X) * MalhaY[i] + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (sysFunction.Sqrt(sysFunction.Pow((Linha_P1_X - Linha_P0_X), 2) + sysFunction.Pow((Linha_P1_Y - Linha_P0_Y), 2)));
+                distanciaEixo[i] = ((Linha_P0_Y - Linha_P1_Y) * MalhaX[i] + (Linha_P1_X - Linha_P0_X) * MalhaY[i] + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (Math.Sqrt(Math.Pow((Linha_P1_X - Linha_P0_X), 2) + Math.Pow((Linha_P1_Y - Linha_P0_Y), 2)));
             }
             return distanciaEixo;
         }
@@ -509,12 +503,12 @@ namespace library
             double[] distanciaPerimetro = new double[nVertex];
             for (i = 0; i < nVertex; i++)
             {
-                distanciaPerimetro[i] = ((Linha_P0_Y - Linha_P1_Y) * Vx[i] + (Linha_P1_X - Linha_P0_X) * Vy[i] + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (sysFunction.Sqrt(sysFunction.Pow((Linha_P1_X - Linha_P0_X), 2) + sysFunction.Pow((Linha_P1_Y - Linha_P0_Y), 2)));
+                distanciaPerimetro[i] = ((Linha_P0_Y - Linha_P1_Y) * Vx[i] + (Linha_P1_X - Linha_P0_X) * Vy[i] + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (Math.Sqrt(Math.Pow((Linha_P1_X - Linha_P0_X), 2) + Math.Pow((Linha_P1_Y - Linha_P0_Y), 2)));
             }
             // The section depth perpendicular to the axis is the furthest vertex on one side plus
             // the furthest on the other. For a 0.3 × 0.5 rectangle and a horizontal axis through
             // its middle, this gives 0.25 + 0.25 = 0.5.
-            H = distanciaPerimetro.Max() + sysFunction.Abs(distanciaPerimetro.Min());
+            H = distanciaPerimetro.Max() + Math.Abs(distanciaPerimetro.Min());
             return H;
 
         }
@@ -541,7 +535,7 @@ namespace library
             double[] distanciaPosicaoArmadura = new double[NumVaroes];
             for (i = 0; i < NumVaroes; i++)
             {
-                distanciaPosicaoArmadura[i] = ((Linha_P0_Y - Linha_P1_Y) * PosicaoArmaduraX[i] + (Linha_P1_X - Linha_P0_X) * PosicaoArmaduraY[i] + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (sysFunction.Sqrt(sysFunction.Pow((Linha_P1_X - Linha_P0_X), 2) + sysFunction.Pow((Linha_P1_Y - Linha_P0_Y), 2)));
+                distanciaPosicaoArmadura[i] = ((Linha_P0_Y - Linha_P1_Y) * PosicaoArmaduraX[i] + (Linha_P1_X - Linha_P0_X) * PosicaoArmaduraY[i] + ((Linha_P0_X * Linha_P1_Y) - (Linha_P1_X * Linha_P0_Y))) / (Math.Sqrt(Math.Pow((Linha_P1_X - Linha_P0_X), 2) + Math.Pow((Linha_P1_Y - Linha_P0_Y), 2)));
             }
             return distanciaPosicaoArmadura;
         }
@@ -567,37 +561,36 @@ namespace library
         {
             int I;
             double[] Epsilon_s = new double[NumPontosComp];
-            double epsilon_s2 = (0.01); //Valor da deformação das armaduras 1% pg132 do Bulletin 65
+            double epsilon_s2 = 0.01; //Valor da deformação das armaduras 1% pg132 do Bulletin 65
             // Altura reaches from the most compressed fibre (X above the axis) to the bar furthest
             // on the other side. Bar distances there are negative, hence the Abs of the minimum.
             // With no bars, Altura is X, so the strains pivot on εcu2 at the top fibre.
-            double Altura = X + sysFunction.Abs(DistanciaDasArmadurasAoEixo.DefaultIfEmpty(0).Min());//Altura;
+            double Altura = X + Math.Abs(DistanciaDasArmadurasAoEixo.DefaultIfEmpty(0).Min());//Altura;
 
             /*
              * Determinação da distância máxima de betão comprimido vou utilizar como parâmetro de definição da extensão máxima do betão:
             */
 
-            double maxX; // X máximo para ser utilizado na 3º distribuição das extensões
+            double declive; // declive da reta das extensões na 3º distribuição
             // H is the full depth of the meshed concrete perpendicular to the axis, used to detect
             // a fully compressed section.
-            double H = sysFunction.Abs(DistanciaTodosPontos.Max() - DistanciaTodosPontos.Min());
+            double H = Math.Abs(DistanciaTodosPontos.Max() - DistanciaTodosPontos.Min());
 
-            double limite1 = EpsilonCu2 / (EpsilonCu2 + epsilon_s2); //limite da 1º à 2º distribuição
             // First strain domain: the axis depth X is below εcu2/(εcu2+0.01)·Altura. The strain
             // diagram then pivots on a strain of 0.01 at the furthest bar. With εcu2 = 0.0035 the
             // ratio is 0.0035/0.0135 ≈ 0.259, so for Altura 0.5 this domain covers X < 0.13.
-            if (X < ((EpsilonCu2 / (EpsilonCu2 + epsilon_s2)) * (Altura)))
+            if (X < ((EpsilonCu2 / (EpsilonCu2 + epsilon_s2)) * Altura))
             {
                 for (I = 0; I < NumPontosComp; I++)
                 {
                     // This simplifies to 0.01·d/(Altura−X), where d is the signed distance to the
                     // axis. Strain is linear in d and zero on the axis.
-                    Epsilon_s[I] = epsilon_s2 * -(((X - DistPontosCompAoEixo[I]) - X) / ((Altura) - X));
+                    Epsilon_s[I] = epsilon_s2 * -(((X - DistPontosCompAoEixo[I]) - X) / (Altura - X));
                 }
             }
             // Second domain: the axis is deep enough but the section is not fully compressed. The
             // diagram pivots on εcu2 at the top fibre.
-            if (X >= ((EpsilonCu2 / (EpsilonCu2 + epsilon_s2)) * (Altura)) && X <= (H))
+            if (X >= ((EpsilonCu2 / (EpsilonCu2 + epsilon_s2)) * Altura) && X <= H)
             {
                 for (I = 0; I < NumPontosComp; I++)
                 {
@@ -611,12 +604,12 @@ namespace library
             // strain stays εc2.
             if (X > H)
             {
-                // maxX is the slope of that strain line per unit of distance. The two terms of the
+                // declive is the slope of that strain line per unit of distance. The two terms of the
                 // next formula reuse the same subexpressions, so both must change together.
-                maxX = ((EpsilonCu2 - EpsilonC2) * H / EpsilonCu2 * EpsilonC2) / (X - ((EpsilonCu2 - EpsilonC2) / EpsilonCu2 * H)) / (((EpsilonCu2 - EpsilonC2) * H) / EpsilonCu2);
+                declive = ((EpsilonCu2 - EpsilonC2) * H / EpsilonCu2 * EpsilonC2) / (X - ((EpsilonCu2 - EpsilonC2) / EpsilonCu2 * H)) / (((EpsilonCu2 - EpsilonC2) * H) / EpsilonCu2);
                 for (I = 0; I < NumPontosComp; I++)
                 {
-                    Epsilon_s[I] = -maxX * (X - DistPontosCompAoEixo[I]) + (EpsilonCu2 - EpsilonC2) * H / EpsilonCu2 * EpsilonC2 / (X - (EpsilonCu2 - EpsilonC2) / EpsilonCu2 * H) + EpsilonC2;
+                    Epsilon_s[I] = -declive * (X - DistPontosCompAoEixo[I]) + (EpsilonCu2 - EpsilonC2) * H / EpsilonCu2 * EpsilonC2 / (X - (EpsilonCu2 - EpsilonC2) / EpsilonCu2 * H) + EpsilonC2;
                 }
             }
             // Entries stay 0 for any X that fits none of the three conditions, for example a
@@ -649,25 +642,24 @@ namespace library
             if (NumVaroes > 0)
             {
                 int I;
-                double epsilon_s2 = (0.01); //Valor da deformação das armaduras 1% pg132 do Bulletin 65
-                double Altura = X + sysFunction.Abs(DistanciaDasArmadurasAoEixo.Min());//Altura;
+                double epsilon_s2 = 0.01; //Valor da deformação das armaduras 1% pg132 do Bulletin 65
+                double Altura = X + Math.Abs(DistanciaDasArmadurasAoEixo.Min());//Altura;
 
                 /*
                 * Determinação da distância máxima de betão comprimido vou utilizar como parâmetro de definição da extensão máxima do betão:
                */
 
-                double maxX; // X máximo para ser utilizado na 3º distribuição das extensões
-                double H = sysFunction.Abs(DistanciaTodosPontos.Max() - DistanciaTodosPontos.Min());
+                double declive; // declive da reta das extensões na 3º distribuição
+                double H = Math.Abs(DistanciaTodosPontos.Max() - DistanciaTodosPontos.Min());
 
-                double limite1 = EpsilonCu2 / (EpsilonCu2 + epsilon_s2); //limite da 1º à 2º distribuição
-                if (X < ((EpsilonCu2 / (EpsilonCu2 + epsilon_s2)) * (Altura)))
+                if (X < ((EpsilonCu2 / (EpsilonCu2 + epsilon_s2)) * Altura))
                 {
                     for (I = 0; I < NumVaroes; I++)
                     {
-                        Epsilon_s[I] = epsilon_s2 * -(((X - DistArmadurasAoEixo[I]) - X) / ((Altura) - X));
+                        Epsilon_s[I] = epsilon_s2 * -(((X - DistArmadurasAoEixo[I]) - X) / (Altura - X));
                     }
                 }
-                if (X >= ((EpsilonCu2 / (EpsilonCu2 + epsilon_s2)) * (Altura)) && X <= (H))
+                if (X >= ((EpsilonCu2 / (EpsilonCu2 + epsilon_s2)) * Altura) && X <= H)
                 {
                     for (I = 0; I < NumVaroes; I++)
                     {
@@ -676,10 +668,10 @@ namespace library
                 }
                 if (X > H)
                 {
-                    maxX = ((EpsilonCu2 - EpsilonC2) * H / EpsilonCu2 * EpsilonC2) / (X - ((EpsilonCu2 - EpsilonC2) / EpsilonCu2 * H)) / (((EpsilonCu2 - EpsilonC2) * H) / EpsilonCu2);
+                    declive = ((EpsilonCu2 - EpsilonC2) * H / EpsilonCu2 * EpsilonC2) / (X - ((EpsilonCu2 - EpsilonC2) / EpsilonCu2 * H)) / (((EpsilonCu2 - EpsilonC2) * H) / EpsilonCu2);
                     for (I = 0; I < NumVaroes; I++)
                     {
-                        Epsilon_s[I] = -maxX * (X - DistArmadurasAoEixo[I]) + (EpsilonCu2 - EpsilonC2) * H / EpsilonCu2 * EpsilonC2 / (X - (EpsilonCu2 - EpsilonC2) / EpsilonCu2 * H) + EpsilonC2;
+                        Epsilon_s[I] = -declive * (X - DistArmadurasAoEixo[I]) + (EpsilonCu2 - EpsilonC2) * H / EpsilonCu2 * EpsilonC2 / (X - (EpsilonCu2 - EpsilonC2) / EpsilonCu2 * H) + EpsilonC2;
                     }
                 }
             }
@@ -751,14 +743,14 @@ namespace library
             )
         {
             int I;
-            double[] Stress = new double[NumPontosComp];
+            double[] Forca = new double[NumPontosComp];
             for (I = 0; I < NumPontosComp; I++)
             {
                 // Force = elementary area × stress × 1000. With area in m² and stress in MPa, this
                 // yields kN.
-                Stress[I] = AreaElementar * TensaoDosPontosComprimidos[I] * 1000;
+                Forca[I] = AreaElementar * TensaoDosPontosComprimidos[I] * 1000;
             }
-            return Stress;
+            return Forca;
         }
 
         /*
@@ -771,13 +763,13 @@ namespace library
             )
         {
             int i;
-            double[] Stress = new double[NumVaroes];
+            double[] Forca = new double[NumVaroes];
             for (i = 0; i < NumVaroes; i++)
             {
                 // The same factor of 1000 applies to each bar's own area.
-                Stress[i] = AreaVarao[i] * TensaoDasArmaduras[i] * 1000;
+                Forca[i] = AreaVarao[i] * TensaoDasArmaduras[i] * 1000;
             }
-            return Stress;
+            return Forca;
         }
 
         /*
@@ -790,8 +782,7 @@ namespace library
         {
             // Net axial force, with concrete forces always non-negative and bar forces signed by
             // their strain. Positive means net compression.
-            double N_resultante = (ForcaEmCadaAreaInfinDeBetao.Sum() + ForcaEmCadaVarao.Sum());
-            return N_resultante;
+            return ForcaEmCadaAreaInfinDeBetao.Sum() + ForcaEmCadaVarao.Sum();
         }//fim da função NresultanteNaSeccao
 
         /*
@@ -809,16 +800,16 @@ namespace library
             )
         {
             int I;
-            double[] Mx = new double[NumPontosComp];
+            double[] My = new double[NumPontosComp];
             for (I = 0; I < NumPontosComp; I++)
             {
                 // My takes each force times its y offset from the centroid. Mz takes each force
                 // times its x offset, further down. Both use plain coordinate differences, so the
                 // moment signs follow the coordinate axes.
                 DistCG_Y[I] = DistanciaYentre2pontos(posicaoY[I], Y_CG);
-                Mx[I] = DistCG_Y[I] * ForcaEmCadaAreaInfinDeBetao[I];
+                My[I] = DistCG_Y[I] * ForcaEmCadaAreaInfinDeBetao[I];
             }
-            return Mx.Sum();
+            return My.Sum();
         }//fim da função My_provocadoPeloBetaoComprimido
 
         /*
@@ -835,16 +826,14 @@ namespace library
             )
         {
             int I;
-            double[] Mx = new double[NumPontosComp];
+            double[] Mz = new double[NumPontosComp];
 
             for (I = 0; I < NumPontosComp; I++)
             {
-                // The helper named for Y is used here on x values. Both helpers are the same
-                // subtraction, so the result is the x offset.
-                DistCG_X[I] = DistanciaYentre2pontos(posicaoX[I], X_CG);
-                Mx[I] = DistCG_X[I] * ForcaEmCadaAreaInfinDeBetao[I];
+                DistCG_X[I] = DistanciaXentre2pontos(posicaoX[I], X_CG);
+                Mz[I] = DistCG_X[I] * ForcaEmCadaAreaInfinDeBetao[I];
             }
-            return Mx.Sum();
+            return Mz.Sum();
         }//fim da função Mz_provocadoPeloBetaoComprimido
 
         /*
@@ -862,13 +851,13 @@ namespace library
             )
         {
             int I;
-            double[] Mx = new double[NumVaroes];
+            double[] My = new double[NumVaroes];
             for (I = 0; I < NumVaroes; I++)
             {
                 DistCG_Y_Armadura[I] = DistanciaYentre2pontos(PosicaoArmaduraY[I], Y_CG);
-                Mx[I] = DistCG_Y_Armadura[I] * ForcaEmCadaVarao[I];
+                My[I] = DistCG_Y_Armadura[I] * ForcaEmCadaVarao[I];
             }
-            return Mx.Sum();
+            return My.Sum();
         }//fim da função My_provocadoPelosVaroes
 
         /*
@@ -886,14 +875,14 @@ namespace library
             )
         {
             int i;
-            double[] Mx = new double[NumVaroes];
+            double[] Mz = new double[NumVaroes];
 
             for (i = 0; i < NumVaroes; i++)
             {
                 DistCG_X_Armadura[i] = DistanciaXentre2pontos(PosicaoArmaduraX[i], X_CG);
-                Mx[i] = DistCG_X_Armadura[i] * ForcaEmCadaVarao[i];
+                Mz[i] = DistCG_X_Armadura[i] * ForcaEmCadaVarao[i];
             }
-            return Mx.Sum();
+            return Mz.Sum();
         }//fim da função Mz_provocadoPelosVaroes
 
         /*
@@ -1055,19 +1044,18 @@ namespace library
             // Number of angle steps across 90°. A 1° interval gives 91 entries and 0.1° gives 901.
             // EsforçosParaDeterminadoNed must have at least this many rows.
             int countAngulo = (int)((90 / intervaloGeracaoAngulos) + 1);
-            int with = (int)((90 / intervaloGeracaoAngulos) + 1);
 
             double[] listaX_Y_Rect_xvertexMax = new double[2];
             double[] listaX_Y_Rect_yvertexMin = new double[2];
             double[,] Linha_Rect_Angulo_XY = new double[limiteXnd, 6]; //X e Y das posições noa vertices da diagonal
-            double[] Y_indiceBisseccao = new double[limiteXnd]; //parâmetro da secante à esquerda
-            double[] X_indiceSecante = new double[limiteXnd]; //parâmetro da secante à direita
-            double[] Ymd_Iterado = new double[limiteXnd]; //esforço axial à esquerda
+            double[] X_ndEsq = new double[limiteXnd]; //parâmetro da secante à esquerda
+            double[] X_ndDir = new double[limiteXnd]; //parâmetro da secante à direita
+            double[] Nd_IteradoEsq = new double[limiteXnd]; //esforço axial à esquerda
             double[] Nd_IteradoDir = new double[limiteXnd]; //esforço axial à direita
             double[] Y_H_indiceSecante = new double[limiteXnd]; //profundidade do eixo virtual
             double[] X_ndArr = new double[limiteXnd]; //parâmetro normalizado da profundidade
             double[] H_porAngulo = new double[countAngulo]; //H da secção para cada alfa
-            double[] iterIndexArrayR = new double[limiteXnd]; //esforço axial de cada iteração
+            double[] Nd_Iterado = new double[limiteXnd]; //esforço axial de cada iteração
 
             double minX = xVertex.Min();
             double maxY = yVertex.Max();
@@ -1082,19 +1070,19 @@ namespace library
             // iterations, the second is not multiplied by H.
             Y_H_indiceSecante[0] = -1 / (X_ndArr[0] + 1) + 1; //inicialização pelo 1º método da secante
             Y_H_indiceSecante[1] = 1 / (-X_ndArr[1] + 2); //inicialização pelo 1º método da secante
-            Y_indiceBisseccao[2] = X_ndArr[0]; //inicialização pelo 1º método da secante
-            X_indiceSecante[2] = X_ndArr[1]; //inicialização pelo 1º método da secante
+            X_ndEsq[2] = X_ndArr[0]; //inicialização pelo 1º método da secante
+            X_ndDir[2] = X_ndArr[1]; //inicialização pelo 1º método da secante
 
             double My0 = 0, My1 = 0, Mz0 = 0, Mz1 = 0;
-            double var1 = 0, var2 = 0, var3 = 0, var4 = 0;
+            double eixoX1 = 0, eixoY1 = 0, eixoX2 = 0, eixoY2 = 0;
             alfa = ALFA_ini;
             // Each angle restarts its own secant search. The N histories are reallocated, but the
             // normalised-parameter histories carry over from the previous angle.
             while (alfa <= ALFA_fini)
             {
                 Nd_IteradoDir = new double[limiteXnd];
-                Ymd_Iterado = new double[limiteXnd];
-                iterIndexArrayR = new double[limiteXnd];
+                Nd_IteradoEsq = new double[limiteXnd];
+                Nd_Iterado = new double[limiteXnd];
                 var_alfa = alfa * Math.PI / 180;
                 // The axis direction is (1, tan α) in this quadrant. The axis point is offset from
                 // the corner (minX, maxY) by the depth along sin α and cos α.
@@ -1103,13 +1091,13 @@ namespace library
                 listaX_Y_Rect_yvertexMin[0] = (listaX_Y_Rect_xvertexMax[1] * -1);
                 listaX_Y_Rect_yvertexMin[1] = listaX_Y_Rect_xvertexMax[0];
                 //Definir os pontos (x, y) na secção que vão definir o ponto de encastramento virtual do eixo para o alfa determinado.
-                var1 = (minX - Math.Sin(var_alfa) * Y_H_indiceSecante[I]);
-                var2 = (maxY - Math.Cos(var_alfa) * Y_H_indiceSecante[I]);
-                var3 = var1 + listaX_Y_Rect_yvertexMin[0];
-                var4 = var2 + listaX_Y_Rect_yvertexMin[1];
+                eixoX1 = (minX - Math.Sin(var_alfa) * Y_H_indiceSecante[I]);
+                eixoY1 = (maxY - Math.Cos(var_alfa) * Y_H_indiceSecante[I]);
+                eixoX2 = eixoX1 + listaX_Y_Rect_yvertexMin[0];
+                eixoY2 = eixoY1 + listaX_Y_Rect_yvertexMin[1];
 
                 H_porAngulo[k] = H_da_seccao_para_determinado_alfa(Nvertex, xVertex, yVertex,
-                    var1, var2, var3, var4);
+                    eixoX1, eixoY1, eixoX2, eixoY2);
 
                 Linha_Rect_Angulo_XY[0, 0] = (minX + Math.Sin(var_alfa) * Y_H_indiceSecante[0]);
                 Linha_Rect_Angulo_XY[0, 1] = (maxY - Math.Cos(var_alfa) * Y_H_indiceSecante[0]);
@@ -1128,17 +1116,17 @@ namespace library
                 Linha_Rect_Angulo_XY[1, 5] = Y_H_indiceSecante[1];
                 //recalcula o Nd_Iterado para a linha gerada
 
-                int NpontosComp_iter0 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[0, 0], Linha_Rect_Angulo_XY[0, 1], Linha_Rect_Angulo_XY[0, 2], Linha_Rect_Angulo_XY[0, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref iterIndexArrayR[0], ref My0, ref Mz0, AreaElementar);
-                int NpontosComp_iter1 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[1, 0], Linha_Rect_Angulo_XY[1, 1], Linha_Rect_Angulo_XY[1, 2], Linha_Rect_Angulo_XY[1, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref iterIndexArrayR[1], ref My1, ref Mz1, AreaElementar);
+                int NpontosComp_iter0 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[0, 0], Linha_Rect_Angulo_XY[0, 1], Linha_Rect_Angulo_XY[0, 2], Linha_Rect_Angulo_XY[0, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref Nd_Iterado[0], ref My0, ref Mz0, AreaElementar);
+                int NpontosComp_iter1 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[1, 0], Linha_Rect_Angulo_XY[1, 1], Linha_Rect_Angulo_XY[1, 2], Linha_Rect_Angulo_XY[1, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref Nd_Iterado[1], ref My1, ref Mz1, AreaElementar);
 
-                Ymd_Iterado[2] = iterIndexArrayR[0];
-                Nd_IteradoDir[2] = iterIndexArrayR[1];
+                Nd_IteradoEsq[2] = Nd_Iterado[0];
+                Nd_IteradoDir[2] = Nd_Iterado[1];
 
                 for (I = 2; I < limiteXnd - 1; I++)
                 {
                     // The secant step interpolates the normalised parameter to hit Ned. It is then
                     // clamped just inside (−1, 2) so the depth mapping below stays finite.
-                    X_ndArr[I] = Math.Max(Math.Min(ValorAposIteracao(Y_indiceBisseccao[I], X_indiceSecante[I], Ymd_Iterado[I], Nd_IteradoDir[I], Ned), 1.99999), -0.99999);
+                    X_ndArr[I] = Math.Max(Math.Min(ValorAposIteracao(X_ndEsq[I], X_ndDir[I], Nd_IteradoEsq[I], Nd_IteradoDir[I], Ned), 1.99999), -0.99999);
                     if (X_ndArr[I] > -1 && X_ndArr[I] < 0)
                     {
                         Y_H_indiceSecante[I] = -1 / (X_ndArr[I] + 1) + 1;
@@ -1173,20 +1161,20 @@ namespace library
 
                     // Only this call writes MomentoFlectorInterno_Y and _Z, so those values always
                     // lag one step behind X_ndArr[I].
-                    int NpontosComp_iter = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[I, 0], Linha_Rect_Angulo_XY[I, 1], Linha_Rect_Angulo_XY[I, 2], Linha_Rect_Angulo_XY[I, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref iterIndexArrayR[I], ref MomentoFlectorInterno_Y, ref MomentoFlectorInterno_Z, AreaElementar);
+                    int NpontosComp_iter = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[I, 0], Linha_Rect_Angulo_XY[I, 1], Linha_Rect_Angulo_XY[I, 2], Linha_Rect_Angulo_XY[I, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref Nd_Iterado[I], ref MomentoFlectorInterno_Y, ref MomentoFlectorInterno_Z, AreaElementar);
 
                     // The secant window slides forward: the previous right point becomes the left
                     // point, and the new point becomes the right point.
-                    Y_indiceBisseccao[I + 1] = X_indiceSecante[I];
-                    X_indiceSecante[I + 1] = X_ndArr[I];
-                    Ymd_Iterado[I + 1] = Nd_IteradoDir[I];
-                    Nd_IteradoDir[I + 1] = iterIndexArrayR[I];
+                    X_ndEsq[I + 1] = X_ndDir[I];
+                    X_ndDir[I + 1] = X_ndArr[I];
+                    Nd_IteradoEsq[I + 1] = Nd_IteradoDir[I];
+                    Nd_IteradoDir[I + 1] = Nd_Iterado[I];
                 }
                 k++;
                 // From the second angle on, if My lies between the previous two converged My
                 // values, the Mz, angle and depth at My are found by linear interpolation between
                 // those two angles.
-                if (k > 1 && k < with + 1)
+                if (k > 1 && k < countAngulo + 1)
                 {
                     if (parar && ((EsforçosParaDeterminadoNed[k - 1, 1] >= My && EsforçosParaDeterminadoNed[k - 2, 1] <= My)
                         || (EsforçosParaDeterminadoNed[k - 1, 1] < My && EsforçosParaDeterminadoNed[k - 2, 1] > My)))
@@ -1292,19 +1280,18 @@ namespace library
 
             int limiteXnd = 300;
             int countAngulo = (int)((90 / intervaloGeracaoAngulos) + 1);
-            int with = (int)((90 / intervaloGeracaoAngulos) + 1);
 
             double[] listaX_Y_Rect_xvertexMax = new double[2];
             double[] listaX_Y_Rect_yvertexMin = new double[2];
             double[,] Linha_Rect_Angulo_XY = new double[limiteXnd, 6]; //X e Y das posições noa vertices da diagonal
-            double[] Y_indiceBisseccao = new double[limiteXnd]; //parâmetro da secante à esquerda
-            double[] X_indiceSecante = new double[limiteXnd]; //parâmetro da secante à direita
-            double[] Ymd_Iterado = new double[limiteXnd]; //esforço axial à esquerda
+            double[] X_ndEsq = new double[limiteXnd]; //parâmetro da secante à esquerda
+            double[] X_ndDir = new double[limiteXnd]; //parâmetro da secante à direita
+            double[] Nd_IteradoEsq = new double[limiteXnd]; //esforço axial à esquerda
             double[] Nd_IteradoDir = new double[limiteXnd]; //esforço axial à direita
             double[] Y_H_indiceSecante = new double[limiteXnd]; //profundidade do eixo virtual
             double[] X_ndArr = new double[limiteXnd]; //parâmetro normalizado da profundidade
             double[] H_porAngulo = new double[countAngulo]; //H da secção para cada alfa
-            double[] iterIndexArrayR = new double[limiteXnd]; //esforço axial de cada iteração
+            double[] Nd_Iterado = new double[limiteXnd]; //esforço axial de cada iteração
 
             double maxX = xVertex.Max();
             double maxY = yVertex.Max();
@@ -1313,29 +1300,29 @@ namespace library
             X_ndArr[1] = 1.5; //inicialização pelo 1º método da secante
             Y_H_indiceSecante[0] = -1 / (X_ndArr[0] + 1) + 1; //inicialização pelo 1º método da secante
             Y_H_indiceSecante[1] = 1 / (-X_ndArr[1] + 2); //inicialização pelo 1º método da secante
-            Y_indiceBisseccao[2] = X_ndArr[0]; //inicialização pelo 1º método da secante
-            X_indiceSecante[2] = X_ndArr[1]; //inicialização pelo 1º método da secante
+            X_ndEsq[2] = X_ndArr[0]; //inicialização pelo 1º método da secante
+            X_ndDir[2] = X_ndArr[1]; //inicialização pelo 1º método da secante
 
             double My0 = 0, My1 = 0, Mz0 = 0, Mz1 = 0;
-            double var1 = 0, var2 = 0, var3 = 0, var4 = 0;
+            double eixoX1 = 0, eixoY1 = 0, eixoX2 = 0, eixoY2 = 0;
             alfa = ALFA_ini;
             while (alfa <= ALFA_fini)
             {
                 var_alfa = alfa * Math.PI / 180;
                 // In this quadrant the axis direction is (1, −tan α). The axis point is offset
                 // from the corner (maxX, maxY).
-                listaX_Y_Rect_xvertexMax[0] = (-Math.Tan(var_alfa));
+                listaX_Y_Rect_xvertexMax[0] = -Math.Tan(var_alfa);
                 listaX_Y_Rect_xvertexMax[1] = -1;
                 listaX_Y_Rect_yvertexMin[0] = (listaX_Y_Rect_xvertexMax[1] * -1);
-                listaX_Y_Rect_yvertexMin[1] = (listaX_Y_Rect_xvertexMax[0]);
+                listaX_Y_Rect_yvertexMin[1] = listaX_Y_Rect_xvertexMax[0];
                 //Definir os pontos (x, y) na secção que vão definir o ponto de encastramento virtual do eixo para o alfa determinado.
-                var1 = (maxX - Math.Sin(var_alfa) * Y_H_indiceSecante[i]);
-                var2 = (maxY - Math.Cos(var_alfa) * Y_H_indiceSecante[i]);
-                var3 = var1 + listaX_Y_Rect_yvertexMin[0];
-                var4 = var2 + listaX_Y_Rect_yvertexMin[1];
+                eixoX1 = (maxX - Math.Sin(var_alfa) * Y_H_indiceSecante[i]);
+                eixoY1 = (maxY - Math.Cos(var_alfa) * Y_H_indiceSecante[i]);
+                eixoX2 = eixoX1 + listaX_Y_Rect_yvertexMin[0];
+                eixoY2 = eixoY1 + listaX_Y_Rect_yvertexMin[1];
 
                 H_porAngulo[k] = H_da_seccao_para_determinado_alfa(Nvertex, xVertex, yVertex,
-                    var1, var2, var3, var4);
+                    eixoX1, eixoY1, eixoX2, eixoY2);
 
                 Linha_Rect_Angulo_XY[0, 0] = (maxX - Math.Sin(var_alfa) * Y_H_indiceSecante[0]);
                 Linha_Rect_Angulo_XY[0, 1] = (maxY - Math.Cos(var_alfa) * Y_H_indiceSecante[0]);
@@ -1352,11 +1339,11 @@ namespace library
                 Linha_Rect_Angulo_XY[1, 5] = Y_H_indiceSecante[1];
                 //recalcula o Nd_Iterado para a linha gerada
 
-                int NpontosComp_iter0 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[0, 0], Linha_Rect_Angulo_XY[0, 1], Linha_Rect_Angulo_XY[0, 2], Linha_Rect_Angulo_XY[0, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref iterIndexArrayR[0], ref My0, ref Mz0, AreaElementar);
-                int NpontosComp_iter1 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[1, 0], Linha_Rect_Angulo_XY[1, 1], Linha_Rect_Angulo_XY[1, 2], Linha_Rect_Angulo_XY[1, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref iterIndexArrayR[1], ref My1, ref Mz1, AreaElementar);
+                int NpontosComp_iter0 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[0, 0], Linha_Rect_Angulo_XY[0, 1], Linha_Rect_Angulo_XY[0, 2], Linha_Rect_Angulo_XY[0, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref Nd_Iterado[0], ref My0, ref Mz0, AreaElementar);
+                int NpontosComp_iter1 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[1, 0], Linha_Rect_Angulo_XY[1, 1], Linha_Rect_Angulo_XY[1, 2], Linha_Rect_Angulo_XY[1, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref Nd_Iterado[1], ref My1, ref Mz1, AreaElementar);
 
-                Ymd_Iterado[2] = iterIndexArrayR[0];
-                Nd_IteradoDir[2] = iterIndexArrayR[1];
+                Nd_IteradoEsq[2] = Nd_Iterado[0];
+                Nd_IteradoDir[2] = Nd_Iterado[1];
 
                 // Axial capacity limits are recomputed per angle from the bar areas, with MPa
                 // values turned into kPa by the factor 1000. When Ned lies outside them and parar
@@ -1370,7 +1357,7 @@ namespace library
                 }
                 for (i = 2; i < limiteXnd - 1; i++)
                 {
-                    X_ndArr[i] = Math.Max(Math.Min(ValorAposIteracao(Y_indiceBisseccao[i], X_indiceSecante[i], Ymd_Iterado[i], Nd_IteradoDir[i], Ned), 1.9999), -0.99999);
+                    X_ndArr[i] = Math.Max(Math.Min(ValorAposIteracao(X_ndEsq[i], X_ndDir[i], Nd_IteradoEsq[i], Nd_IteradoDir[i], Ned), 1.9999), -0.99999);
                     if (X_ndArr[i] > -1 && X_ndArr[i] < 0)
                     {
                         Y_H_indiceSecante[i] = -1 / (X_ndArr[i] + 1) + 1;
@@ -1400,15 +1387,15 @@ namespace library
                     Linha_Rect_Angulo_XY[i, 4] = Math.Round(57.29577951308232 * Math.Atan((Linha_Rect_Angulo_XY[i, 3] - Linha_Rect_Angulo_XY[i, 1]) / (Linha_Rect_Angulo_XY[i, 2] - Linha_Rect_Angulo_XY[i, 0])), 4);
                     Linha_Rect_Angulo_XY[i, 5] = Y_H_indiceSecante[i];
 
-                    int NpontosComp_iter = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[i, 0], Linha_Rect_Angulo_XY[i, 1], Linha_Rect_Angulo_XY[i, 2], Linha_Rect_Angulo_XY[i, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref iterIndexArrayR[i], ref MomentoFlectorInterno_Y, ref MomentoFlectorInterno_Z, AreaElementar);
+                    int NpontosComp_iter = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[i, 0], Linha_Rect_Angulo_XY[i, 1], Linha_Rect_Angulo_XY[i, 2], Linha_Rect_Angulo_XY[i, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref Nd_Iterado[i], ref MomentoFlectorInterno_Y, ref MomentoFlectorInterno_Z, AreaElementar);
 
-                    Y_indiceBisseccao[i + 1] = X_indiceSecante[i];
-                    X_indiceSecante[i + 1] = X_ndArr[i];
-                    Ymd_Iterado[i + 1] = Nd_IteradoDir[i];
-                    Nd_IteradoDir[i + 1] = iterIndexArrayR[i];
+                    X_ndEsq[i + 1] = X_ndDir[i];
+                    X_ndDir[i + 1] = X_ndArr[i];
+                    Nd_IteradoEsq[i + 1] = Nd_IteradoDir[i];
+                    Nd_IteradoDir[i + 1] = Nd_Iterado[i];
                 }
                 k++;
-                if (k > 1 && k < with + 1)
+                if (k > 1 && k < countAngulo + 1)
                 {
                     if (parar && ((EsforçosParaDeterminadoNed[k - 1, 1] >= My && EsforçosParaDeterminadoNed[k - 2, 1] <= My)
                         || (EsforçosParaDeterminadoNed[k - 1, 1] < My && EsforçosParaDeterminadoNed[k - 2, 1] > My)))
@@ -1498,19 +1485,18 @@ namespace library
 
             int limiteXnd = 300;
             int countAngulo = (int)((90 / intervaloGeracaoAngulos) + 1);
-            int with = (int)((90 / intervaloGeracaoAngulos) + 1);
 
             double[] listaX_Y_Rect_xvertexMax = new double[2];
             double[] listaX_Y_Rect_yvertexMin = new double[2];
             double[,] Linha_Rect_Angulo_XY = new double[limiteXnd, 6]; //X e Y das posições noa vertices da diagonal
-            double[] Y_indiceBisseccao = new double[limiteXnd]; //parâmetro da secante à esquerda
-            double[] X_indiceSecante = new double[limiteXnd]; //parâmetro da secante à direita
-            double[] Ymd_Iterado = new double[limiteXnd]; //esforço axial à esquerda
+            double[] X_ndEsq = new double[limiteXnd]; //parâmetro da secante à esquerda
+            double[] X_ndDir = new double[limiteXnd]; //parâmetro da secante à direita
+            double[] Nd_IteradoEsq = new double[limiteXnd]; //esforço axial à esquerda
             double[] Nd_IteradoDir = new double[limiteXnd]; //esforço axial à direita
             double[] Y_H_indiceSecante = new double[limiteXnd]; //profundidade do eixo virtual
             double[] X_ndArr = new double[limiteXnd]; //parâmetro normalizado da profundidade
             double[] H_porAngulo = new double[countAngulo]; //H da secção para cada alfa
-            double[] iterIndexArrayR = new double[limiteXnd]; //esforço axial de cada iteração
+            double[] Nd_Iterado = new double[limiteXnd]; //esforço axial de cada iteração
 
             double maxX = xVertex.Max();
             double minY = yVertex.Min();
@@ -1519,29 +1505,29 @@ namespace library
             X_ndArr[1] = 1.5; //inicialização pelo 1º método da secante
             Y_H_indiceSecante[0] = -1 / (X_ndArr[0] + 1) + 1; //inicialização pelo 1º método da secante
             Y_H_indiceSecante[1] = 1 / (-X_ndArr[1] + 2); //inicialização pelo 1º método da secante
-            Y_indiceBisseccao[2] = X_ndArr[0]; //inicialização pelo 1º método da secante
-            X_indiceSecante[2] = X_ndArr[1]; //inicialização pelo 1º método da secante
+            X_ndEsq[2] = X_ndArr[0]; //inicialização pelo 1º método da secante
+            X_ndDir[2] = X_ndArr[1]; //inicialização pelo 1º método da secante
 
             double My0 = 0, My1 = 0, Mz0 = 0, Mz1 = 0;
-            double var1 = 0, var2 = 0, var3 = 0, var4 = 0;
+            double eixoX1 = 0, eixoY1 = 0, eixoX2 = 0, eixoY2 = 0;
             alfa = ALFA_ini;
             while (alfa <= ALFA_fini)
             {
                 var_alfa = alfa * Math.PI / 180;
                 // In this quadrant the axis direction is (−tan α, −1), offset from the corner
                 // (maxX, minY) along cos α and sin α.
-                listaX_Y_Rect_xvertexMax[0] = (-1);
-                listaX_Y_Rect_xvertexMax[1] = (Math.Tan(var_alfa));
+                listaX_Y_Rect_xvertexMax[0] = -1;
+                listaX_Y_Rect_xvertexMax[1] = Math.Tan(var_alfa);
                 listaX_Y_Rect_yvertexMin[0] = (listaX_Y_Rect_xvertexMax[1] * -1);
-                listaX_Y_Rect_yvertexMin[1] = (listaX_Y_Rect_xvertexMax[0]);
+                listaX_Y_Rect_yvertexMin[1] = listaX_Y_Rect_xvertexMax[0];
                 //Definir os pontos (x, y) na secção que vão definir o ponto de encastramento virtual do eixo para o alfa determinado.
-                var1 = (maxX - Math.Cos(var_alfa) * Y_H_indiceSecante[i]);
-                var2 = (minY + Math.Sin(var_alfa) * Y_H_indiceSecante[i]);
-                var3 = var1 + listaX_Y_Rect_yvertexMin[0];
-                var4 = var2 + listaX_Y_Rect_yvertexMin[1];
+                eixoX1 = (maxX - Math.Cos(var_alfa) * Y_H_indiceSecante[i]);
+                eixoY1 = (minY + Math.Sin(var_alfa) * Y_H_indiceSecante[i]);
+                eixoX2 = eixoX1 + listaX_Y_Rect_yvertexMin[0];
+                eixoY2 = eixoY1 + listaX_Y_Rect_yvertexMin[1];
 
                 H_porAngulo[k] = H_da_seccao_para_determinado_alfa(Nvertex, xVertex, yVertex,
-                    var1, var2, var3, var4);
+                    eixoX1, eixoY1, eixoX2, eixoY2);
 
                 Linha_Rect_Angulo_XY[0, 0] = (maxX - Math.Cos(var_alfa) * Y_H_indiceSecante[0]);
                 Linha_Rect_Angulo_XY[0, 1] = (minY + Math.Sin(var_alfa) * Y_H_indiceSecante[0]);
@@ -1558,15 +1544,15 @@ namespace library
                 Linha_Rect_Angulo_XY[1, 5] = Y_H_indiceSecante[1];
                 //recalcula o Nd_Iterado para a linha gerada
 
-                int NpontosComp_iter0 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[0, 0], Linha_Rect_Angulo_XY[0, 1], Linha_Rect_Angulo_XY[0, 2], Linha_Rect_Angulo_XY[0, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref iterIndexArrayR[0], ref My0, ref Mz0, AreaElementar);
-                int NpontosComp_iter1 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[1, 0], Linha_Rect_Angulo_XY[1, 1], Linha_Rect_Angulo_XY[1, 2], Linha_Rect_Angulo_XY[1, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref iterIndexArrayR[1], ref My1, ref Mz1, AreaElementar);
+                int NpontosComp_iter0 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[0, 0], Linha_Rect_Angulo_XY[0, 1], Linha_Rect_Angulo_XY[0, 2], Linha_Rect_Angulo_XY[0, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref Nd_Iterado[0], ref My0, ref Mz0, AreaElementar);
+                int NpontosComp_iter1 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[1, 0], Linha_Rect_Angulo_XY[1, 1], Linha_Rect_Angulo_XY[1, 2], Linha_Rect_Angulo_XY[1, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref Nd_Iterado[1], ref My1, ref Mz1, AreaElementar);
 
-                Ymd_Iterado[2] = iterIndexArrayR[0];
-                Nd_IteradoDir[2] = iterIndexArrayR[1];
+                Nd_IteradoEsq[2] = Nd_Iterado[0];
+                Nd_IteradoDir[2] = Nd_Iterado[1];
 
                 for (i = 2; i < limiteXnd - 1; i++)
                 {
-                    X_ndArr[i] = Math.Max(Math.Min(ValorAposIteracao(Y_indiceBisseccao[i], X_indiceSecante[i], Ymd_Iterado[i], Nd_IteradoDir[i], Ned), 1.99999), -0.99999);
+                    X_ndArr[i] = Math.Max(Math.Min(ValorAposIteracao(X_ndEsq[i], X_ndDir[i], Nd_IteradoEsq[i], Nd_IteradoDir[i], Ned), 1.99999), -0.99999);
                     if (X_ndArr[i] > -1 && X_ndArr[i] < 0)
                     {
                         Y_H_indiceSecante[i] = -1 / (X_ndArr[i] + 1) + 1;
@@ -1596,15 +1582,15 @@ namespace library
                     Linha_Rect_Angulo_XY[i, 4] = Math.Round(57.29577951308232 * Math.Atan((Linha_Rect_Angulo_XY[i, 3] - Linha_Rect_Angulo_XY[i, 1]) / (Linha_Rect_Angulo_XY[i, 2] - Linha_Rect_Angulo_XY[i, 0])), 4);
                     Linha_Rect_Angulo_XY[i, 5] = Y_H_indiceSecante[i];
 
-                    int NpontosComp_iter = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[i, 0], Linha_Rect_Angulo_XY[i, 1], Linha_Rect_Angulo_XY[i, 2], Linha_Rect_Angulo_XY[i, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref iterIndexArrayR[i], ref MomentoFlectorInterno_Y, ref MomentoFlectorInterno_Z, AreaElementar);
+                    int NpontosComp_iter = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[i, 0], Linha_Rect_Angulo_XY[i, 1], Linha_Rect_Angulo_XY[i, 2], Linha_Rect_Angulo_XY[i, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref Nd_Iterado[i], ref MomentoFlectorInterno_Y, ref MomentoFlectorInterno_Z, AreaElementar);
 
-                    Y_indiceBisseccao[i + 1] = X_indiceSecante[i];
-                    X_indiceSecante[i + 1] = X_ndArr[i];
-                    Ymd_Iterado[i + 1] = Nd_IteradoDir[i];
-                    Nd_IteradoDir[i + 1] = iterIndexArrayR[i];
+                    X_ndEsq[i + 1] = X_ndDir[i];
+                    X_ndDir[i + 1] = X_ndArr[i];
+                    Nd_IteradoEsq[i + 1] = Nd_IteradoDir[i];
+                    Nd_IteradoDir[i + 1] = Nd_Iterado[i];
                 }
                 k++;
-                if (k > 1 && k < with + 1)
+                if (k > 1 && k < countAngulo + 1)
                 {
                     if (parar && ((EsforçosParaDeterminadoNed[k - 1, 1] >= My && EsforçosParaDeterminadoNed[k - 2, 1] <= My)
                         || (EsforçosParaDeterminadoNed[k - 1, 1] < My && EsforçosParaDeterminadoNed[k - 2, 1] > My)))
@@ -1694,19 +1680,18 @@ namespace library
 
             int limiteXnd = 300;
             int countAngulo = (int)((90 / intervaloGeracaoAngulos) + 1);
-            int with = (int)((90 / intervaloGeracaoAngulos) + 1);
 
             double[] listaX_Y_Rect_xvertexMax = new double[2];
             double[] listaX_Y_Rect_yvertexMin = new double[2];
             double[,] Linha_Rect_Angulo_XY = new double[limiteXnd, 6]; //X e Y das posições noa vertices da diagonal
-            double[] Y_indiceBisseccao = new double[limiteXnd]; //parâmetro da secante à esquerda
-            double[] X_indiceSecante = new double[limiteXnd]; //parâmetro da secante à direita
-            double[] Ymd_Iterado = new double[limiteXnd]; //esforço axial à esquerda
+            double[] X_ndEsq = new double[limiteXnd]; //parâmetro da secante à esquerda
+            double[] X_ndDir = new double[limiteXnd]; //parâmetro da secante à direita
+            double[] Nd_IteradoEsq = new double[limiteXnd]; //esforço axial à esquerda
             double[] Nd_IteradoDir = new double[limiteXnd]; //esforço axial à direita
             double[] Y_H_indiceSecante = new double[limiteXnd]; //profundidade do eixo virtual
             double[] X_ndArr = new double[limiteXnd]; //parâmetro normalizado da profundidade
             double[] H_porAngulo = new double[countAngulo]; //H da secção para cada alfa
-            double[] iterIndexArrayR = new double[limiteXnd]; //esforço axial de cada iteração
+            double[] Nd_Iterado = new double[limiteXnd]; //esforço axial de cada iteração
 
             double minX = xVertex.Min();
             double minY = yVertex.Min();
@@ -1715,29 +1700,29 @@ namespace library
             X_ndArr[1] = 1.5; //inicialização pelo 1º método da secante
             Y_H_indiceSecante[0] = -1 / (X_ndArr[0] + 1) + 1; //inicialização pelo 1º método da secante
             Y_H_indiceSecante[1] = 1 / (-X_ndArr[1] + 2); //inicialização pelo 1º método da secante
-            Y_indiceBisseccao[2] = X_ndArr[0]; //inicialização pelo 1º método da secante
-            X_indiceSecante[2] = X_ndArr[1]; //inicialização pelo 1º método da secante
+            X_ndEsq[2] = X_ndArr[0]; //inicialização pelo 1º método da secante
+            X_ndDir[2] = X_ndArr[1]; //inicialização pelo 1º método da secante
 
             double My0 = 0, My1 = 0, Mz0 = 0, Mz1 = 0;
-            double var1 = 0, var2 = 0, var3 = 0, var4 = 0;
+            double eixoX1 = 0, eixoY1 = 0, eixoX2 = 0, eixoY2 = 0;
             alfa = ALFA_ini;
             while (alfa <= ALFA_fini)
             {
                 var_alfa = alfa * Math.PI / 180;
                 // In this quadrant the axis direction is (−tan α, 1), offset from the corner
                 // (minX, minY).
-                listaX_Y_Rect_xvertexMax[0] = (1);
-                listaX_Y_Rect_xvertexMax[1] = (Math.Tan(var_alfa));
+                listaX_Y_Rect_xvertexMax[0] = 1;
+                listaX_Y_Rect_xvertexMax[1] = Math.Tan(var_alfa);
                 listaX_Y_Rect_yvertexMin[0] = (listaX_Y_Rect_xvertexMax[1] * -1);
-                listaX_Y_Rect_yvertexMin[1] = (listaX_Y_Rect_xvertexMax[0]);
+                listaX_Y_Rect_yvertexMin[1] = listaX_Y_Rect_xvertexMax[0];
                 //Definir os pontos (x, y) na secção que vão definir o ponto de encastramento virtual do eixo para o alfa determinado.
-                var1 = (minX + Math.Cos(var_alfa) * Y_H_indiceSecante[i]);
-                var2 = (minY + Math.Sin(var_alfa) * Y_H_indiceSecante[i]);
-                var3 = var1 + listaX_Y_Rect_yvertexMin[0];
-                var4 = var2 + listaX_Y_Rect_yvertexMin[1];
+                eixoX1 = (minX + Math.Cos(var_alfa) * Y_H_indiceSecante[i]);
+                eixoY1 = (minY + Math.Sin(var_alfa) * Y_H_indiceSecante[i]);
+                eixoX2 = eixoX1 + listaX_Y_Rect_yvertexMin[0];
+                eixoY2 = eixoY1 + listaX_Y_Rect_yvertexMin[1];
 
                 H_porAngulo[k] = H_da_seccao_para_determinado_alfa(Nvertex, xVertex, yVertex,
-                    var1, var2, var3, var4);
+                    eixoX1, eixoY1, eixoX2, eixoY2);
 
                 Linha_Rect_Angulo_XY[0, 0] = (minX + Math.Cos(var_alfa) * Y_H_indiceSecante[0]);
                 Linha_Rect_Angulo_XY[0, 1] = (minY + Math.Sin(var_alfa) * Y_H_indiceSecante[0]);
@@ -1754,15 +1739,15 @@ namespace library
                 Linha_Rect_Angulo_XY[1, 5] = Y_H_indiceSecante[1];
                 //recalcula o Nd_Iterado para a linha gerada
 
-                int NpontosComp_iter0 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[0, 0], Linha_Rect_Angulo_XY[0, 1], Linha_Rect_Angulo_XY[0, 2], Linha_Rect_Angulo_XY[0, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref iterIndexArrayR[0], ref My0, ref Mz0, AreaElementar);
-                int NpontosComp_iter1 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[1, 0], Linha_Rect_Angulo_XY[1, 1], Linha_Rect_Angulo_XY[1, 2], Linha_Rect_Angulo_XY[1, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref iterIndexArrayR[1], ref My1, ref Mz1, AreaElementar);
+                int NpontosComp_iter0 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[0, 0], Linha_Rect_Angulo_XY[0, 1], Linha_Rect_Angulo_XY[0, 2], Linha_Rect_Angulo_XY[0, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref Nd_Iterado[0], ref My0, ref Mz0, AreaElementar);
+                int NpontosComp_iter1 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[1, 0], Linha_Rect_Angulo_XY[1, 1], Linha_Rect_Angulo_XY[1, 2], Linha_Rect_Angulo_XY[1, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref Nd_Iterado[1], ref My1, ref Mz1, AreaElementar);
 
-                Ymd_Iterado[2] = iterIndexArrayR[0];
-                Nd_IteradoDir[2] = iterIndexArrayR[1];
+                Nd_IteradoEsq[2] = Nd_Iterado[0];
+                Nd_IteradoDir[2] = Nd_Iterado[1];
 
                 for (i = 2; i < limiteXnd - 1; i++)
                 {
-                    X_ndArr[i] = Math.Max(Math.Min(ValorAposIteracao(Y_indiceBisseccao[i], X_indiceSecante[i], Ymd_Iterado[i], Nd_IteradoDir[i], Ned), 1.99999), -0.99999);
+                    X_ndArr[i] = Math.Max(Math.Min(ValorAposIteracao(X_ndEsq[i], X_ndDir[i], Nd_IteradoEsq[i], Nd_IteradoDir[i], Ned), 1.99999), -0.99999);
                     if (X_ndArr[i] > -1 && X_ndArr[i] < 0)
                     {
                         Y_H_indiceSecante[i] = -1 / (X_ndArr[i] + 1) + 1;
@@ -1792,15 +1777,15 @@ namespace library
                     Linha_Rect_Angulo_XY[i, 4] = Math.Round(57.29577951308232 * Math.Atan((Linha_Rect_Angulo_XY[i, 3] - Linha_Rect_Angulo_XY[i, 1]) / (Linha_Rect_Angulo_XY[i, 2] - Linha_Rect_Angulo_XY[i, 0])), 4);
                     Linha_Rect_Angulo_XY[i, 5] = Y_H_indiceSecante[i];
 
-                    int NpontosComp_iter = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[i, 0], Linha_Rect_Angulo_XY[i, 1], Linha_Rect_Angulo_XY[i, 2], Linha_Rect_Angulo_XY[i, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref iterIndexArrayR[i], ref MomentoFlectorInterno_Y, ref MomentoFlectorInterno_Z, AreaElementar);
+                    int NpontosComp_iter = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[i, 0], Linha_Rect_Angulo_XY[i, 1], Linha_Rect_Angulo_XY[i, 2], Linha_Rect_Angulo_XY[i, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp, ref Malha_Y_Comp, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref Nd_Iterado[i], ref MomentoFlectorInterno_Y, ref MomentoFlectorInterno_Z, AreaElementar);
 
-                    Y_indiceBisseccao[i + 1] = X_indiceSecante[i];
-                    X_indiceSecante[i + 1] = X_ndArr[i];
-                    Ymd_Iterado[i + 1] = Nd_IteradoDir[i];
-                    Nd_IteradoDir[i + 1] = iterIndexArrayR[i];
+                    X_ndEsq[i + 1] = X_ndDir[i];
+                    X_ndDir[i + 1] = X_ndArr[i];
+                    Nd_IteradoEsq[i + 1] = Nd_IteradoDir[i];
+                    Nd_IteradoDir[i + 1] = Nd_Iterado[i];
                 }
                 k++;
-                if (k > 1 && k < with + 1)
+                if (k > 1 && k < countAngulo + 1)
                 {
                     // Unlike the other quadrants, the second bracket test here uses >= for the
                     // earlier value.
@@ -1895,10 +1880,10 @@ namespace library
 
             // Each quadrant gets its own result table, sized like the angle count, so the four
             // sets can be concatenated afterwards.
-            double[,] get1out = new double[(int)((90 / intervaloGeracaoAngulos) + 1), 5];
-            double[,] get2out = new double[(int)((90 / intervaloGeracaoAngulos) + 1), 5];
-            double[,] get3out = new double[(int)((90 / intervaloGeracaoAngulos) + 1), 5];
-            double[,] get4out = new double[(int)((90 / intervaloGeracaoAngulos) + 1), 5];
+            double[,] Esforços90_180 = new double[(int)((90 / intervaloGeracaoAngulos) + 1), 5];
+            double[,] Esforços0_90 = new double[(int)((90 / intervaloGeracaoAngulos) + 1), 5];
+            double[,] Esforços180_270 = new double[(int)((90 / intervaloGeracaoAngulos) + 1), 5];
+            double[,] Esforços270_360 = new double[(int)((90 / intervaloGeracaoAngulos) + 1), 5];
 
 
             // The loop runs exactly once. It exists so that break can skip the remaining quadrants
@@ -1913,7 +1898,7 @@ namespace library
                     fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao,
                     ref DistCG_X_aco, ref DistCG_Y_aco, ref EsforçoAxialInterno, ref MomentoFlectorInterno_Y,
                     ref MomentoFlectorInterno_Z, intervaloGeracaoAngulos, NeixosDesviada, ref MzIterado,
-                    ref Xiterado, ref alfaIterado, ref get1out, AreaElementar, ref NrdNeg, ref NrdPos, AreaSeccao);
+                    ref Xiterado, ref alfaIterado, ref Esforços90_180, AreaElementar, ref NrdNeg, ref NrdPos, AreaSeccao);
                 if (flag == true)
                 {
                     flag = true;
@@ -1934,7 +1919,7 @@ namespace library
                     fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao,
                     ref DistCG_X_aco, ref DistCG_Y_aco, ref EsforçoAxialInterno, ref MomentoFlectorInterno_Y,
                     ref MomentoFlectorInterno_Z, intervaloGeracaoAngulos, NeixosDesviada, ref MzIterado,
-                    ref Xiterado, ref alfaIterado, ref get2out, AreaElementar);
+                    ref Xiterado, ref alfaIterado, ref Esforços0_90, AreaElementar);
                 if (flag == true)
                 {
                     flag = true;
@@ -1949,7 +1934,7 @@ namespace library
                    fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao,
                    ref DistCG_X_aco, ref DistCG_Y_aco, ref EsforçoAxialInterno, ref MomentoFlectorInterno_Y,
                    ref MomentoFlectorInterno_Z, intervaloGeracaoAngulos, NeixosDesviada, ref MzIterado,
-                   ref Xiterado, ref alfaIterado, ref get3out, AreaElementar);
+                   ref Xiterado, ref alfaIterado, ref Esforços180_270, AreaElementar);
                 if (flag == true)
                 {
                     flag = true;
@@ -1964,7 +1949,7 @@ namespace library
                    fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao,
                    ref DistCG_X_aco, ref DistCG_Y_aco, ref EsforçoAxialInterno, ref MomentoFlectorInterno_Y,
                    ref MomentoFlectorInterno_Z, intervaloGeracaoAngulos, NeixosDesviada, ref MzIterado,
-                   ref Xiterado, ref alfaIterado, ref get4out, AreaElementar);
+                   ref Xiterado, ref alfaIterado, ref Esforços270_360, AreaElementar);
                 if (flag == true)
                 {
                     flag = true;
@@ -1974,34 +1959,34 @@ namespace library
             }
 
             // The four quadrant tables are stacked in calling order: 90–180, 0–90, 180–270,
-            // 270–360. The output must hold 4 × with rows. Quadrants skipped by an early break
+            // 270–360. The output must hold 4 × countAngulo rows. Quadrants skipped by an early break
             // leave zero rows.
-            int with = (int)((90 / intervaloGeracaoAngulos) + 1);
-            for (k = 0; k < with; k++)
+            int countAngulo = (int)((90 / intervaloGeracaoAngulos) + 1);
+            for (k = 0; k < countAngulo; k++)
             {
-                EsforçosParaDeterminadoNed[k, 0] = get1out[k, 0];
-                EsforçosParaDeterminadoNed[k, 1] = get1out[k, 1];
-                EsforçosParaDeterminadoNed[k, 2] = get1out[k, 2];
-                EsforçosParaDeterminadoNed[k, 3] = get1out[k, 3];
-                EsforçosParaDeterminadoNed[k, 4] = get1out[k, 4];
+                EsforçosParaDeterminadoNed[k, 0] = Esforços90_180[k, 0];
+                EsforçosParaDeterminadoNed[k, 1] = Esforços90_180[k, 1];
+                EsforçosParaDeterminadoNed[k, 2] = Esforços90_180[k, 2];
+                EsforçosParaDeterminadoNed[k, 3] = Esforços90_180[k, 3];
+                EsforçosParaDeterminadoNed[k, 4] = Esforços90_180[k, 4];
 
-                EsforçosParaDeterminadoNed[k + with, 0] = get2out[k, 0];
-                EsforçosParaDeterminadoNed[k + with, 1] = get2out[k, 1];
-                EsforçosParaDeterminadoNed[k + with, 2] = get2out[k, 2];
-                EsforçosParaDeterminadoNed[k + with, 3] = get2out[k, 3];
-                EsforçosParaDeterminadoNed[k + with, 4] = get2out[k, 4];
+                EsforçosParaDeterminadoNed[k + countAngulo, 0] = Esforços0_90[k, 0];
+                EsforçosParaDeterminadoNed[k + countAngulo, 1] = Esforços0_90[k, 1];
+                EsforçosParaDeterminadoNed[k + countAngulo, 2] = Esforços0_90[k, 2];
+                EsforçosParaDeterminadoNed[k + countAngulo, 3] = Esforços0_90[k, 3];
+                EsforçosParaDeterminadoNed[k + countAngulo, 4] = Esforços0_90[k, 4];
 
-                EsforçosParaDeterminadoNed[k + 2 * with, 0] = get3out[k, 0];
-                EsforçosParaDeterminadoNed[k + 2 * with, 1] = get3out[k, 1];
-                EsforçosParaDeterminadoNed[k + 2 * with, 2] = get3out[k, 2];
-                EsforçosParaDeterminadoNed[k + 2 * with, 3] = get3out[k, 3];
-                EsforçosParaDeterminadoNed[k + 2 * with, 4] = get3out[k, 4];
+                EsforçosParaDeterminadoNed[k + 2 * countAngulo, 0] = Esforços180_270[k, 0];
+                EsforçosParaDeterminadoNed[k + 2 * countAngulo, 1] = Esforços180_270[k, 1];
+                EsforçosParaDeterminadoNed[k + 2 * countAngulo, 2] = Esforços180_270[k, 2];
+                EsforçosParaDeterminadoNed[k + 2 * countAngulo, 3] = Esforços180_270[k, 3];
+                EsforçosParaDeterminadoNed[k + 2 * countAngulo, 4] = Esforços180_270[k, 4];
 
-                EsforçosParaDeterminadoNed[k + 3 * with, 0] = get4out[k, 0];
-                EsforçosParaDeterminadoNed[k + 3 * with, 1] = get4out[k, 1];
-                EsforçosParaDeterminadoNed[k + 3 * with, 2] = get4out[k, 2];
-                EsforçosParaDeterminadoNed[k + 3 * with, 3] = get4out[k, 3];
-                EsforçosParaDeterminadoNed[k + 3 * with, 4] = get4out[k, 4];
+                EsforçosParaDeterminadoNed[k + 3 * countAngulo, 0] = Esforços270_360[k, 0];
+                EsforçosParaDeterminadoNed[k + 3 * countAngulo, 1] = Esforços270_360[k, 1];
+                EsforçosParaDeterminadoNed[k + 3 * countAngulo, 2] = Esforços270_360[k, 2];
+                EsforçosParaDeterminadoNed[k + 3 * countAngulo, 3] = Esforços270_360[k, 3];
+                EsforçosParaDeterminadoNed[k + 3 * countAngulo, 4] = Esforços270_360[k, 4];
             }
             return flag;
         }
@@ -2252,7 +2237,7 @@ namespace library
             double[] N_Esq = new double[limiteXnd]; //esforço axial à esquerda
             double[] N_Dir = new double[limiteXnd]; //esforço axial à direita
             double[] X_indiceBisseccao = new double[limiteXnd]; //profundidade de cada iteração
-            double[] PositiveIterIndexArray = new double[limiteXnd];//esforço axial de cada iteração
+            double[] N_Iterado = new double[limiteXnd];//esforço axial de cada iteração
 
             double maxX = xVertex.Max();
             double maxY = yVertex.Max();
@@ -2291,11 +2276,11 @@ namespace library
             // caller's compressed-point arrays in this method.
             double[] Malha_X_Comp0 = new double[1000000]; double[] Malha_Y_Comp0 = new double[1000000];
 
-            int NpontosComp_iter0 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[0, 0], Linha_Rect_Angulo_XY[0, 1], Linha_Rect_Angulo_XY[0, 2], Linha_Rect_Angulo_XY[0, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp0, ref Malha_Y_Comp0, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref PositiveIterIndexArray[0], ref My0, ref Mz0, AreaElementar);
-            int NpontosComp_iter1 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[1, 0], Linha_Rect_Angulo_XY[1, 1], Linha_Rect_Angulo_XY[1, 2], Linha_Rect_Angulo_XY[1, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp0, ref Malha_Y_Comp0, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref PositiveIterIndexArray[1], ref My1, ref Mz1, AreaElementar);
+            int NpontosComp_iter0 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[0, 0], Linha_Rect_Angulo_XY[0, 1], Linha_Rect_Angulo_XY[0, 2], Linha_Rect_Angulo_XY[0, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp0, ref Malha_Y_Comp0, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref N_Iterado[0], ref My0, ref Mz0, AreaElementar);
+            int NpontosComp_iter1 = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[1, 0], Linha_Rect_Angulo_XY[1, 1], Linha_Rect_Angulo_XY[1, 2], Linha_Rect_Angulo_XY[1, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp0, ref Malha_Y_Comp0, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref N_Iterado[1], ref My1, ref Mz1, AreaElementar);
 
-            N_Esq[2] = PositiveIterIndexArray[0];
-            N_Dir[2] = PositiveIterIndexArray[1];
+            N_Esq[2] = N_Iterado[0];
+            N_Dir[2] = N_Iterado[1];
 
             NrdNeg = NRDneg(AreaVarao, fyd_MPa * 1000);
             NrdPos = NRDpos(AreaVarao, fyd_MPa * 1000, AreaSeccao, fcd_Mpa * 1000, EpsilonC2, ModElastAco);
@@ -2338,22 +2323,22 @@ namespace library
                     Linha_Rect_Angulo_XY[i, 4] = Math.Round(57.29577951308232 * Math.Atan((Linha_Rect_Angulo_XY[i, 3] - Linha_Rect_Angulo_XY[i, 1]) / (Linha_Rect_Angulo_XY[i, 2] - Linha_Rect_Angulo_XY[i, 0])), 4);
                     Linha_Rect_Angulo_XY[i, 5] = X_indiceBisseccao[i];
 
-                    int NpontosComp_iter = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[i, 0], Linha_Rect_Angulo_XY[i, 1], Linha_Rect_Angulo_XY[i, 2], Linha_Rect_Angulo_XY[i, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp0, ref Malha_Y_Comp0, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref PositiveIterIndexArray[i], ref MomentoFlectorInterno_Y, ref MomentoFlectorInterno_Z, AreaElementar);
+                    int NpontosComp_iter = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(Linha_Rect_Angulo_XY[i, 0], Linha_Rect_Angulo_XY[i, 1], Linha_Rect_Angulo_XY[i, 2], Linha_Rect_Angulo_XY[i, 3], Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp0, ref Malha_Y_Comp0, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref N_Iterado[i], ref MomentoFlectorInterno_Y, ref MomentoFlectorInterno_Z, AreaElementar);
 
                     // The bracket is updated on whichever side of Ned the new force falls. A force
                     // exactly equal to Ned updates neither side.
-                    if (PositiveIterIndexArray[i] > Ned)
+                    if (N_Iterado[i] > Ned)
                     {
                         X_Esq[i + 1] = X_Esq[i];
                         X_Dir[i + 1] = X_indiceBisseccao[i];
                         N_Esq[i + 1] = N_Esq[i];
-                        N_Dir[i + 1] = PositiveIterIndexArray[i];
+                        N_Dir[i + 1] = N_Iterado[i];
                     }
-                    if (PositiveIterIndexArray[i] < Ned)
+                    if (N_Iterado[i] < Ned)
                     {
                         X_Esq[i + 1] = X_indiceBisseccao[i];
                         X_Dir[i + 1] = X_Dir[i];
-                        N_Esq[i + 1] = PositiveIterIndexArray[i];
+                        N_Esq[i + 1] = N_Iterado[i];
                         N_Dir[i + 1] = N_Dir[i];
                     }
                 }
@@ -2363,12 +2348,11 @@ namespace library
             if (grafico)
             {
                 int nIntervCalcGraf = nIntervalosDEcalculo + 1;
-                double spacePT9 = V / nIntervalosDEcalculo;
+                double espacamentoLinhas = V / nIntervalosDEcalculo;
                 double y1, y2, x1, x2;
                 // The graph points use horizontal lines drawn left to right, so the compressed
                 // side is above the line. A line at y = 1000 leaves no compressed concrete (pure
-                // tension), and one at y = −1000 compresses everything. Neither is at 1000 times
-                // anything.
+                // tension), and one at y = −1000 compresses everything.
                 x1 = 0; x2 = 1; y1 = 1000; y2 = 1000;
                 int NpontosComp_i = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(x1, y1, x2, y2, Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp0, ref Malha_Y_Comp0, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref listaN[0], ref listaM[0], ref MomentoFlectorInterno_Z, AreaElementar);
                 x1 = 0; x2 = 1; y1 = maxY; y2 = maxY;
@@ -2384,7 +2368,7 @@ namespace library
                     // The intermediate lines step down from the top by V/nIntervalosDEcalculo each
                     // time, down to the bottom of the section. Slots 2..nIntervCalcGraf receive the
                     // N and My of each.
-                    x1 = 0; x2 = 1; y1 = maxY - (i - 1) * spacePT9; y2 = maxY - (i - 1) * spacePT9;
+                    x1 = 0; x2 = 1; y1 = maxY - (i - 1) * espacamentoLinhas; y2 = maxY - (i - 1) * espacamentoLinhas;
                     NpontosComp_i = NpontosComp__da_o_My_Mz_N_em_ref_paraIterativos(x1, y1, x2, y2, Nvertex, xVertex, yVertex, PrecisaoDivMalha, Malha_X_Total, Malha_Y_Total, ref Malha_X_Comp0, ref Malha_Y_Comp0, ref EspacamentoEntreDivMalha, NumPontosCriados, ref PontoMaisAfastadoEixo, ref X, EpsilonCu2, EpsilonC2, N, fcd_Mpa, Nvaroes, AreaVarao, PosicaoArmX, PosicaoArmY, fyd_MPa, ModElastAco, cg_X, cg_Y, ref DistCG_X_betao, ref DistCG_Y_betao, ref DistCG_X_aco, ref DistCG_Y_aco, ref listaN[i], ref listaM[i], ref MomentoFlectorInterno_Z, AreaElementar);
                 }
             }
