@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using System.Drawing;
 using System.Linq;
-using Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo;
 using Cálculo_de_secções_de_Betão_Armado.FormsAjuda;
 
 

@@ -1,4 +1,3 @@
-using Cálculo_de_secções_de_Betão_Armado;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
