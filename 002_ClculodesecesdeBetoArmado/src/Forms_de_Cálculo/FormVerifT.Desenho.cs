@@ -17,7 +17,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
         /// when the class is first used; later changes to the parameter are not picked up. An
         /// interval of 0 throws during type initialisation.
         /// </summary>
-        private static int NumIncrementosAngulos = (int)90 / intervaloGeracaoAngulos + 1;
+        private static int NumIncrementosAngulos = 90 / intervaloGeracaoAngulos + 1;
         //intervalo de geracao de angulos pelo algoritmo
         public static bool seguirComAbaco = false;
         //--------------------------------------------------------------------------                          
@@ -52,7 +52,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 double cob = 0;
                 // The cover value is divided by 100 to bring it to the units of the other lengths.
                 // For example, 3 becomes 0.03.
-                cob = (double)(((double)cobr) / 100);
+                cob = (double)cobr / 100;
                 //----------------- Área Varões
                 //Armadura longitudinal
                 //varões banzo superior
