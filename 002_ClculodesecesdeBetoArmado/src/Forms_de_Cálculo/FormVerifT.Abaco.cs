@@ -106,9 +106,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 MessageBox.Show("The section dimensions are not well defined !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            decimal VarsCob = this.numericUpDown1.Value;
             // Cover is entered in centimetres and converted to metres. Example: 3 gives 0.03.
-            double Cnom = 0; Cnom = Convert.ToDouble(VarsCob) / 100;
+            double Cnom = 0; Cnom = Convert.ToDouble(this.numericUpDown1.Value) / 100;
             double My = 0, Mz = 0, Ned = 0, Vd = 0;
 
             try
@@ -527,8 +526,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 MessageBox.Show("The section dimensions are not well defined !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            decimal VarsCob = this.numericUpDown1.Value;
-            double Cnom = 0; Cnom = Convert.ToDouble(VarsCob) / 100;
+            double Cnom = 0; Cnom = Convert.ToDouble(this.numericUpDown1.Value) / 100;
             double My = 0, Mz = 0, Ned = 0, Vd = 0;
 
             try

@@ -173,10 +173,9 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double cobRep = 0;
             try
             {
-                Decimal cob = numericUpDown1.Value;
                 // The cover control is read in centimetres and turned into metres: 3 becomes 0.03.
                 // Every bar coordinate below uses metres.
-                cobRep = (double)cob / 100;
+                cobRep = (double)numericUpDown1.Value / 100;
                 if (cobRep < 0)
                     throw new NotSupportedException();
 

@@ -48,11 +48,10 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     MessageBox.Show("The section dimensions are not well defined !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
 
-                decimal cobr = numericUpDown1.Value;
                 double cob = 0;
                 // The cover value is divided by 100 to bring it to the units of the other lengths.
                 // For example, 3 becomes 0.03.
-                cob = (double)cobr / 100;
+                cob = (double)numericUpDown1.Value / 100;
                 //----------------- Área Varões
                 //Armadura longitudinal
                 //varões banzo superior
@@ -312,8 +311,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // Odd counts redraw and show the section; even counts bring the other picture back to
             // the front.
             contadorSwitch++;
-            double resto = contadorSwitch % 2;
-            if (resto != 0)
+            if (contadorSwitch % 2 != 0)
             {
                 Desenhar();
                 pictureBoxConfirm.BringToFront();

@@ -125,8 +125,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double r = 0;
             try
             {
-                decimal covlong = numericUpDown1.Value;
-                r = (double)covlong / 100;
+                r = (double)numericUpDown1.Value / 100;
 
                 if (r < 0) throw new System.NotSupportedException();
 
@@ -595,8 +594,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double r = 0;
             try
             {
-                decimal covlong = numericUpDown1.Value;
-                r = (double)covlong / 100;
+                r = (double)numericUpDown1.Value / 100;
 
                 if (r < 0) throw new System.NotSupportedException();
 
