@@ -99,17 +99,17 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double gS = FormParametros.gS;
             try
             {
-                Steel Betao;
-                Betao = Steel.GetSteel(comboBoxAço.Text, gS);
+                Steel Aco;
+                Aco = Steel.GetSteel(comboBoxAço.Text, gS);
 
-                fyk = Betao.Fyk;
+                fyk = Aco.Fyk;
                 // Fyd is kept in two units: the MPa-to-kN/m2 value feeds the shear routines, and
                 // the plain value feeds the bending solver.
-                fydMPa = Betao.Fyd * 1000; // passa para kN/m2
-                fyd = Betao.Fyd;
+                fydMPa = Aco.Fyd * 1000; // passa para kN/m2
+                fyd = Aco.Fyd;
                 // Es goes from GPa to kN/m2, so 200 GPa becomes 2e8. The bending solver divides
                 // Es times the strain by 1000, which gives the steel stress in MPa, like fyd.
-                Es = Betao.Es * 1000000; //passa de GPa para kN/m2
+                Es = Aco.Es * 1000000; //passa de GPa para kN/m2
             }
             catch
             {
@@ -122,7 +122,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
             //PROPRIEDADES DO BETÃO -->
             double alfaCC = FormParametros.AlfaCC;
-            double ec3GammaC = FormParametros.gC;
+            double gC = FormParametros.gC;
 
             double lambda = 0.8, etha = 1;
             double Ecm = 0, Epscu2 = 0, Fcd = 0;
@@ -132,7 +132,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             try
             {
                 Concrete Betao;
-                Betao = Concrete.GetConcrete(comboBoxBetão.Text,alfaCC,ec3GammaC);
+                Betao = Concrete.GetConcrete(comboBoxBetão.Text,alfaCC,gC);
 
                 Fck = Betao.Fck;
                 Fcd_MPa = Betao.FcdCalc * 1000; // passa para kN/m2
@@ -192,7 +192,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double Mdeltad = 0;
             double Vd = 0;
             double Sx = 0;
-            double tet = 0;
+            double deltaX = 0;
             try
             {
 
@@ -208,7 +208,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 FormVerifT.Ndado = Sx;
                 Vd = GetDouble(textBoxEsforçoTransverso.Text);
                 Mdeltad = GetDouble(textBoxDeltaM.Text);
-                tet = GetDouble(textBoxDeltaX.Text);
+                deltaX = GetDouble(textBoxDeltaX.Text);
             }
             catch
             {
@@ -639,15 +639,15 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
             // The web shear check uses the full height hf+hw and the bottom bars ASINF as the
             // tension steel.
-            double Maron = FD.ArmaduraDeEsforçoTransversoAlma(Vd, Sx, Fck, Fcd_MPa, fydMPa, ASINF, bw, hf + hw, cobRep, ec3GammaC);
+            double ASWnecessarioAlma = FD.ArmaduraDeEsforçoTransversoAlma(Vd, Sx, Fck, Fcd_MPa, fydMPa, ASINF, bw, hf + hw, cobRep, gC);
 
-            labelASWnecessarioBANZO.Text = ((Maron * 10000).ToString("0.0000"));
+            labelASWnecessarioBANZO.Text = ((ASWnecessarioAlma * 10000).ToString("0.0000"));
             labelcotTETAtransverso_.Text = FD.cotTETA.ToString("0.00");
             labelVRDmax_BANZO.Text = FD.VrdMAX.ToString("0.00");
             labelVRDC.Text = FD.Vrdc.ToString("0.00");
 
             //validar esfortransversoalma
-            if (Maron * 10000 < ASW1alma) //ASW1alma só pode verificar se preenchido pelo utilizador, caso contrario irá mostrar inexactidão nos valores
+            if (ASWnecessarioAlma * 10000 < ASW1alma) //ASW1alma só pode verificar se preenchido pelo utilizador, caso contrario irá mostrar inexactidão nos valores
             {
                 b1 = true;
             }
@@ -660,15 +660,15 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
             ArmaduraEsforçoTransversoT FDbanzo = new ArmaduraEsforçoTransversoT();
 
-            double Mabanzo = FDbanzo.ArmaduraDeEsforçoTransversoBanzo(Fck, Fcd_MPa, fydMPa, Med, tet, Mdeltad, bf, bw, hf, hw, cobRep);
-            labelasw_banzo.Text = ((Mabanzo * 10000).ToString("0.0000"));
+            double ASWnecessarioBanzo = FDbanzo.ArmaduraDeEsforçoTransversoBanzo(Fck, Fcd_MPa, fydMPa, Med, deltaX, Mdeltad, bf, bw, hf, hw, cobRep);
+            labelasw_banzo.Text = ((ASWnecessarioBanzo * 10000).ToString("0.0000"));
             labelved.Text = (FDbanzo.ved * 1000).ToString("0.00");
             labelvedMAX.Text = (FDbanzo.vedMAX * 1000).ToString("0.00");
             labelcotTETAtransverso_ALMA.Text = FDbanzo.cotTETA.ToString("0.00");
 
             // The flange check passes outright when either the moment variation or the length is
             // zero, whatever area was provided.
-            if (Mabanzo * 10000 < ASW1Banzo || Mdeltad == 0 || tet == 0)
+            if (ASWnecessarioBanzo * 10000 < ASW1Banzo || Mdeltad == 0 || deltaX == 0)
             {
                 b2 = true;
             }
