@@ -171,7 +171,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
                 //eixo x e eixo y dos varões 
                 double[] vertXcoordenadasVar = new double[numTotalVaroesLong];
-                double[] vertYcoordenadadVar = new double[numTotalVaroesLong];
+                double[] vertYcoordenadasVar = new double[numTotalVaroesLong];
 
                 // Area de cada varão
 
@@ -188,7 +188,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     vertXcoordenadasVar[j] = numVaroesBSup > 1 ? (cob + i * DistVaroesBanzoSup) : bf / 2;
                     // Index 3 holds the top edge at hw + hf, so this layer sits one cover below
                     // the top face.
-                    vertYcoordenadadVar[j] = (eixoYcoordenadas[3] - cob);
+                    vertYcoordenadasVar[j] = (eixoYcoordenadas[3] - cob);
                     areaVaraoLongitudinalCoord[j] = areaVaraoLongBanzoSup;
                     j++;
                 }
@@ -196,7 +196,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 for (i = (numVaroesBSup); (i) < numVaroesBSup + numVaroesInf; i++)
                 {
                     vertXcoordenadasVar[j] = numVaroesInf > 1 ? (eixoXcoordenadas[0] + cob + ((i - (numVaroesBSup)) * DistVaroesInf)) : eixoXcoordenadas[0] + bw / 2;
-                    vertYcoordenadadVar[j] = (eixoYcoordenadas[0] + cob);
+                    vertYcoordenadasVar[j] = (eixoYcoordenadas[0] + cob);
                     areaVaraoLongitudinalCoord[j] = areaVaraoLongInf;
                     j++;
                 }
@@ -207,7 +207,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     vertXcoordenadasVar[j] = (eixoXcoordenadas[0] + cob);
                     // The + 1 moves the first side bar one spacing above the bottom cover, leaving
                     // the corner to the bottom layer.
-                    vertYcoordenadadVar[j] = (cob + ((i - (numVaroesBSup + numVaroesInf) + 1) * DistVaroesAlmaBanzo));
+                    vertYcoordenadasVar[j] = (cob + ((i - (numVaroesBSup + numVaroesInf) + 1) * DistVaroesAlmaBanzo));
                     areaVaraoLongitudinalCoord[j] = areaVaraoLongAlma;
                     j++;
                 }
@@ -218,7 +218,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     // inside it.
                     vertXcoordenadasVar[j] = (eixoXcoordenadas[7] - cob);
 
-                    vertYcoordenadadVar[j] = (cob + ((i - (numVaroesBSup + numVaroesInf + numVaroesBanzo) + 1) * DistVaroesAlmaBanzo));
+                    vertYcoordenadasVar[j] = (cob + ((i - (numVaroesBSup + numVaroesInf + numVaroesBanzo) + 1) * DistVaroesAlmaBanzo));
                     areaVaraoLongitudinalCoord[j] = areaVaraoLongAlma;
                     j++;
                 }
@@ -229,7 +229,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     vertXcoordenadasVar[j] = numVaroesBInf > 1 ? (cob + ((i - (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2))) * DistVaroesBanzoInf)) : bf / 2;
                     // Index 1 is hw, the underside of the flange, so this layer sits one cover
                     // above it.
-                    vertYcoordenadadVar[j] = (eixoYcoordenadas[1] + cob);
+                    vertYcoordenadasVar[j] = (eixoYcoordenadas[1] + cob);
                     areaVaraoLongitudinalCoord[j] = areaVaraoLongBanzoInf;
                     j++;
                 }
@@ -237,7 +237,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 for (i = (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf); (i) < (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf + numVaroesAlma); i++)
                 {
                     vertXcoordenadasVar[j] = (eixoXcoordenadas[2] + cob);
-                    vertYcoordenadadVar[j] = (eixoYcoordenadas[2] + cob + ((i - (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf) + 1) * DistVaroesAlma));
+                    vertYcoordenadasVar[j] = (eixoYcoordenadas[2] + cob + ((i - (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf) + 1) * DistVaroesAlma));
                     areaVaraoLongitudinalCoord[j] = areaVaraoLongBanzo;
                     j++;
                 }
@@ -246,7 +246,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 {
                     // Index 5 is the right edge of the flange.
                     vertXcoordenadasVar[j] = (eixoXcoordenadas[5] - cob);
-                    vertYcoordenadadVar[j] = (eixoYcoordenadas[5] + cob + ((i - (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf + numVaroesAlma) + 1) * DistVaroesAlma));
+                    vertYcoordenadasVar[j] = (eixoYcoordenadas[5] + cob + ((i - (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf + numVaroesAlma) + 1) * DistVaroesAlma));
                     areaVaraoLongitudinalCoord[j] = areaVaraoLongBanzo;
                     j++;
                 }
@@ -291,7 +291,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 library.Graficos graficos = new library.Graficos();
                 // Both deviation offsets are passed as 0, so the section is drawn without any
                 // displacement.
-                graficos.DrawSection(pictureBoxConfirm, pictureBoxConfirm.Size.Height, pictureBoxConfirm.Size.Width, numVertices, numTotalVaroesLong, eixoXcoordenadas, eixoYcoordenadas, vertXcoordenadasVar, vertYcoordenadadVar, areaVaraoLongitudinalCoord, false, false, desvioX, desvioY);
+                graficos.DrawSection(pictureBoxConfirm, pictureBoxConfirm.Size.Height, pictureBoxConfirm.Size.Width, numVertices, numTotalVaroesLong, eixoXcoordenadas, eixoYcoordenadas, vertXcoordenadasVar, vertYcoordenadasVar, areaVaraoLongitudinalCoord, false, false, desvioX, desvioY);
             }
             catch
             {
@@ -334,13 +334,13 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
         private void comboBoxDiamEstribosALMA_TextChanged(object sender, EventArgs e)
         {
-            double diamVaraoEstribosALMA = 0;
+            double areaVaraoEstribosALMA = 0;
             double areaEstribosALMA = 0;
-            double espesuraEstribosALMA = 0;
+            double espacamentoEstribosALMA = 0;
             double numeroTramosALMA = 0;
-            double diamVaraoEstribosBANZO = 0;
+            double areaVaraoEstribosBANZO = 0;
             double areaEstribosBANZO = 0;
-            double espesuraEstribosBANZO = 0;
+            double espacamentoEstribosBANZO = 0;
             double numeroTramosBANZO = 0;
 
 
@@ -349,22 +349,22 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 //Diâmetro dos estribos
                 //Armadura transversal - Estribos da secção
-                diamVaraoEstribosALMA = Math.Pow((GetDouble(comboBoxDiamEstribosALMA.Text) / 1000), 2) / 4 * Math.PI;
-                espesuraEstribosALMA = GetDouble(textBoxEspEstribosALMA.Text);
+                areaVaraoEstribosALMA = Math.Pow((GetDouble(comboBoxDiamEstribosALMA.Text) / 1000), 2) / 4 * Math.PI;
+                espacamentoEstribosALMA = GetDouble(textBoxEspEstribosALMA.Text);
                 numeroTramosALMA = GetInt(numericUpDownTramosALMA.Text);
 
                 // Área das secções dos estribos por unidade de comprimento - Asw/s
-                areaEstribosALMA = diamVaraoEstribosALMA * numeroTramosALMA / espesuraEstribosALMA * 10000;
+                areaEstribosALMA = areaVaraoEstribosALMA * numeroTramosALMA / espacamentoEstribosALMA * 10000;
                 textBoxASFS.Text = areaEstribosALMA.ToString("0.0000");
 
 
 
-                diamVaraoEstribosBANZO = Math.Pow((GetDouble(comboBoxDiamEstribosBANZO.Text) / 1000), 2) / 4 * Math.PI;
-                espesuraEstribosBANZO = GetDouble(textBoxEspEstribosBANZO.Text);
+                areaVaraoEstribosBANZO = Math.Pow((GetDouble(comboBoxDiamEstribosBANZO.Text) / 1000), 2) / 4 * Math.PI;
+                espacamentoEstribosBANZO = GetDouble(textBoxEspEstribosBANZO.Text);
                 numeroTramosBANZO = GetInt(numericUpDownTramosBANZO.Text);
 
                 // Área das secções dos estribos por unidade de comprimento - Asw/s
-                areaEstribosBANZO = diamVaraoEstribosBANZO * numeroTramosBANZO / espesuraEstribosBANZO * 10000;
+                areaEstribosBANZO = areaVaraoEstribosBANZO * numeroTramosBANZO / espacamentoEstribosBANZO * 10000;
 
                 textBoxASWSf.Text = areaEstribosBANZO.ToString("0.0000");
             }
