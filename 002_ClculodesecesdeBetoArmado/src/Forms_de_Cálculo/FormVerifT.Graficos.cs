@@ -190,7 +190,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double DiamAlma = 0;
             int numVaroesBanzo = 0;
             int numVaroesAlma = 0;
-            int numTotboot = 0;
+            int numTotVaroes = 0;
             double EspHorVBS = 0;
             double EspHorVBI = 0;
             double EspHorVInf = 0;
@@ -224,7 +224,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 numVaroesBanzo = GetInt(this.numericUpDownNumVaroesBanzo.Text);
                 numVaroesAlma = GetInt(this.numericUpDownNumVaroesAlma.Text);
 
-                numTotboot = numVA * numVaroesBanzo + numVB * numVaroesAlma + numVBS + numVBI + numVInf;
+                numTotVaroes = numVA * numVaroesBanzo + numVB * numVaroesAlma + numVBS + numVBI + numVInf;
 
 
                
@@ -317,9 +317,9 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // definir tamanho arrays
 
             #region Coordenadas das camadas de armaduras longitudinaís
-            double[] varaoy = new double[numTotboot];
-            double[] varaoz = new double[numTotboot];
-            double[] areavarao = new double[numTotboot];
+            double[] varaoy = new double[numTotVaroes];
+            double[] varaoz = new double[numTotVaroes];
+            double[] areavarao = new double[numTotVaroes];
             int contaarma = 0;
             int contaiteracoes = 0;
 
@@ -460,7 +460,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 double DistFITheta1 = 0, epstopo1 = 0, epsbase1 = 0;
                 double[,] dadosIniciais = new double[0, 0];
 
-                bool funcionou = Fdesv.SolucaoIterativaCompostaMyPositivo(true, NEd, MzEd, numpontos, x4, y4, dadosIniciais, precires, ypontomalha, zpontomalha, ref areasec, numPontos, ref iteracao, ref Aptot, ecu3, ec2, nn, fcd1kn, numTotboot, areavarao, varaoy, varaoz, fydKN, esaco, yGT, zGT, ref compcortantebalanco, ref ladolineabalanco, ref alturabalanco, ref epbetao, ref areamalha, ref yG, ref zG, intervaloGeracaoAngulos, numpontosmalha, ref DistFITheta1, ref epstopo1, ref epsbase1, zGtot, ref NrdNeg, ref NrdPos, ref MRz, ref listaN, ref listaM, FormParametros.IntervaloDivT, Area_SecT);
+                bool funcionou = Fdesv.SolucaoIterativaCompostaMyPositivo(true, NEd, MzEd, numpontos, x4, y4, dadosIniciais, precires, ypontomalha, zpontomalha, ref areasec, numPontos, ref iteracao, ref Aptot, ecu3, ec2, nn, fcd1kn, numTotVaroes, areavarao, varaoy, varaoz, fydKN, esaco, yGT, zGT, ref compcortantebalanco, ref ladolineabalanco, ref alturabalanco, ref epbetao, ref areamalha, ref yG, ref zG, intervaloGeracaoAngulos, numpontosmalha, ref DistFITheta1, ref epstopo1, ref epsbase1, zGtot, ref NrdNeg, ref NrdPos, ref MRz, ref listaN, ref listaM, FormParametros.IntervaloDivT, Area_SecT);
             }
 
             grafCompostaT.buttonGERAR_Click(sender, e);
@@ -655,7 +655,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double DiamAlma = 0;
             int numVaroesBanzo = 0;
             int numVaroesAlma = 0;
-            int numTotboot = 0;
+            int numTotVaroes = 0;
             double EspHorVBS = 0;
             double EspHorVBI = 0;
             double EspHorVInf = 0;
@@ -689,7 +689,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 numVaroesBanzo = GetInt(this.numericUpDownNumVaroesBanzo.Text);
                 numVaroesAlma = GetInt(this.numericUpDownNumVaroesAlma.Text);
 
-                numTotboot = numVA * numVaroesBanzo + numVB * numVaroesAlma + numVBS + numVBI + numVInf;
+                numTotVaroes = numVA * numVaroesBanzo + numVB * numVaroesAlma + numVBS + numVBI + numVInf;
 
 
 
@@ -781,9 +781,9 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // definir tamanho arrays
 
             #region Coordenadas das camadas de armaduras longitudinaís
-            double[] varaoy = new double[numTotboot];
-            double[] varaoz = new double[numTotboot];
-            double[] areavarao = new double[numTotboot];
+            double[] varaoy = new double[numTotVaroes];
+            double[] varaoz = new double[numTotVaroes];
+            double[] areavarao = new double[numTotVaroes];
             int contaarma = 0;
             int contaiteracoes = 0;
 
@@ -918,16 +918,16 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 double DistFITheta1 = 0, epsbase1 = 0, epstopo1 = 0;
 
                 double[,] dados0_90 = new double[0, 0];
-                bool funcionou0_90 = Fdesv.SolucaoDesviadaIterativa0_90SECANTE(false, 0, 90, NEd, MzEd, MyEd, numpontos, x4, y4, dados0_90, precires, ypontomalha, zpontomalha, ref dypontomalha, ref dzpontomalha, areasec, numPontos, ref iteracao, ref Apcomp, ecu3, ec2, nn, fcd1kn, numTotboot, areavarao, varaoy, varaoz, fydKN, esaco, yGT, zGT, ref compcortantebalanco, ref ladolineabalanco, ref alturabalanco, ref epbetao, ref areamalha, ref yG, ref zG, intervaloGeracaoAngulos, nstep, ref DistFITheta1, ref epstopo1, ref epsbase1, ref EsforçosParaDeterminadoNed3, zGtot);
+                bool funcionou0_90 = Fdesv.SolucaoDesviadaIterativa0_90SECANTE(false, 0, 90, NEd, MzEd, MyEd, numpontos, x4, y4, dados0_90, precires, ypontomalha, zpontomalha, ref dypontomalha, ref dzpontomalha, areasec, numPontos, ref iteracao, ref Apcomp, ecu3, ec2, nn, fcd1kn, numTotVaroes, areavarao, varaoy, varaoz, fydKN, esaco, yGT, zGT, ref compcortantebalanco, ref ladolineabalanco, ref alturabalanco, ref epbetao, ref areamalha, ref yG, ref zG, intervaloGeracaoAngulos, nstep, ref DistFITheta1, ref epstopo1, ref epsbase1, ref EsforçosParaDeterminadoNed3, zGtot);
 
                 double[,] dados90_180 = new double[0, 0];
-                bool funcionou90_180 = Fdesv.SolucaoDesviadaIterativa90_180SECANTE(false, 0, 90, NEd, MzEd, MyEd, numpontos, x4, y4, dados90_180, precires, ypontomalha, zpontomalha, ref dypontomalha, ref dzpontomalha, areasec, numPontos, ref iteracao, ref Apcomp, ecu3, ec2, nn, fcd1kn, numTotboot, areavarao, varaoy, varaoz, fydKN, esaco, yGT, zGT, ref compcortantebalanco, ref ladolineabalanco, ref alturabalanco, ref epbetao, ref areamalha, ref yG, ref zG, intervaloGeracaoAngulos, nstep, ref DistFITheta1, ref epstopo1, ref epsbase1, ref EsforçosParaDeterminadoNed1, zGtot, ref NrdNeg, ref NrdPos, Area_SecT);
+                bool funcionou90_180 = Fdesv.SolucaoDesviadaIterativa90_180SECANTE(false, 0, 90, NEd, MzEd, MyEd, numpontos, x4, y4, dados90_180, precires, ypontomalha, zpontomalha, ref dypontomalha, ref dzpontomalha, areasec, numPontos, ref iteracao, ref Apcomp, ecu3, ec2, nn, fcd1kn, numTotVaroes, areavarao, varaoy, varaoz, fydKN, esaco, yGT, zGT, ref compcortantebalanco, ref ladolineabalanco, ref alturabalanco, ref epbetao, ref areamalha, ref yG, ref zG, intervaloGeracaoAngulos, nstep, ref DistFITheta1, ref epstopo1, ref epsbase1, ref EsforçosParaDeterminadoNed1, zGtot, ref NrdNeg, ref NrdPos, Area_SecT);
 
                 double[,] dados180_270 = new double[0, 0];
-                bool funcionou180_270 = Fdesv.SolucaoDesviadaIterativa180_270SECANTE(false, 0, 90, NEd, MzEd, MyEd, numpontos, x4, y4, dados180_270, precires, ypontomalha, zpontomalha, ref dypontomalha, ref dzpontomalha, areasec, numPontos, ref iteracao, ref Apcomp, ecu3, ec2, nn, fcd1kn, numTotboot, areavarao, varaoy, varaoz, fydKN, esaco, yGT, zGT, ref compcortantebalanco, ref ladolineabalanco, ref alturabalanco, ref epbetao, ref areamalha, ref yG, ref zG, intervaloGeracaoAngulos, nstep, ref DistFITheta1, ref epstopo1, ref epsbase1, ref EsforçosParaDeterminadoNed2, zGtot);
+                bool funcionou180_270 = Fdesv.SolucaoDesviadaIterativa180_270SECANTE(false, 0, 90, NEd, MzEd, MyEd, numpontos, x4, y4, dados180_270, precires, ypontomalha, zpontomalha, ref dypontomalha, ref dzpontomalha, areasec, numPontos, ref iteracao, ref Apcomp, ecu3, ec2, nn, fcd1kn, numTotVaroes, areavarao, varaoy, varaoz, fydKN, esaco, yGT, zGT, ref compcortantebalanco, ref ladolineabalanco, ref alturabalanco, ref epbetao, ref areamalha, ref yG, ref zG, intervaloGeracaoAngulos, nstep, ref DistFITheta1, ref epstopo1, ref epsbase1, ref EsforçosParaDeterminadoNed2, zGtot);
 
                 double[,] dados270_360 = new double[0, 0];
-                bool funcionou270_360 = Fdesv.SolucaoDesviadaIterativa270_360SECANTE(false, 0, 90, NEd, MzEd, MyEd, numpontos, x4, y4, dados270_360, precires, ypontomalha, zpontomalha, ref dypontomalha, ref dzpontomalha, areasec, numPontos, ref iteracao, ref Apcomp, ecu3, ec2, nn, fcd1kn, numTotboot, areavarao, varaoy, varaoz, fydKN, esaco, yGT, zGT, ref compcortantebalanco, ref ladolineabalanco, ref alturabalanco, ref epbetao, ref areamalha, ref yG, ref zG, intervaloGeracaoAngulos, nstep, ref DistFITheta1, ref epstopo1, ref epsbase1, ref EsforçosParaDeterminadoNed4, zGtot);
+                bool funcionou270_360 = Fdesv.SolucaoDesviadaIterativa270_360SECANTE(false, 0, 90, NEd, MzEd, MyEd, numpontos, x4, y4, dados270_360, precires, ypontomalha, zpontomalha, ref dypontomalha, ref dzpontomalha, areasec, numPontos, ref iteracao, ref Apcomp, ecu3, ec2, nn, fcd1kn, numTotVaroes, areavarao, varaoy, varaoz, fydKN, esaco, yGT, zGT, ref compcortantebalanco, ref ladolineabalanco, ref alturabalanco, ref epbetao, ref areamalha, ref yG, ref zG, intervaloGeracaoAngulos, nstep, ref DistFITheta1, ref epstopo1, ref epsbase1, ref EsforçosParaDeterminadoNed4, zGtot);
 
                 grafDesviada.buttonGERAR_Click(sender, e);
                 grafDesviada.Show();
