@@ -126,49 +126,49 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             }
 
             double a3 = 0, a1 = 0, a2 = 0, a4 = 0, a5 = 0;
-            int VarsLadoSup = 0, AuxLadoSup = 0, VarsLadoDir = 0, AuxLadoDir = 0, VarsLadoCentral = 0;
-            double AuxSupS = 0, LadoS = 0, AuxDirS = 0, LadoDir = 0, AuxInfS = 0;
+            int VarsSup = 0, LadosBanzo = 0, VarsBanzoInf = 0, LadosAlma = 0, VarsInf = 0;
+            double AreaVarSup = 0, AreaVarBanzo = 0, AreaVarBanzoInf = 0, AreaVarAlma = 0, AreaVarInf = 0;
 
-            int NVars = 0, VarsAlma = 0, VarsDireita = 0;
+            int NVars = 0, VarsAlma = 0, VarsBanzo = 0;
             double EspVarsSup = 0, EspVarsBanzo = 0, EspVarsBanzoInf = 0, EspVarsAlma = 0, EspVarsInf = 0;
 
             try
             {
 
-                VarsLadoSup = GetInt(this.numericUpDownNumVaroesBanzoSup.Text);
-                AuxLadoSup = 2;
-                VarsLadoDir = GetInt(this.numericUpDownNumVaroesBanzoInf.Text);
-                AuxLadoDir = 2;
-                VarsLadoCentral = GetInt(this.numericUpDownNumVaroesInf.Text);
+                VarsSup = GetInt(this.numericUpDownNumVaroesBanzoSup.Text);
+                LadosBanzo = 2;
+                VarsBanzoInf = GetInt(this.numericUpDownNumVaroesBanzoInf.Text);
+                LadosAlma = 2;
+                VarsInf = GetInt(this.numericUpDownNumVaroesInf.Text);
                 // Bar area in m² from a diameter in mm: π(d/1000)²/4. Example: 16 mm gives about
                 // 2.01e-4 m².
-                AuxSupS = Math.Pow((GetDouble(this.comboBoxDiamBanzoSup.Text) / 1000), 2) / 4 * Math.PI;
-                LadoS = Math.Pow((GetDouble(this.comboBoxDiamBanzo.Text) / 1000), 2) / 4 * Math.PI;
-                AuxDirS = Math.Pow((GetDouble(this.comboBoxDiamBanzoInf.Text) / 1000), 2) / 4 * Math.PI;
-                LadoDir = Math.Pow((GetDouble(this.comboBoxDiamAlma.Text) / 1000), 2) / 4 * Math.PI;
-                AuxInfS = Math.Pow((GetDouble(this.comboBoxDiamInf.Text) / 1000), 2) / 4 * Math.PI;
+                AreaVarSup = Math.Pow((GetDouble(this.comboBoxDiamBanzoSup.Text) / 1000), 2) / 4 * Math.PI;
+                AreaVarBanzo = Math.Pow((GetDouble(this.comboBoxDiamBanzo.Text) / 1000), 2) / 4 * Math.PI;
+                AreaVarBanzoInf = Math.Pow((GetDouble(this.comboBoxDiamBanzoInf.Text) / 1000), 2) / 4 * Math.PI;
+                AreaVarAlma = Math.Pow((GetDouble(this.comboBoxDiamAlma.Text) / 1000), 2) / 4 * Math.PI;
+                AreaVarInf = Math.Pow((GetDouble(this.comboBoxDiamInf.Text) / 1000), 2) / 4 * Math.PI;
 
-                a1 = VarsLadoSup * AuxSupS; a2 = AuxLadoSup * LadoS; a3 = VarsLadoDir * AuxDirS; a4 = AuxLadoDir * LadoDir; a5 = VarsLadoCentral * AuxInfS;
+                a1 = VarsSup * AreaVarSup; a2 = LadosBanzo * AreaVarBanzo; a3 = VarsBanzoInf * AreaVarBanzoInf; a4 = LadosAlma * AreaVarAlma; a5 = VarsInf * AreaVarInf;
 
                 VarsAlma = GetInt(this.numericUpDownNumVaroesBanzo.Text);
-                VarsDireita = GetInt(this.numericUpDownNumVaroesAlma.Text);
+                VarsBanzo = GetInt(this.numericUpDownNumVaroesAlma.Text);
                 // Total bar count: top row, bottom-of-web row, underside-of-flange row, plus 2 per
                 // web side bar and 2 per flange side bar. The ylocal, zlocal and Dlocal arrays are
                 // sized from it, and the fill loops below must cover exactly this many slots in
                 // the same order.
-                NVars = AuxLadoDir * VarsAlma + AuxLadoSup * VarsDireita + VarsLadoDir + VarsLadoSup + VarsLadoCentral;
+                NVars = LadosAlma * VarsAlma + LadosBanzo * VarsBanzo + VarsBanzoInf + VarsSup + VarsInf;
 
                 // Row spacing spreads bars across the width between the covers. A row with one bar
                 // divides by 0, giving infinity in double arithmetic, with no exception, so the
                 // loops below place that single bar at the middle of its row instead.
-                EspVarsSup = (Bf - 2 * Cnom) / (VarsLadoSup - 1);
+                EspVarsSup = (Bf - 2 * Cnom) / (VarsSup - 1);
                 // Side bars use count + 1 intervals so that, with j starting at 1, none sit on the
                 // corners already held by the row bars.
-                EspVarsBanzo = (Hf - 2 * Cnom) / (VarsDireita + 1);
-                EspVarsBanzoInf = (Bf - 2 * Cnom) / (VarsLadoDir - 1);
+                EspVarsBanzo = (Hf - 2 * Cnom) / (VarsBanzo + 1);
+                EspVarsBanzoInf = (Bf - 2 * Cnom) / (VarsBanzoInf - 1);
                 // −Cnom + Cnom cancels, so web side spacing divides the full web height Hw.
                 EspVarsAlma = (Hw - Cnom + Cnom) / (VarsAlma + 1);
-                EspVarsInf = (Bw - 2 * Cnom) / (VarsLadoCentral - 1);
+                EspVarsInf = (Bw - 2 * Cnom) / (VarsInf - 1);
 
             }
             catch
@@ -231,74 +231,74 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     // Bar slots are filled in fixed blocks: top, web bottom, left web, right web,
                     // flange underside, left flange side, right flange side. Each loop's start
                     // index is the sum of the earlier block sizes.
-                    for (i = 0; i < VarsLadoSup; i++)
+                    for (i = 0; i < VarsSup; i++)
                     {
-                        ylocal[i] = VarsLadoSup > 1 ? Cnom + j * EspVarsSup : Bf / 2;
+                        ylocal[i] = VarsSup > 1 ? Cnom + j * EspVarsSup : Bf / 2;
                         zlocal[i] = zTipo[3] - Cnom;
-                        Dlocal[i] = AuxSupS;
+                        Dlocal[i] = AreaVarSup;
                         j++;
                     }
 
                     //Varões de Baixo, central
                     j = 0;
-                    for (i = VarsLadoSup; i < VarsLadoSup + VarsLadoCentral; i++)
+                    for (i = VarsSup; i < VarsSup + VarsInf; i++)
                     {
-                        ylocal[i] = VarsLadoCentral > 1 ? yTipo[0] + Cnom + j * EspVarsInf : yTipo[0] + Bw / 2;
+                        ylocal[i] = VarsInf > 1 ? yTipo[0] + Cnom + j * EspVarsInf : yTipo[0] + Bw / 2;
                         zlocal[i] = zTipo[0] + Cnom;
-                        Dlocal[i] = AuxInfS;
+                        Dlocal[i] = AreaVarInf;
                         j++;
                     }
 
                     //Varões da Alma, esquerda
                     j = 1;
-                    for (i = VarsLadoSup + VarsLadoCentral; i < VarsLadoSup + VarsLadoCentral + VarsAlma; i++)
+                    for (i = VarsSup + VarsInf; i < VarsSup + VarsInf + VarsAlma; i++)
                     {
                         ylocal[i] = yTipo[0] + Cnom;
                         zlocal[i] = Cnom + EspVarsAlma * j;
                         j++;
-                        Dlocal[i] = LadoDir;
+                        Dlocal[i] = AreaVarAlma;
                     }
 
                     //Varões da Alma, direita
                     j = 1;
-                    for (i = VarsLadoSup + VarsLadoCentral + VarsAlma; i < VarsLadoSup + VarsLadoCentral + VarsAlma * 2; i++)
+                    for (i = VarsSup + VarsInf + VarsAlma; i < VarsSup + VarsInf + VarsAlma * 2; i++)
                     {
                         ylocal[i] = yTipo[7] - Cnom;
                         zlocal[i] = Cnom + EspVarsAlma * j;
                         j++;
-                        Dlocal[i] = LadoDir;
+                        Dlocal[i] = AreaVarAlma;
                     }
 
                     //Varões do Banzo, inferiores
                     j = 0;
-                    for (i = VarsLadoSup + VarsLadoCentral + VarsAlma * 2; i < VarsLadoSup + VarsLadoCentral + VarsAlma * 2 + VarsLadoDir; i++)
+                    for (i = VarsSup + VarsInf + VarsAlma * 2; i < VarsSup + VarsInf + VarsAlma * 2 + VarsBanzoInf; i++)
                     {
                         // Underside-of-flange bars span the full flange width from y = Cnom, so
                         // some fall over the web, inside the section, at height Hw + Cnom.
-                        ylocal[i] = VarsLadoDir > 1 ? Cnom + j * EspVarsBanzoInf : Bf / 2;
+                        ylocal[i] = VarsBanzoInf > 1 ? Cnom + j * EspVarsBanzoInf : Bf / 2;
                         zlocal[i] = zTipo[1] + Cnom;
-                        Dlocal[i] = AuxDirS;
+                        Dlocal[i] = AreaVarBanzoInf;
                         j++;
                     }
 
                     //Varões do Banzo, lateral esq
                     j = 1;
-                    for (i = VarsLadoSup + VarsLadoCentral + VarsAlma * 2 + VarsLadoDir; i < VarsLadoSup + VarsLadoCentral + VarsAlma * 2 + VarsLadoDir + VarsDireita; i++)
+                    for (i = VarsSup + VarsInf + VarsAlma * 2 + VarsBanzoInf; i < VarsSup + VarsInf + VarsAlma * 2 + VarsBanzoInf + VarsBanzo; i++)
                     {
                         ylocal[i] = yTipo[2] + Cnom;
                         zlocal[i] = Hw + Cnom + j * EspVarsBanzo;
                         j++;
-                        Dlocal[i] = LadoS;
+                        Dlocal[i] = AreaVarBanzo;
                     }
 
                     //Varões do Banzo, lateral dir
                     j = 1;
-                    for (i = VarsLadoSup + VarsLadoCentral + VarsAlma * 2 + VarsLadoDir + VarsDireita; i < VarsLadoSup + VarsLadoCentral + VarsAlma * 2 + VarsLadoDir + VarsDireita * 2; i++)
+                    for (i = VarsSup + VarsInf + VarsAlma * 2 + VarsBanzoInf + VarsBanzo; i < VarsSup + VarsInf + VarsAlma * 2 + VarsBanzoInf + VarsBanzo * 2; i++)
                     {
                         ylocal[i] = yTipo[5] - Cnom;
                         zlocal[i] = Hw + Cnom + j * EspVarsBanzo;
                         j++;
-                        Dlocal[i] = LadoS;
+                        Dlocal[i] = AreaVarBanzo;
                     }
 
 
@@ -545,37 +545,37 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             }
 
             double a3 = 0, a1 = 0, a2 = 0, a4 = 0, a5 = 0;
-            int VarsLadoSup = 0, AuxLadoSup = 0, VarsLadoDir = 0, AuxLadoDir = 0, VarsLadoCentral = 0;
-            double AuxSupS = 0, LadoS = 0, AuxDirS = 0, LadoDir = 0, AuxInfS = 0;
+            int VarsSup = 0, LadosBanzo = 0, VarsBanzoInf = 0, LadosAlma = 0, VarsInf = 0;
+            double AreaVarSup = 0, AreaVarBanzo = 0, AreaVarBanzoInf = 0, AreaVarAlma = 0, AreaVarInf = 0;
 
-            int NVars = 0, VarsAlma = 0, VarsDireita = 0;
+            int NVars = 0, VarsAlma = 0, VarsBanzo = 0;
             double EspVarsSup = 0, EspVarsBanzo = 0, EspVarsBanzoInf = 0, EspVarsAlma = 0, EspVarsInf = 0;
 
             try
             {
 
-                VarsLadoSup = GetInt(numericUpDownNumVaroesBanzoSup.Text);
-                AuxLadoSup = 2;
-                VarsLadoDir = GetInt(numericUpDownNumVaroesBanzoInf.Text);
-                AuxLadoDir = 2;
-                VarsLadoCentral = GetInt(numericUpDownNumVaroesInf.Text);
-                AuxSupS = Math.Pow((GetDouble(comboBoxDiamBanzoSup.Text) / 1000), 2) / 4 * Math.PI;
-                LadoS = Math.Pow((GetDouble(comboBoxDiamBanzo.Text) / 1000), 2) / 4 * Math.PI;
-                AuxDirS = Math.Pow((GetDouble(comboBoxDiamBanzoInf.Text) / 1000), 2) / 4 * Math.PI;
-                LadoDir = Math.Pow((GetDouble(comboBoxDiamAlma.Text) / 1000), 2) / 4 * Math.PI;
-                AuxInfS = Math.Pow((GetDouble(comboBoxDiamInf.Text) / 1000), 2) / 4 * Math.PI;
+                VarsSup = GetInt(numericUpDownNumVaroesBanzoSup.Text);
+                LadosBanzo = 2;
+                VarsBanzoInf = GetInt(numericUpDownNumVaroesBanzoInf.Text);
+                LadosAlma = 2;
+                VarsInf = GetInt(numericUpDownNumVaroesInf.Text);
+                AreaVarSup = Math.Pow((GetDouble(comboBoxDiamBanzoSup.Text) / 1000), 2) / 4 * Math.PI;
+                AreaVarBanzo = Math.Pow((GetDouble(comboBoxDiamBanzo.Text) / 1000), 2) / 4 * Math.PI;
+                AreaVarBanzoInf = Math.Pow((GetDouble(comboBoxDiamBanzoInf.Text) / 1000), 2) / 4 * Math.PI;
+                AreaVarAlma = Math.Pow((GetDouble(comboBoxDiamAlma.Text) / 1000), 2) / 4 * Math.PI;
+                AreaVarInf = Math.Pow((GetDouble(comboBoxDiamInf.Text) / 1000), 2) / 4 * Math.PI;
 
-                a1 = VarsLadoSup * AuxSupS; a2 = AuxLadoSup * LadoS; a3 = VarsLadoDir * AuxDirS; a4 = AuxLadoDir * LadoDir; a5 = VarsLadoCentral * AuxInfS;
+                a1 = VarsSup * AreaVarSup; a2 = LadosBanzo * AreaVarBanzo; a3 = VarsBanzoInf * AreaVarBanzoInf; a4 = LadosAlma * AreaVarAlma; a5 = VarsInf * AreaVarInf;
 
                 VarsAlma = GetInt(numericUpDownNumVaroesBanzo.Text);
-                VarsDireita = GetInt(numericUpDownNumVaroesAlma.Text);
-                NVars = AuxLadoDir * VarsAlma + AuxLadoSup * VarsDireita + VarsLadoDir + VarsLadoSup + VarsLadoCentral;
+                VarsBanzo = GetInt(numericUpDownNumVaroesAlma.Text);
+                NVars = LadosAlma * VarsAlma + LadosBanzo * VarsBanzo + VarsBanzoInf + VarsSup + VarsInf;
 
-                EspVarsSup = (Bf - 2 * Cnom) / (VarsLadoSup - 1);
-                EspVarsBanzo = (Hf - 2 * Cnom) / (VarsDireita + 1);
-                EspVarsBanzoInf = (Bf - 2 * Cnom) / (VarsLadoDir - 1);
+                EspVarsSup = (Bf - 2 * Cnom) / (VarsSup - 1);
+                EspVarsBanzo = (Hf - 2 * Cnom) / (VarsBanzo + 1);
+                EspVarsBanzoInf = (Bf - 2 * Cnom) / (VarsBanzoInf - 1);
                 EspVarsAlma = (Hw - Cnom + Cnom) / (VarsAlma + 1);
-                EspVarsInf = (Bw - 2 * Cnom) / (VarsLadoCentral - 1);
+                EspVarsInf = (Bw - 2 * Cnom) / (VarsInf - 1);
 
             }
             catch
@@ -631,72 +631,72 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
             //Varões de Cima
             j = 0;
-            for (i = 0; i < VarsLadoSup; i++)
+            for (i = 0; i < VarsSup; i++)
             {
-                ylocal[i] = VarsLadoSup > 1 ? Cnom + j * EspVarsSup : Bf / 2;
+                ylocal[i] = VarsSup > 1 ? Cnom + j * EspVarsSup : Bf / 2;
                 zlocal[i] = zTipo[3] - Cnom;
-                Dlocal[i] = AuxSupS;
+                Dlocal[i] = AreaVarSup;
                 j++;
             }
 
             //Varões de Baixo, central
             j = 0;
-            for (i = VarsLadoSup; i < VarsLadoSup + VarsLadoCentral; i++)
+            for (i = VarsSup; i < VarsSup + VarsInf; i++)
             {
-                ylocal[i] = VarsLadoCentral > 1 ? yTipo[0] + Cnom + j * EspVarsInf : yTipo[0] + Bw / 2;
+                ylocal[i] = VarsInf > 1 ? yTipo[0] + Cnom + j * EspVarsInf : yTipo[0] + Bw / 2;
                 zlocal[i] = zTipo[0] + Cnom;
-                Dlocal[i] = AuxInfS;
+                Dlocal[i] = AreaVarInf;
                 j++;
             }
 
             //Varões da Alma, esquerda
             j = 1;
-            for (i = VarsLadoSup + VarsLadoCentral; i < VarsLadoSup + VarsLadoCentral + VarsAlma; i++)
+            for (i = VarsSup + VarsInf; i < VarsSup + VarsInf + VarsAlma; i++)
             {
                 ylocal[i] = yTipo[0] + Cnom;
                 zlocal[i] = Cnom + EspVarsAlma * j;
                 j++;
-                Dlocal[i] = LadoDir;
+                Dlocal[i] = AreaVarAlma;
             }
 
             //Varões da Alma, direita
             j = 1;
-            for (i = VarsLadoSup + VarsLadoCentral + VarsAlma; i < VarsLadoSup + VarsLadoCentral + VarsAlma * 2; i++)
+            for (i = VarsSup + VarsInf + VarsAlma; i < VarsSup + VarsInf + VarsAlma * 2; i++)
             {
                 ylocal[i] = yTipo[7] - Cnom;
                 zlocal[i] = Cnom + EspVarsAlma * j;
                 j++;
-                Dlocal[i] = LadoDir;
+                Dlocal[i] = AreaVarAlma;
             }
 
             //Varões do Banzo, inferiores
             j = 0;
-            for (i = VarsLadoSup + VarsLadoCentral + VarsAlma * 2; i < VarsLadoSup + VarsLadoCentral + VarsAlma * 2 + VarsLadoDir; i++)
+            for (i = VarsSup + VarsInf + VarsAlma * 2; i < VarsSup + VarsInf + VarsAlma * 2 + VarsBanzoInf; i++)
             {
-                ylocal[i] = VarsLadoDir > 1 ? Cnom + j * EspVarsBanzoInf : Bf / 2;
+                ylocal[i] = VarsBanzoInf > 1 ? Cnom + j * EspVarsBanzoInf : Bf / 2;
                 zlocal[i] = zTipo[1] + Cnom;
-                Dlocal[i] = AuxDirS;
+                Dlocal[i] = AreaVarBanzoInf;
                 j++;
             }
 
             //Varões do Banzo, lateral esq
             j = 1;
-            for (i = VarsLadoSup + VarsLadoCentral + VarsAlma * 2 + VarsLadoDir; i < VarsLadoSup + VarsLadoCentral + VarsAlma * 2 + VarsLadoDir + VarsDireita; i++)
+            for (i = VarsSup + VarsInf + VarsAlma * 2 + VarsBanzoInf; i < VarsSup + VarsInf + VarsAlma * 2 + VarsBanzoInf + VarsBanzo; i++)
             {
                 ylocal[i] = yTipo[2] + Cnom;
                 zlocal[i] = Hw + Cnom + j * EspVarsBanzo;
                 j++;
-                Dlocal[i] = LadoS;
+                Dlocal[i] = AreaVarBanzo;
             }
 
             //Varões do Banzo, lateral dir
             j = 1;
-            for (i = VarsLadoSup + VarsLadoCentral + VarsAlma * 2 + VarsLadoDir + VarsDireita; i < VarsLadoSup + VarsLadoCentral + VarsAlma * 2 + VarsLadoDir + VarsDireita * 2; i++)
+            for (i = VarsSup + VarsInf + VarsAlma * 2 + VarsBanzoInf + VarsBanzo; i < VarsSup + VarsInf + VarsAlma * 2 + VarsBanzoInf + VarsBanzo * 2; i++)
             {
                 ylocal[i] = yTipo[5] - Cnom;
                 zlocal[i] = Hw + Cnom + j * EspVarsBanzo;
                 j++;
-                Dlocal[i] = LadoS;
+                Dlocal[i] = AreaVarBanzo;
             }
 
             
