@@ -14,7 +14,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
         /// <summary>
         /// Integer division: with an interval of 10 this gives 90/10 + 1 = 10 steps, covering 0 to
         /// 90 degrees inclusive. Both fields are static, so they are read from FormParametros once,
-        /// when the class is first used; later changes to the parameter are not picked up. An
+        /// when the class is first used; the calculation, abacus and biaxial chart handlers read it again. An
         /// interval of 0 throws during type initialisation.
         /// </summary>
         private static int NumIncrementosAngulos = 90 / intervaloGeracaoAngulos + 1;
