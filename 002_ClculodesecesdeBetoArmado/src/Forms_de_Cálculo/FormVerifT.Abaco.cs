@@ -107,7 +107,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 return;
             }
             // Cover is entered in centimetres and converted to metres. Example: 3 gives 0.03.
-            double Cnom = 0; Cnom = Convert.ToDouble(this.numericUpDown1.Value) / 100;
+            double Cnom = Convert.ToDouble(this.numericUpDown1.Value) / 100;
             double My = 0, Mz = 0, Ned = 0, Vd = 0;
 
             try
@@ -432,8 +432,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     int MaximoIntervalo = (int)(((int)((Diferenca) / (5 * aDiferenca))) * aDiferenca);
 
 
-                    interv.labelNRDneg.Text = N1Rd.ToString("0.00"); ;
-                    interv.labelNRDpos.Text = N2Rd.ToString("0.00"); ;
+                    interv.labelNRDneg.Text = N1Rd.ToString("0.00");
+                    interv.labelNRDpos.Text = N2Rd.ToString("0.00");
                     interv.recomendação.Text = "Recommended value: " + MinimoIntervalo + " to " + MaximoIntervalo;
                     interv.Show();
 
@@ -526,7 +526,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 MessageBox.Show("The section dimensions are not well defined !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            double Cnom = 0; Cnom = Convert.ToDouble(this.numericUpDown1.Value) / 100;
+            double Cnom = Convert.ToDouble(this.numericUpDown1.Value) / 100;
             double My = 0, Mz = 0, Ned = 0, Vd = 0;
 
             try

@@ -513,7 +513,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     calc = Flex_Desv.SolucaoIterativaCompostaMyPositivo(false, 0, Med, numVerticesSec, _PontosX, _PontosY, n, precisaoParametro, pontox, pontoy, ref X_O, ptotal, ref CNLi, ref CNLf, Epscu2, epsc2, N, Fcd, numVarTotal, _areasbarrasNW, _pontosYNWx, _pontosYNWy, fyd, Es, X_G, Y_G, ref MOMENTOSRT, ref AXIALRT, ref PSX, ref PSY, ref Nrd0grausMax, ref CX, ref CY, intervaloGeracaoAngulos, numIncrementosIniciais, ref TETAcnlInicial, ref TETAcnlPredominante, ref TETAUltimoGrau, CGyi, ref NrdTotalMIN, ref NrdTotalMAX, ref TETAUltimoGrauMIN, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, AREABETAO);
 
                     if (calc == true) { pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.true3_sem__fundo; }
-                    else { pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.Cópia_de_false_sem__fundo; };
+                    else { pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.Cópia_de_false_sem__fundo; }
 
                     //Grafico Diagramas de Dimensionamento
                     textBoxNrdPos.Text = Math.Round(NrdTotalMAX, 2).ToString();
@@ -564,7 +564,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     // axial force and the IntervaloDivT mesh interval.
                     calc = Flex_Desv.SolucaoIterativaCompostaMyPositivo(false, Sx, Med, numVerticesSec, _PontosX, _PontosY, n, precisaoParametro, pontox, pontoy, ref X_O, ptotal, ref CNLi, ref CNLf, Epscu2, epsc2, N, Fcd, numVarTotal, _areasbarrasNW, _pontosYNWx, _pontosYNWy, fyd, Es, X_G, Y_G, ref MOMENTOSRT, ref AXIALRT, ref PSX, ref PSY, ref Nrd0grausMax, ref CX, ref CY, intervaloGeracaoAngulos, numIncrementosIniciais, ref TETAcnlInicial, ref TETAcnlPredominante, ref TETAUltimoGrau, CGyi, ref NrdTotalMIN, ref NrdTotalMAX, ref TETAUltimoGrauMIN, ref listaN, ref listaM, FormParametros.IntervaloDivT, AREABETAO);
                     if (calc == true) { pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.true3_sem__fundo; }
-                    else { pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.Cópia_de_false_sem__fundo; };
+                    else { pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.Cópia_de_false_sem__fundo; }
 
 
                     //Grafico Diagramas de Dimensionamento
@@ -604,7 +604,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // after it.
                 bool calcular = Flex_Desv.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, Sx, Med, Mz, numVerticesSec, _PontosX, _PontosY, n, precisaoParametro, pontox, pontoy, ref PRetax, ref PRetay, X_O, ptotal, ref CNLi, ref CNLf, Epscu2, epsc2, N, Fcd, numVarTotal, _areasbarrasNW, _pontosYNWx, _pontosYNWy, fyd, Es, X_G, Y_G, ref MOMENTOSRT, ref AXIALRT, ref PSX, ref PSY, ref Nrd0grausMax, ref CX, ref CY, intervaloGeracaoAngulos, numIncrementosIniciais, ref TETAcnlInicial, ref TETAcnlPredominante, ref TETAUltimoGrau, ref EsforçosParaDeterminadoNed, CGyi, ref NrdTotalMIN, ref NrdTotalMAX, AREABETAO);
                 if (calcular == true) { pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.true3_sem__fundo; }
-                else { pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.Cópia_de_false_sem__fundo; };
+                else { pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.Cópia_de_false_sem__fundo; }
                 Cursor.Current = Cursors.Default; //Saída de Diálogo para o utilizador com o SandTimer
 
                 //Grafico Diagramas de Dimensionamento

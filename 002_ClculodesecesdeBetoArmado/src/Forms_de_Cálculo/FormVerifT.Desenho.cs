@@ -150,24 +150,24 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
                 eixoXcoordenadas[0] = ((bf - bw) / 2);
                 eixoXcoordenadas[1] = ((bf - bw) / 2);
-                eixoXcoordenadas[2] = (0);
-                eixoXcoordenadas[3] = (0);
-                eixoXcoordenadas[4] = (bf);
-                eixoXcoordenadas[5] = (bf);
+                eixoXcoordenadas[2] = 0;
+                eixoXcoordenadas[3] = 0;
+                eixoXcoordenadas[4] = bf;
+                eixoXcoordenadas[5] = bf;
                 eixoXcoordenadas[6] = (((bf - bw) / 2) + bw);
                 eixoXcoordenadas[7] = (((bf - bw) / 2) + bw);
 
                 //eixo y  do concreto
                 double[] eixoYcoordenadas = new double[numVertices];
 
-                eixoYcoordenadas[0] = (0);
-                eixoYcoordenadas[1] = (hw);
-                eixoYcoordenadas[2] = (hw);
-                eixoYcoordenadas[3] = ((hw) + hf);
-                eixoYcoordenadas[4] = ((hw) + hf);
-                eixoYcoordenadas[5] = (hw);
-                eixoYcoordenadas[6] = (hw);
-                eixoYcoordenadas[7] = (0);
+                eixoYcoordenadas[0] = 0;
+                eixoYcoordenadas[1] = hw;
+                eixoYcoordenadas[2] = hw;
+                eixoYcoordenadas[3] = hw + hf;
+                eixoYcoordenadas[4] = hw + hf;
+                eixoYcoordenadas[5] = hw;
+                eixoYcoordenadas[6] = hw;
+                eixoYcoordenadas[7] = 0;
 
                 //eixo x e eixo y dos varões 
                 double[] vertXcoordenadasVar = new double[numTotalVaroesLong];
@@ -193,7 +193,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     j++;
                 }
                 //varões inferiores da alma - esquerda para direita
-                for (i = (numVaroesBSup); (i) < numVaroesBSup + numVaroesInf; i++)
+                for (i = numVaroesBSup; i < numVaroesBSup + numVaroesInf; i++)
                 {
                     vertXcoordenadasVar[j] = numVaroesInf > 1 ? (eixoXcoordenadas[0] + cob + ((i - (numVaroesBSup)) * DistVaroesInf)) : eixoXcoordenadas[0] + bw / 2;
                     vertYcoordenadasVar[j] = (eixoYcoordenadas[0] + cob);
@@ -202,7 +202,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 }
 
                 //varões da alma(lado esquerdo)
-                for (i = (numVaroesBSup + numVaroesInf); (i) < (numVaroesBSup + numVaroesInf + numVaroesBanzo); i++)
+                for (i = (numVaroesBSup + numVaroesInf); i < (numVaroesBSup + numVaroesInf + numVaroesBanzo); i++)
                 {
                     vertXcoordenadasVar[j] = (eixoXcoordenadas[0] + cob);
                     // The + 1 moves the first side bar one spacing above the bottom cover, leaving
@@ -212,7 +212,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     j++;
                 }
                 //varões da alma(lado direito)
-                for (i = (numVaroesBSup + numVaroesInf + numVaroesBanzo); (i) < (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2)); i++)
+                for (i = (numVaroesBSup + numVaroesInf + numVaroesBanzo); i < (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2)); i++)
                 {
                     // Index 7 is the right face of the web, so the right-hand bars sit one cover
                     // inside it.
@@ -224,7 +224,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 }
 
                 //varões do banzo inferior - esquerda para direita
-                for (i = (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2)); (i) < (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf); i++)
+                for (i = (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2)); i < (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf); i++)
                 {
                     vertXcoordenadasVar[j] = numVaroesBInf > 1 ? (cob + ((i - (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2))) * DistVaroesBanzoInf)) : bf / 2;
                     // Index 1 is hw, the underside of the flange, so this layer sits one cover
@@ -234,7 +234,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     j++;
                 }
                 //varões do banzo(lado esquerdo)
-                for (i = (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf); (i) < (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf + numVaroesAlma); i++)
+                for (i = (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf); i < (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf + numVaroesAlma); i++)
                 {
                     vertXcoordenadasVar[j] = (eixoXcoordenadas[2] + cob);
                     vertYcoordenadasVar[j] = (eixoYcoordenadas[2] + cob + ((i - (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf) + 1) * DistVaroesAlma));
@@ -242,7 +242,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     j++;
                 }
                 //varões do banzo(lado direito)
-                for (i = (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf + numVaroesAlma); (i) < (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf + numVaroesAlma + numVaroesAlma); i++)
+                for (i = (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf + numVaroesAlma); i < (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf + numVaroesAlma + numVaroesAlma); i++)
                 {
                     // Index 5 is the right edge of the flange.
                     vertXcoordenadasVar[j] = (eixoXcoordenadas[5] - cob);
