@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -100,17 +99,17 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double gS = FormParametros.gS;
             try
             {
-                Steel Betao;
-                Betao = Steel.GetSteel(comboBoxAço.Text, gS);
+                Steel Aco;
+                Aco = Steel.GetSteel(comboBoxAço.Text, gS);
 
-                fyk = Betao.Fyk;
+                fyk = Aco.Fyk;
                 // Fyd is kept in two units: the MPa-to-kN/m2 value feeds the shear routines, and
                 // the plain value feeds the bending solver.
-                fydMPa = Betao.Fyd * 1000; // passa para kN/m2
-                fyd = Betao.Fyd;
+                fydMPa = Aco.Fyd * 1000; // passa para kN/m2
+                fyd = Aco.Fyd;
                 // Es goes from GPa to kN/m2, so 200 GPa becomes 2e8. The bending solver divides
                 // Es times the strain by 1000, which gives the steel stress in MPa, like fyd.
-                Es = Betao.Es * 1000000; //passa de GPa para kN/m2
+                Es = Aco.Es * 1000000; //passa de GPa para kN/m2
             }
             catch
             {
@@ -123,7 +122,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
             //PROPRIEDADES DO BETÃO -->
             double alfaCC = FormParametros.AlfaCC;
-            double ec3GammaC = FormParametros.gC;
+            double gC = FormParametros.gC;
 
             double lambda = 0.8, etha = 1;
             double Ecm = 0, Epscu2 = 0, Fcd = 0;
@@ -133,7 +132,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             try
             {
                 Concrete Betao;
-                Betao = Concrete.GetConcrete(comboBoxBetão.Text,alfaCC,ec3GammaC);
+                Betao = Concrete.GetConcrete(comboBoxBetão.Text,alfaCC,gC);
 
                 Fck = Betao.Fck;
                 Fcd_MPa = Betao.FcdCalc * 1000; // passa para kN/m2
@@ -174,10 +173,9 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double cobRep = 0;
             try
             {
-                Decimal cob = numericUpDown1.Value;
                 // The cover control is read in centimetres and turned into metres: 3 becomes 0.03.
                 // Every bar coordinate below uses metres.
-                cobRep = (double)cob / 100;
+                cobRep = (double)numericUpDown1.Value / 100;
                 if (cobRep < 0)
                     throw new NotSupportedException();
 
@@ -194,7 +192,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double Mdeltad = 0;
             double Vd = 0;
             double Sx = 0;
-            double tet = 0;
+            double deltaX = 0;
             try
             {
 
@@ -210,7 +208,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 FormVerifT.Ndado = Sx;
                 Vd = GetDouble(textBoxEsforçoTransverso.Text);
                 Mdeltad = GetDouble(textBoxDeltaM.Text);
-                tet = GetDouble(textBoxDeltaX.Text);
+                deltaX = GetDouble(textBoxDeltaX.Text);
             }
             catch
             {
@@ -515,7 +513,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     calc = Flex_Desv.SolucaoIterativaCompostaMyPositivo(false, 0, Med, numVerticesSec, _PontosX, _PontosY, n, precisaoParametro, pontox, pontoy, ref X_O, ptotal, ref CNLi, ref CNLf, Epscu2, epsc2, N, Fcd, numVarTotal, _areasbarrasNW, _pontosYNWx, _pontosYNWy, fyd, Es, X_G, Y_G, ref MOMENTOSRT, ref AXIALRT, ref PSX, ref PSY, ref Nrd0grausMax, ref CX, ref CY, intervaloGeracaoAngulos, numIncrementosIniciais, ref TETAcnlInicial, ref TETAcnlPredominante, ref TETAUltimoGrau, CGyi, ref NrdTotalMIN, ref NrdTotalMAX, ref TETAUltimoGrauMIN, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, AREABETAO);
 
                     if (calc == true) { pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.true3_sem__fundo; }
-                    else { pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.Cópia_de_false_sem__fundo; };
+                    else { pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.Cópia_de_false_sem__fundo; }
 
                     //Grafico Diagramas de Dimensionamento
                     textBoxNrdPos.Text = Math.Round(NrdTotalMAX, 2).ToString();
@@ -566,7 +564,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     // axial force and the IntervaloDivT mesh interval.
                     calc = Flex_Desv.SolucaoIterativaCompostaMyPositivo(false, Sx, Med, numVerticesSec, _PontosX, _PontosY, n, precisaoParametro, pontox, pontoy, ref X_O, ptotal, ref CNLi, ref CNLf, Epscu2, epsc2, N, Fcd, numVarTotal, _areasbarrasNW, _pontosYNWx, _pontosYNWy, fyd, Es, X_G, Y_G, ref MOMENTOSRT, ref AXIALRT, ref PSX, ref PSY, ref Nrd0grausMax, ref CX, ref CY, intervaloGeracaoAngulos, numIncrementosIniciais, ref TETAcnlInicial, ref TETAcnlPredominante, ref TETAUltimoGrau, CGyi, ref NrdTotalMIN, ref NrdTotalMAX, ref TETAUltimoGrauMIN, ref listaN, ref listaM, FormParametros.IntervaloDivT, AREABETAO);
                     if (calc == true) { pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.true3_sem__fundo; }
-                    else { pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.Cópia_de_false_sem__fundo; };
+                    else { pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.Cópia_de_false_sem__fundo; }
 
 
                     //Grafico Diagramas de Dimensionamento
@@ -606,7 +604,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // after it.
                 bool calcular = Flex_Desv.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, Sx, Med, Mz, numVerticesSec, _PontosX, _PontosY, n, precisaoParametro, pontox, pontoy, ref PRetax, ref PRetay, X_O, ptotal, ref CNLi, ref CNLf, Epscu2, epsc2, N, Fcd, numVarTotal, _areasbarrasNW, _pontosYNWx, _pontosYNWy, fyd, Es, X_G, Y_G, ref MOMENTOSRT, ref AXIALRT, ref PSX, ref PSY, ref Nrd0grausMax, ref CX, ref CY, intervaloGeracaoAngulos, numIncrementosIniciais, ref TETAcnlInicial, ref TETAcnlPredominante, ref TETAUltimoGrau, ref EsforçosParaDeterminadoNed, CGyi, ref NrdTotalMIN, ref NrdTotalMAX, AREABETAO);
                 if (calcular == true) { pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.true3_sem__fundo; }
-                else { pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.Cópia_de_false_sem__fundo; };
+                else { pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.Cópia_de_false_sem__fundo; }
                 Cursor.Current = Cursors.Default; //Saída de Diálogo para o utilizador com o SandTimer
 
                 //Grafico Diagramas de Dimensionamento
@@ -641,15 +639,15 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
             // The web shear check uses the full height hf+hw and the bottom bars ASINF as the
             // tension steel.
-            double Maron = FD.ArmaduraDeEsforçoTransversoAlma(Vd, Sx, Fck, Fcd_MPa, fydMPa, ASINF, bw, hf + hw, cobRep, ec3GammaC);
+            double ASWnecessarioAlma = FD.ArmaduraDeEsforçoTransversoAlma(Vd, Sx, Fck, Fcd_MPa, fydMPa, ASINF, bw, hf + hw, cobRep, gC);
 
-            labelASWnecessarioBANZO.Text = ((Maron * 10000).ToString("0.0000"));
+            labelASWnecessarioBANZO.Text = ((ASWnecessarioAlma * 10000).ToString("0.0000"));
             labelcotTETAtransverso_.Text = FD.cotTETA.ToString("0.00");
             labelVRDmax_BANZO.Text = FD.VrdMAX.ToString("0.00");
             labelVRDC.Text = FD.Vrdc.ToString("0.00");
 
             //validar esfortransversoalma
-            if (Maron * 10000 < ASW1alma) //ASW1alma só pode verificar se preenchido pelo utilizador, caso contrario irá mostrar inexactidão nos valores
+            if (ASWnecessarioAlma * 10000 < ASW1alma) //ASW1alma só pode verificar se preenchido pelo utilizador, caso contrario irá mostrar inexactidão nos valores
             {
                 b1 = true;
             }
@@ -662,15 +660,15 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
             ArmaduraEsforçoTransversoT FDbanzo = new ArmaduraEsforçoTransversoT();
 
-            double Mabanzo = FDbanzo.ArmaduraDeEsforçoTransversoBanzo(Fck, Fcd_MPa, fydMPa, Med, tet, Mdeltad, bf, bw, hf, hw, cobRep);
-            labelasw_banzo.Text = ((Mabanzo * 10000).ToString("0.0000"));
+            double ASWnecessarioBanzo = FDbanzo.ArmaduraDeEsforçoTransversoBanzo(Fck, Fcd_MPa, fydMPa, Med, deltaX, Mdeltad, bf, bw, hf, hw, cobRep);
+            labelasw_banzo.Text = ((ASWnecessarioBanzo * 10000).ToString("0.0000"));
             labelved.Text = (FDbanzo.ved * 1000).ToString("0.00");
             labelvedMAX.Text = (FDbanzo.vedMAX * 1000).ToString("0.00");
             labelcotTETAtransverso_ALMA.Text = FDbanzo.cotTETA.ToString("0.00");
 
             // The flange check passes outright when either the moment variation or the length is
             // zero, whatever area was provided.
-            if (Mabanzo * 10000 < ASW1Banzo || Mdeltad == 0 || tet == 0)
+            if (ASWnecessarioBanzo * 10000 < ASW1Banzo || Mdeltad == 0 || deltaX == 0)
             {
                 b2 = true;
             }

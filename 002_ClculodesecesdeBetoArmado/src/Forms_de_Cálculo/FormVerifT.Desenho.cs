@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using System.Drawing;
 using System.Linq;
-using Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo;
 using Cálculo_de_secções_de_Betão_Armado.FormsAjuda;
 
 
@@ -16,10 +14,10 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
         /// <summary>
         /// Integer division: with an interval of 10 this gives 90/10 + 1 = 10 steps, covering 0 to
         /// 90 degrees inclusive. Both fields are static, so they are read from FormParametros once,
-        /// when the class is first used; later changes to the parameter are not picked up. An
+        /// when the class is first used; the calculation, abacus and biaxial chart handlers read it again. An
         /// interval of 0 throws during type initialisation.
         /// </summary>
-        private static int NumIncrementosAngulos = (int)90 / intervaloGeracaoAngulos + 1;
+        private static int NumIncrementosAngulos = 90 / intervaloGeracaoAngulos + 1;
         //intervalo de geracao de angulos pelo algoritmo
         public static bool seguirComAbaco = false;
         //--------------------------------------------------------------------------                          
@@ -50,11 +48,10 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     MessageBox.Show("The section dimensions are not well defined !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
 
-                decimal cobr = numericUpDown1.Value;
                 double cob = 0;
                 // The cover value is divided by 100 to bring it to the units of the other lengths.
                 // For example, 3 becomes 0.03.
-                cob = (double)(((double)cobr) / 100);
+                cob = (double)numericUpDown1.Value / 100;
                 //----------------- Área Varões
                 //Armadura longitudinal
                 //varões banzo superior
@@ -153,28 +150,28 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
                 eixoXcoordenadas[0] = ((bf - bw) / 2);
                 eixoXcoordenadas[1] = ((bf - bw) / 2);
-                eixoXcoordenadas[2] = (0);
-                eixoXcoordenadas[3] = (0);
-                eixoXcoordenadas[4] = (bf);
-                eixoXcoordenadas[5] = (bf);
+                eixoXcoordenadas[2] = 0;
+                eixoXcoordenadas[3] = 0;
+                eixoXcoordenadas[4] = bf;
+                eixoXcoordenadas[5] = bf;
                 eixoXcoordenadas[6] = (((bf - bw) / 2) + bw);
                 eixoXcoordenadas[7] = (((bf - bw) / 2) + bw);
 
                 //eixo y  do concreto
                 double[] eixoYcoordenadas = new double[numVertices];
 
-                eixoYcoordenadas[0] = (0);
-                eixoYcoordenadas[1] = (hw);
-                eixoYcoordenadas[2] = (hw);
-                eixoYcoordenadas[3] = ((hw) + hf);
-                eixoYcoordenadas[4] = ((hw) + hf);
-                eixoYcoordenadas[5] = (hw);
-                eixoYcoordenadas[6] = (hw);
-                eixoYcoordenadas[7] = (0);
+                eixoYcoordenadas[0] = 0;
+                eixoYcoordenadas[1] = hw;
+                eixoYcoordenadas[2] = hw;
+                eixoYcoordenadas[3] = hw + hf;
+                eixoYcoordenadas[4] = hw + hf;
+                eixoYcoordenadas[5] = hw;
+                eixoYcoordenadas[6] = hw;
+                eixoYcoordenadas[7] = 0;
 
                 //eixo x e eixo y dos varões 
                 double[] vertXcoordenadasVar = new double[numTotalVaroesLong];
-                double[] vertYcoordenadadVar = new double[numTotalVaroesLong];
+                double[] vertYcoordenadasVar = new double[numTotalVaroesLong];
 
                 // Area de cada varão
 
@@ -191,65 +188,65 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     vertXcoordenadasVar[j] = numVaroesBSup > 1 ? (cob + i * DistVaroesBanzoSup) : bf / 2;
                     // Index 3 holds the top edge at hw + hf, so this layer sits one cover below
                     // the top face.
-                    vertYcoordenadadVar[j] = (eixoYcoordenadas[3] - cob);
+                    vertYcoordenadasVar[j] = (eixoYcoordenadas[3] - cob);
                     areaVaraoLongitudinalCoord[j] = areaVaraoLongBanzoSup;
                     j++;
                 }
                 //varões inferiores da alma - esquerda para direita
-                for (i = (numVaroesBSup); (i) < numVaroesBSup + numVaroesInf; i++)
+                for (i = numVaroesBSup; i < numVaroesBSup + numVaroesInf; i++)
                 {
                     vertXcoordenadasVar[j] = numVaroesInf > 1 ? (eixoXcoordenadas[0] + cob + ((i - (numVaroesBSup)) * DistVaroesInf)) : eixoXcoordenadas[0] + bw / 2;
-                    vertYcoordenadadVar[j] = (eixoYcoordenadas[0] + cob);
+                    vertYcoordenadasVar[j] = (eixoYcoordenadas[0] + cob);
                     areaVaraoLongitudinalCoord[j] = areaVaraoLongInf;
                     j++;
                 }
 
                 //varões da alma(lado esquerdo)
-                for (i = (numVaroesBSup + numVaroesInf); (i) < (numVaroesBSup + numVaroesInf + numVaroesBanzo); i++)
+                for (i = (numVaroesBSup + numVaroesInf); i < (numVaroesBSup + numVaroesInf + numVaroesBanzo); i++)
                 {
                     vertXcoordenadasVar[j] = (eixoXcoordenadas[0] + cob);
                     // The + 1 moves the first side bar one spacing above the bottom cover, leaving
                     // the corner to the bottom layer.
-                    vertYcoordenadadVar[j] = (cob + ((i - (numVaroesBSup + numVaroesInf) + 1) * DistVaroesAlmaBanzo));
+                    vertYcoordenadasVar[j] = (cob + ((i - (numVaroesBSup + numVaroesInf) + 1) * DistVaroesAlmaBanzo));
                     areaVaraoLongitudinalCoord[j] = areaVaraoLongAlma;
                     j++;
                 }
                 //varões da alma(lado direito)
-                for (i = (numVaroesBSup + numVaroesInf + numVaroesBanzo); (i) < (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2)); i++)
+                for (i = (numVaroesBSup + numVaroesInf + numVaroesBanzo); i < (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2)); i++)
                 {
                     // Index 7 is the right face of the web, so the right-hand bars sit one cover
                     // inside it.
                     vertXcoordenadasVar[j] = (eixoXcoordenadas[7] - cob);
 
-                    vertYcoordenadadVar[j] = (cob + ((i - (numVaroesBSup + numVaroesInf + numVaroesBanzo) + 1) * DistVaroesAlmaBanzo));
+                    vertYcoordenadasVar[j] = (cob + ((i - (numVaroesBSup + numVaroesInf + numVaroesBanzo) + 1) * DistVaroesAlmaBanzo));
                     areaVaraoLongitudinalCoord[j] = areaVaraoLongAlma;
                     j++;
                 }
 
                 //varões do banzo inferior - esquerda para direita
-                for (i = (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2)); (i) < (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf); i++)
+                for (i = (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2)); i < (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf); i++)
                 {
                     vertXcoordenadasVar[j] = numVaroesBInf > 1 ? (cob + ((i - (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2))) * DistVaroesBanzoInf)) : bf / 2;
                     // Index 1 is hw, the underside of the flange, so this layer sits one cover
                     // above it.
-                    vertYcoordenadadVar[j] = (eixoYcoordenadas[1] + cob);
+                    vertYcoordenadasVar[j] = (eixoYcoordenadas[1] + cob);
                     areaVaraoLongitudinalCoord[j] = areaVaraoLongBanzoInf;
                     j++;
                 }
                 //varões do banzo(lado esquerdo)
-                for (i = (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf); (i) < (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf + numVaroesAlma); i++)
+                for (i = (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf); i < (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf + numVaroesAlma); i++)
                 {
                     vertXcoordenadasVar[j] = (eixoXcoordenadas[2] + cob);
-                    vertYcoordenadadVar[j] = (eixoYcoordenadas[2] + cob + ((i - (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf) + 1) * DistVaroesAlma));
+                    vertYcoordenadasVar[j] = (eixoYcoordenadas[2] + cob + ((i - (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf) + 1) * DistVaroesAlma));
                     areaVaraoLongitudinalCoord[j] = areaVaraoLongBanzo;
                     j++;
                 }
                 //varões do banzo(lado direito)
-                for (i = (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf + numVaroesAlma); (i) < (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf + numVaroesAlma + numVaroesAlma); i++)
+                for (i = (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf + numVaroesAlma); i < (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf + numVaroesAlma + numVaroesAlma); i++)
                 {
                     // Index 5 is the right edge of the flange.
                     vertXcoordenadasVar[j] = (eixoXcoordenadas[5] - cob);
-                    vertYcoordenadadVar[j] = (eixoYcoordenadas[5] + cob + ((i - (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf + numVaroesAlma) + 1) * DistVaroesAlma));
+                    vertYcoordenadasVar[j] = (eixoYcoordenadas[5] + cob + ((i - (numVaroesBSup + numVaroesInf + (numVaroesBanzo * 2) + numVaroesBInf + numVaroesAlma) + 1) * DistVaroesAlma));
                     areaVaraoLongitudinalCoord[j] = areaVaraoLongBanzo;
                     j++;
                 }
@@ -294,7 +291,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 library.Graficos graficos = new library.Graficos();
                 // Both deviation offsets are passed as 0, so the section is drawn without any
                 // displacement.
-                graficos.DrawSection(pictureBoxConfirm, pictureBoxConfirm.Size.Height, pictureBoxConfirm.Size.Width, numVertices, numTotalVaroesLong, eixoXcoordenadas, eixoYcoordenadas, vertXcoordenadasVar, vertYcoordenadadVar, areaVaraoLongitudinalCoord, false, false, desvioX, desvioY);
+                graficos.DrawSection(pictureBoxConfirm, pictureBoxConfirm.Size.Height, pictureBoxConfirm.Size.Width, numVertices, numTotalVaroesLong, eixoXcoordenadas, eixoYcoordenadas, vertXcoordenadasVar, vertYcoordenadasVar, areaVaraoLongitudinalCoord, false, false, desvioX, desvioY);
             }
             catch
             {
@@ -314,8 +311,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // Odd counts redraw and show the section; even counts bring the other picture back to
             // the front.
             contadorSwitch++;
-            double resto = contadorSwitch % 2;
-            if (resto != 0)
+            if (contadorSwitch % 2 != 0)
             {
                 Desenhar();
                 pictureBoxConfirm.BringToFront();
@@ -338,13 +334,13 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
         private void comboBoxDiamEstribosALMA_TextChanged(object sender, EventArgs e)
         {
-            double diamVaraoEstribosALMA = 0;
+            double areaVaraoEstribosALMA = 0;
             double areaEstribosALMA = 0;
-            double espesuraEstribosALMA = 0;
+            double espacamentoEstribosALMA = 0;
             double numeroTramosALMA = 0;
-            double diamVaraoEstribosBANZO = 0;
+            double areaVaraoEstribosBANZO = 0;
             double areaEstribosBANZO = 0;
-            double espesuraEstribosBANZO = 0;
+            double espacamentoEstribosBANZO = 0;
             double numeroTramosBANZO = 0;
 
 
@@ -353,22 +349,22 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 //Diâmetro dos estribos
                 //Armadura transversal - Estribos da secção
-                diamVaraoEstribosALMA = Math.Pow((GetDouble(comboBoxDiamEstribosALMA.Text) / 1000), 2) / 4 * Math.PI;
-                espesuraEstribosALMA = GetDouble(textBoxEspEstribosALMA.Text);
+                areaVaraoEstribosALMA = Math.Pow((GetDouble(comboBoxDiamEstribosALMA.Text) / 1000), 2) / 4 * Math.PI;
+                espacamentoEstribosALMA = GetDouble(textBoxEspEstribosALMA.Text);
                 numeroTramosALMA = GetInt(numericUpDownTramosALMA.Text);
 
                 // Área das secções dos estribos por unidade de comprimento - Asw/s
-                areaEstribosALMA = diamVaraoEstribosALMA * numeroTramosALMA / espesuraEstribosALMA * 10000;
+                areaEstribosALMA = areaVaraoEstribosALMA * numeroTramosALMA / espacamentoEstribosALMA * 10000;
                 textBoxASFS.Text = areaEstribosALMA.ToString("0.0000");
 
 
 
-                diamVaraoEstribosBANZO = Math.Pow((GetDouble(comboBoxDiamEstribosBANZO.Text) / 1000), 2) / 4 * Math.PI;
-                espesuraEstribosBANZO = GetDouble(textBoxEspEstribosBANZO.Text);
+                areaVaraoEstribosBANZO = Math.Pow((GetDouble(comboBoxDiamEstribosBANZO.Text) / 1000), 2) / 4 * Math.PI;
+                espacamentoEstribosBANZO = GetDouble(textBoxEspEstribosBANZO.Text);
                 numeroTramosBANZO = GetInt(numericUpDownTramosBANZO.Text);
 
                 // Área das secções dos estribos por unidade de comprimento - Asw/s
-                areaEstribosBANZO = diamVaraoEstribosBANZO * numeroTramosBANZO / espesuraEstribosBANZO * 10000;
+                areaEstribosBANZO = areaVaraoEstribosBANZO * numeroTramosBANZO / espacamentoEstribosBANZO * 10000;
 
                 textBoxASWSf.Text = areaEstribosBANZO.ToString("0.0000");
             }
