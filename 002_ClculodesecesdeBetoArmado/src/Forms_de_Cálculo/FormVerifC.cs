@@ -309,7 +309,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
 
             // Bar arrays are sized by voes_total, and the loops below must fill exactly that many
-            // entries, in the same order as the sum at line 215.
+            // entries, in the same order as the sum that gives voes_total.
             double[] VmmY = new double[voes_total];
             double[] VmmZ = new double[voes_total];
             double[] Diam_Armadura = new double[voes_total];
