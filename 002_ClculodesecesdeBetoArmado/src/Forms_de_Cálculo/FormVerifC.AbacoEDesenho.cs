@@ -107,10 +107,9 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double Rec = 0;
             try
             {
-                decimal REC = numericUpDown1.Value;
                 // Cover is entered in hundredths and divided by 100, so 3 becomes 0.03. This
                 // matches the dimensions and bar diameters, which are converted to metres.
-                Rec = (double)REC / 100;
+                Rec = (double)numericUpDown1.Value / 100;
                 if (!(Rec >= 0))
                 {
                     throw new System.NotSupportedException();
@@ -629,9 +628,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // ---  envolvente dos esforços
                 //_esforços para desenho do ábaco: determinar envolvente em termos de esforços N max positivo ou negativo e cálculo do incremento para definir esforços
                 // ---- distintos a serem desenhados no ábaco
-                decimal REC = numericUpDown1.Value;
                 double Rec = 0;
-                Rec = (double)REC / 100;
+                Rec = (double)numericUpDown1.Value / 100;
 
                 //****************** Bar Diameters*************
                 double Asbanzoinf = 0, Asbanzoinf_interior = 0, AsFaceAlmaEsquerda = 0, AsFaceAlmaEsquerda_interior = 0, Aserior = 0;

@@ -115,10 +115,9 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double coverture = 0.0;            
             try
             {
-                decimal i = numericUpDown1.Value;
                 // The control value is divided by 100, so a cover entered as 3 becomes 0.03, in
                 // the same unit as the dimensions.
-                coverture = (double)i / (double)100;                
+                coverture = (double)numericUpDown1.Value / 100;                
                 if (coverture < 0)
                     throw new NotSupportedException();
             }
@@ -494,8 +493,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double coverture = 0.0;            
             try
             {
-                decimal i = numericUpDown1.Value;
-                coverture = (double)i / (double)100;                
+                coverture = (double)numericUpDown1.Value / 100;                
                 if (coverture < 0)
                     throw new NotSupportedException();
             }

@@ -155,10 +155,9 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double d1 = 0;
             try
             {
-                decimal value = this.numericUpDown1.Value;
                 // The cover is entered in cm and kept in m, e.g. 3.0 becomes 0.03. If this check
                 // fails, the handler continues and d1 keeps whatever value it had reached.
-                d1 = (double)value / 100; // passa o valor do recobrimento para m (introduzido em cm)
+                d1 = (double)this.numericUpDown1.Value / 100; // passa o valor do recobrimento para m (introduzido em cm)
                 if (d1 < 0)
                 {
                     throw new System.NotSupportedException();

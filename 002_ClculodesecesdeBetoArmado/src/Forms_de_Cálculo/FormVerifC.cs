@@ -161,10 +161,9 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             cover = 0;
             try
             {
-                decimal value = numericUpDown1.Value;
                 // The spinner value is divided by 100, so an entry of 3 becomes 0.03, in the same
                 // length unit as the section dimensions.
-                cover = (double)(double)value / 100;
+                cover = (double)numericUpDown1.Value / 100;
                 if (cover < 0)
                     throw new NotSupportedException();
             }
