@@ -161,11 +161,11 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // This converts a bar diameter in mm to a bar area in m². For example, 16 mm
                 // becomes 0.016 m, then 0.016² / 4 * π ≈ 2.01e-4 m². So d1 to d5 hold areas and
                 // not diameters.
-                d1 = Math.Pow((GetDouble(comboBoxDiamBanzoInf.Text) / 1000), 2) / 4 * 3.141592653589793;
-                d2 = Math.Pow((GetDouble(comboBoxDiamBanzoInf_int.Text) / 1000), 2) / 4 * 3.141592653589793;
-                d3 = Math.Pow((GetDouble(comboBoxDiamVarAlma.Text) / 1000), 2) / 4 * 3.141592653589793;
-                d4 = Math.Pow((GetDouble(comboBoxDiamVarAlma_int.Text) / 1000), 2) / 4 * 3.141592653589793;
-                d5 = Math.Pow((GetDouble(comboBoxDiamEsup.Text) / 1000), 2) / 4 * 3.141592653589793;
+                d1 = Math.Pow((GetDouble(comboBoxDiamBanzoInf.Text) / 1000), 2) / 4 * Math.PI;
+                d2 = Math.Pow((GetDouble(comboBoxDiamBanzoInf_int.Text) / 1000), 2) / 4 * Math.PI;
+                d3 = Math.Pow((GetDouble(comboBoxDiamVarAlma.Text) / 1000), 2) / 4 * Math.PI;
+                d4 = Math.Pow((GetDouble(comboBoxDiamVarAlma_int.Text) / 1000), 2) / 4 * Math.PI;
+                d5 = Math.Pow((GetDouble(comboBoxDiamEsup.Text) / 1000), 2) / 4 * Math.PI;
                 AS1 = N1 * d1;
                 AS2 = N2 * d2;
                 AS3 = N3 * d3;
@@ -195,7 +195,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double shearstirrupDim = 0, d_shearstirrup = 0, Esp_estribos = 0, Ntramos = 0, ASfsT = 0, ALPHA = 0, theta = 0, theta_graus = 0;
             try
             {
-                d_shearstirrup = Math.Pow((GetDouble(comboBoxDiamEstribosALMA.Text) / 1000), 2) / 4 * 3.141592653589793;
+                d_shearstirrup = Math.Pow((GetDouble(comboBoxDiamEstribosALMA.Text) / 1000), 2) / 4 * Math.PI;
                 Esp_estribos = GetDouble(textBoxEspEstribosALMA.Text);
                 Ntramos = GetInt(numericUpDownTramosALMA.Text);
                 // This gives stirrup area per unit length in cm². For example, 8 mm bars with 2
@@ -647,11 +647,11 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     NFaceAlmaEsquerda = GetInt(numericUpDownNumVarAlma.Text);
                     NFaceAlmaEsquerda_interior = GetInt(numericUpDownNumVarAlma_int.Text);
                     Nserior = GetInt(numericUpDownNumVaroesEsup.Text);
-                    DiamBanzoinf = Math.Pow((GetDouble(comboBoxDiamBanzoInf.Text) / 1000), 2) / 4 * 3.141592653589793;
-                    DiambanzoInf_interior = Math.Pow((GetDouble(comboBoxDiamBanzoInf_int.Text) / 1000), 2) / 4 * 3.141592653589793;
-                    DiamAlmaEsquerda = Math.Pow((GetDouble(comboBoxDiamVarAlma.Text) / 1000), 2) / 4 * 3.141592653589793;
-                    DiamAlma_interior = Math.Pow((GetDouble(comboBoxDiamVarAlma_int.Text) / 1000), 2) / 4 * 3.141592653589793;
-                    Diamserior = Math.Pow((GetDouble(comboBoxDiamEsup.Text) / 1000), 2) / 4 * 3.141592653589793;
+                    DiamBanzoinf = Math.Pow((GetDouble(comboBoxDiamBanzoInf.Text) / 1000), 2) / 4 * Math.PI;
+                    DiambanzoInf_interior = Math.Pow((GetDouble(comboBoxDiamBanzoInf_int.Text) / 1000), 2) / 4 * Math.PI;
+                    DiamAlmaEsquerda = Math.Pow((GetDouble(comboBoxDiamVarAlma.Text) / 1000), 2) / 4 * Math.PI;
+                    DiamAlma_interior = Math.Pow((GetDouble(comboBoxDiamVarAlma_int.Text) / 1000), 2) / 4 * Math.PI;
+                    Diamserior = Math.Pow((GetDouble(comboBoxDiamEsup.Text) / 1000), 2) / 4 * Math.PI;
                     Asbanzoinf = Nbanzoinf * DiamBanzoinf;
                     Asbanzoinf_interior = Nbanzoinf_interior * DiambanzoInf_interior;
                     AsFaceAlmaEsquerda = NFaceAlmaEsquerda * DiamAlmaEsquerda;
@@ -882,7 +882,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double shearstirrupDim = 0, d_shearstirrup = 0, Esp_estribos = 0, Ntramos = 0, ASfsT = 0, ALPHA = 0, theta = 0, theta_graus = 0;
             try
             {
-                d_shearstirrup = Math.Pow((GetDouble(comboBoxDiamEstribosALMA.Text) / 1000), 2) / 4 * 3.141592653589793;
+                d_shearstirrup = Math.Pow((GetDouble(comboBoxDiamEstribosALMA.Text) / 1000), 2) / 4 * Math.PI;
                 Esp_estribos = GetDouble(textBoxEspEstribosALMA.Text);
                 Ntramos = GetInt(numericUpDownTramosALMA.Text);
                 ASfsT = d_shearstirrup * Ntramos / Esp_estribos * 10000;
