@@ -161,11 +161,11 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // This converts a bar diameter in mm to a bar area in m². For example, 16 mm
                 // becomes 0.016 m, then 0.016² / 4 * π ≈ 2.01e-4 m². So d1 to d5 hold areas and
                 // not diameters.
-                d1 = Math.Pow((GetDouble(comboBoxDiamBanzoInf.Text) / 1000), 2) / 4 * Math.PI;
-                d2 = Math.Pow((GetDouble(comboBoxDiamBanzoInf_int.Text) / 1000), 2) / 4 * Math.PI;
-                d3 = Math.Pow((GetDouble(comboBoxDiamVarAlma.Text) / 1000), 2) / 4 * Math.PI;
-                d4 = Math.Pow((GetDouble(comboBoxDiamVarAlma_int.Text) / 1000), 2) / 4 * Math.PI;
-                d5 = Math.Pow((GetDouble(comboBoxDiamEsup.Text) / 1000), 2) / 4 * Math.PI;
+                d1 = Math.Pow(GetDouble(comboBoxDiamBanzoInf.Text) / 1000, 2) / 4 * Math.PI;
+                d2 = Math.Pow(GetDouble(comboBoxDiamBanzoInf_int.Text) / 1000, 2) / 4 * Math.PI;
+                d3 = Math.Pow(GetDouble(comboBoxDiamVarAlma.Text) / 1000, 2) / 4 * Math.PI;
+                d4 = Math.Pow(GetDouble(comboBoxDiamVarAlma_int.Text) / 1000, 2) / 4 * Math.PI;
+                d5 = Math.Pow(GetDouble(comboBoxDiamEsup.Text) / 1000, 2) / 4 * Math.PI;
                 AS1 = N1 * d1;
                 AS2 = N2 * d2;
                 AS3 = N3 * d3;
@@ -195,7 +195,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double shearstirrupDim = 0, d_shearstirrup = 0, Esp_estribos = 0, Ntramos = 0, ASfsT = 0, ALPHA = 0, theta = 0, theta_graus = 0;
             try
             {
-                d_shearstirrup = Math.Pow((GetDouble(comboBoxDiamEstribosALMA.Text) / 1000), 2) / 4 * Math.PI;
+                d_shearstirrup = Math.Pow(GetDouble(comboBoxDiamEstribosALMA.Text) / 1000, 2) / 4 * Math.PI;
                 Esp_estribos = GetDouble(textBoxEspEstribosALMA.Text);
                 Ntramos = GetInt(numericUpDownTramosALMA.Text);
                 // This gives stirrup area per unit length in cm². For example, 8 mm bars with 2
@@ -256,7 +256,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 // The bottom row starts at cover and steps by e1. Its first bar uses w = 0, so it
                 // sits at the corner; a single bar sits mid-way between the covers.
-                pontX[k] = X[0] + Rec + (N1 == 1 ? (Base - 2 * Rec) / 2 : w * (e1));
+                pontX[k] = X[0] + Rec + (N1 == 1 ? (Base - 2 * Rec) / 2 : w * e1);
                 pontY[k] = Y[0] + Rec;
                 w = w + 1;
                 dbarra[k] = d1;
@@ -268,7 +268,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             k = N1;
             while (k < (N1 + N2))
             {
-                pontX[k] = X[3] - Rec + (N2 == 1 ? (Base - Aan * 2 + 2 * Rec) / 2 : w * (e2));
+                pontX[k] = X[3] - Rec + (N2 == 1 ? (Base - Aan * 2 + 2 * Rec) / 2 : w * e2);
                 pontY[k] = Y[3] - Rec;
                 w = w + 1;
                 dbarra[k] = d2;
@@ -328,7 +328,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             k = N1 + N2 + N3 + N4 + N3 + N4;
             while (k < (N1 + N2 + N3 + N4 + N3 + N4 + N5))
             {
-                pontX[k] = X[1] + Rec + w * (e5);
+                pontX[k] = X[1] + Rec + w * e5;
                 pontY[k] = Y[1] - Rec;
                 w = w + 1;
                 dbarra[k] = d5;
@@ -340,7 +340,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             k = N1 + N2 + N3 + N4 + N3 + N4 + N5;
             while (k < (N1 + N2 + N3 + N4 + N3 + N4 + N5 + N5))
             {
-                pontX[k] = X[5] + Rec + w * (e5);
+                pontX[k] = X[5] + Rec + w * e5;
                 pontY[k] = Y[5] - Rec;
                 w = w + 1;
                 dbarra[k] = d5;
@@ -647,11 +647,11 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     NFaceAlmaEsquerda = GetInt(numericUpDownNumVarAlma.Text);
                     NFaceAlmaEsquerda_interior = GetInt(numericUpDownNumVarAlma_int.Text);
                     Nserior = GetInt(numericUpDownNumVaroesEsup.Text);
-                    DiamBanzoinf = Math.Pow((GetDouble(comboBoxDiamBanzoInf.Text) / 1000), 2) / 4 * Math.PI;
-                    DiambanzoInf_interior = Math.Pow((GetDouble(comboBoxDiamBanzoInf_int.Text) / 1000), 2) / 4 * Math.PI;
-                    DiamAlmaEsquerda = Math.Pow((GetDouble(comboBoxDiamVarAlma.Text) / 1000), 2) / 4 * Math.PI;
-                    DiamAlma_interior = Math.Pow((GetDouble(comboBoxDiamVarAlma_int.Text) / 1000), 2) / 4 * Math.PI;
-                    Diamserior = Math.Pow((GetDouble(comboBoxDiamEsup.Text) / 1000), 2) / 4 * Math.PI;
+                    DiamBanzoinf = Math.Pow(GetDouble(comboBoxDiamBanzoInf.Text) / 1000, 2) / 4 * Math.PI;
+                    DiambanzoInf_interior = Math.Pow(GetDouble(comboBoxDiamBanzoInf_int.Text) / 1000, 2) / 4 * Math.PI;
+                    DiamAlmaEsquerda = Math.Pow(GetDouble(comboBoxDiamVarAlma.Text) / 1000, 2) / 4 * Math.PI;
+                    DiamAlma_interior = Math.Pow(GetDouble(comboBoxDiamVarAlma_int.Text) / 1000, 2) / 4 * Math.PI;
+                    Diamserior = Math.Pow(GetDouble(comboBoxDiamEsup.Text) / 1000, 2) / 4 * Math.PI;
                     Asbanzoinf = Nbanzoinf * DiamBanzoinf;
                     Asbanzoinf_interior = Nbanzoinf_interior * DiambanzoInf_interior;
                     AsFaceAlmaEsquerda = NFaceAlmaEsquerda * DiamAlmaEsquerda;
@@ -716,7 +716,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 k = 0;
                 while (k < Nbanzoinf)
                 {
-                    varX[k] = X[0] + Rec + (Nbanzoinf == 1 ? (Base - 2 * Rec) / 2 : z * (espVar_BsupInt));
+                    varX[k] = X[0] + Rec + (Nbanzoinf == 1 ? (Base - 2 * Rec) / 2 : z * espVar_BsupInt);
                     varY[k] = Y[0] + Rec;
                     z = z + 1;
                     dbarra[k] = DiamBanzoinf;
@@ -728,7 +728,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 k = Nbanzoinf;
                 while (k < (Nbanzoinf + Nbanzoinf_interior))
                 {
-                    varX[k] = X[3] - Rec + (Nbanzoinf_interior == 1 ? (Base - Aan * 2 + 2 * Rec) / 2 : z * (espVar_BinfInt));
+                    varX[k] = X[3] - Rec + (Nbanzoinf_interior == 1 ? (Base - Aan * 2 + 2 * Rec) / 2 : z * espVar_BinfInt);
                     varY[k] = Y[3] - Rec;
                     z = z + 1;
                     dbarra[k] = DiambanzoInf_interior;
@@ -788,7 +788,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 k = Nbanzoinf + Nbanzoinf_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior;
                 while (k < (Nbanzoinf + Nbanzoinf_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + Nserior))
                 {
-                    varX[k] = X[1] + Rec + z * (espVar_BsupExt);
+                    varX[k] = X[1] + Rec + z * espVar_BsupExt;
                     varY[k] = Y[1] - Rec;
                     z = z + 1;
                     dbarra[k] = Diamserior;
@@ -800,7 +800,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 k = Nbanzoinf + Nbanzoinf_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + Nserior;
                 while (k < (Nbanzoinf + Nbanzoinf_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + Nserior + Nserior))
                 {
-                    varX[k] = X[5] + Rec + z * (espVar_BsupExt);
+                    varX[k] = X[5] + Rec + z * espVar_BsupExt;
                     varY[k] = Y[5] - Rec;
                     z = z + 1;
                     dbarra[k] = Diamserior;
@@ -882,7 +882,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double shearstirrupDim = 0, d_shearstirrup = 0, Esp_estribos = 0, Ntramos = 0, ASfsT = 0, ALPHA = 0, theta = 0, theta_graus = 0;
             try
             {
-                d_shearstirrup = Math.Pow((GetDouble(comboBoxDiamEstribosALMA.Text) / 1000), 2) / 4 * Math.PI;
+                d_shearstirrup = Math.Pow(GetDouble(comboBoxDiamEstribosALMA.Text) / 1000, 2) / 4 * Math.PI;
                 Esp_estribos = GetDouble(textBoxEspEstribosALMA.Text);
                 Ntramos = GetInt(numericUpDownTramosALMA.Text);
                 ASfsT = d_shearstirrup * Ntramos / Esp_estribos * 10000;

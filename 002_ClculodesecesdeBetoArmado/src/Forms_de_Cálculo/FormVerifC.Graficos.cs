@@ -21,7 +21,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // interval this is 90 / 15 + 1 = 7. Integer division drops any remainder, so an
             // interval that does not divide 90 leaves the last step short of 90, and an interval
             // of zero throws DivideByZeroException before any input is read.
-            NumIncrementosAngulos = (90 / (intervaloGeracaoAngulos)) + 1;
+            NumIncrementosAngulos = (90 / intervaloGeracaoAngulos) + 1;
 
             // Both result arrays hold four more entries than the number of divisions; they are
             // passed by ref to the solver, which fills them for the diagram.
@@ -195,7 +195,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 deltaYAI = (H - coverture * 2) / nSai;
                 // Inner web bars are spaced over the channel depth h measured from the inner
                 // flange bar row.
-                deltaYAE = (h) / nSae;
+                deltaYAE = h / nSae;
                 // Bars on top of each web are spread over the web thickness minus two covers, with
                 // nSs + 1 gaps so that none sit at the corners. For example E_alma = 0.20, cover
                 // 0.03 and nSs = 2 give 0.14 / 3 ≈ 0.0467.
@@ -321,14 +321,14 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 // Top bars of the left web sit at H minus cover and start one spacing in from the
                 // cover, so they stay clear of the web corner bars.
-                Zstl[contador] = Zcont[1] + coverture + (j) * deltaTopo;
+                Zstl[contador] = Zcont[1] + coverture + j * deltaTopo;
                 Ystl[contador] = Ycont[1] - coverture;
                 Ast[contador] = ASs;
             }
             //8
             for(j=1;contador<nSbi+nSba+nSai+nSai+nSae+nSae+nSs+nSs;j++,contador++)
             {
-                Zstl[contador] =Zcont[5]+coverture+(j)*deltaTopo;
+                Zstl[contador] =Zcont[5]+coverture+j*deltaTopo;
                 Ystl[contador] =Ycont[5]-coverture;
                 Ast[contador]=ASs;
             }
@@ -407,7 +407,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
         private void buttonGrafDesviada_Click_1(object sender, EventArgs e)
         {
             intervaloGeracaoAngulos=FormParametros.IntervaloAngulosC;
-            NumIncrementosAngulos = (90 / (intervaloGeracaoAngulos)) + 1;
+            NumIncrementosAngulos = (90 / intervaloGeracaoAngulos) + 1;
 
             // One row per angle step; the columns are inclination, NRd, MzRd, MyRd and tau. There
             // is one array for each quadrant solver.
@@ -550,7 +550,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 deltaXBAI = (S - coverture * 2) / (nSbi - 1);
                 deltaXBAS = (S - E_alma * 2 + coverture * 2) / (nSba - 1);
                 deltaYAI = (H - coverture * 2) / nSai;
-                deltaYAE = (h) / nSae;
+                deltaYAE = h / nSae;
                 deltaTopo = (E_alma - coverture * 2) / (nSs + 1);                
             }
             catch
@@ -661,14 +661,14 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 //7
                 for (j = 1; contador < nSbi + nSba + nSai + nSai + nSae + nSae + nSs; j++, contador++)
                 {
-                    Zstl[contador] = Zcont[1] + coverture + (j) * deltaTopo;
+                    Zstl[contador] = Zcont[1] + coverture + j * deltaTopo;
                     Ystl[contador] = Ycont[1] - coverture;
                     Ast[contador] = ASs;
                 }
                 //8
                 for (j = 1; contador < nSbi + nSba + nSai + nSai + nSae + nSae + nSs + nSs; j++, contador++)
                 {
-                    Zstl[contador] = Zcont[5] + coverture + (j) * deltaTopo;
+                    Zstl[contador] = Zcont[5] + coverture + j * deltaTopo;
                     Ystl[contador] = Ycont[5] - coverture;
                     Ast[contador] = ASs;
                 }

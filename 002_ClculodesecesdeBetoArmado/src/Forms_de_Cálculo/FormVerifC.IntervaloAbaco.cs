@@ -275,7 +275,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 ys1B1 = (B - 2 * d1) / (CB1_n_var - 1);
                 ys2B1 = (B - hf * 2 + 2 * d1) / (CB2_n_var_int - 1);
                 ys1BInt = (H - 2 * d1) / CAS1_n_tramo;
-                ys1H1 = (hw) / CAS2_n_var_int;
+                ys1H1 = hw / CAS2_n_var_int;
                 ys1H2 = (hf - 2 * d1) / (CS_n_var + 1);
 
                 // caso apresente um erro a introduzir os valores

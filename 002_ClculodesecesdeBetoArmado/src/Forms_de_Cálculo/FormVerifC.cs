@@ -240,8 +240,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 esp_voes_BancoInf_int = (base1 - (bw * 2) + 2 * cover) / (voes_BancoInf_int - 1);//ESPAÇAMENTOS
                 // The web spacing is divided by n rather than n+1, so the loops, which start at j
                 // = 1, place the last web bar at h - cover.
-                esp_Alma = (h - cover * 2) / (voes_Alma);
-                esp_Alma_int = bwBanPtoSac / (voes_Alma_int);
+                esp_Alma = (h - cover * 2) / voes_Alma;
+                esp_Alma_int = bwBanPtoSac / voes_Alma_int;
                 // Top bars are spread over n+1 gaps so that they sit between the corners, without
                 // repeating the corner positions.
                 esp_BancoSup = (bw - 2 * cover) / (voes_BancoSup + 1);
@@ -347,7 +347,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (; i < voes_BancoInf + voes_BancoInf_int + voes_Alma; i++)
             {
                 VmmY[i] = Ymm[0] + cover;
-                VmmZ[i] = (cover) + (j * esp_Alma);
+                VmmZ[i] = cover + (j * esp_Alma);
                 j++;
                 Diam_Armadura[i] = As_Alma;
             }
@@ -367,7 +367,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (; i < voes_BancoInf + voes_BancoInf_int + voes_Alma + voes_Alma_int + voes_Alma; i++)
             {
                 VmmY[i] = Ymm[7] - cover;
-                VmmZ[i] = (cover) + (j * esp_Alma);
+                VmmZ[i] = cover + (j * esp_Alma);
                 j++;
                 Diam_Armadura[i] = As_Alma;
             }
