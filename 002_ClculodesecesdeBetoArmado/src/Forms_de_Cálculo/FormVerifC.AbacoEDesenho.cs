@@ -853,8 +853,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
         public void buttonSwitch_Click_1(object sender, EventArgs e)
         {
             contadorSwitch++;
-            double i = contadorSwitch % 2;
-            if (i != 0)
+            if (contadorSwitch % 2 != 0)
             {
                 Desenhar();
                 pictureBoxConfirm.BringToFront();
