@@ -351,9 +351,9 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double precisao1 = FormParametros.PrecisaoDivMalhaC;                                   //precisão do cálculo da malha de pontos
             // The mesh extent is taken from the outline span, and divs scales it by 1000 per unit
             // of length.
-            double Ycoordenate = X.Max() - X.Min();
-            double Xcoordenate = Y.Min() - Y.Min();
-            double side = Ycoordenate > Xcoordenate ? Ycoordenate : Xcoordenate;
+            double Xcoordenate = X.Max() - X.Min();
+            double Ycoordenate = Y.Min() - Y.Min();
+            double side = Xcoordenate > Ycoordenate ? Xcoordenate : Ycoordenate;
             int divs = (int)(side * 1000);                                   //mesmo número de divisões em x e y
 
 
@@ -808,9 +808,9 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 }
 
                 double precisao1 = FormParametros.PrecisaoDivMalhaC;                                   //precisão do cálculo da malha de pontos
-                double Ycoordenate = X.Max() - X.Min();
-                double Xcoordenate = Y.Min() - Y.Min();
-                double side = Ycoordenate > Xcoordenate ? Ycoordenate : Xcoordenate;
+                double Xcoordenate = X.Max() - X.Min();
+                double Ycoordenate = Y.Min() - Y.Min();
+                double side = Xcoordenate > Ycoordenate ? Xcoordenate : Ycoordenate;
                 int divs = (int)(side * 1000);                                   //mesmo número de divisões em x e y
 
                 //****************--  Obter malha de pontos para cálculo   --*******************
