@@ -122,8 +122,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // dimensões da secção
             double H = 0;
             double B = 0;
-            double bw = 0;
             double hf = 0;
+            double bw = 0;
             double hw = 0;
 
             //verifica a dimensão das abas
@@ -131,13 +131,13 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 H = GetDouble(this.textBoxH.Text);
                 B = GetDouble(this.textBoxBase.Text);
-                bw = GetDouble(this.textBoxEbanzo.Text);
-                hf = GetDouble(this.textBoxEalma.Text);
-                // The inside height of the channel is H minus the base thickness, so bw must not
+                hf = GetDouble(this.textBoxEbanzo.Text);
+                bw = GetDouble(this.textBoxEalma.Text);
+                // The inside height of the channel is H minus the base thickness, so hf must not
                 // exceed H; the negative check below rejects that case.
-                hw = H - bw;
+                hw = H - hf;
 
-                if (H < 0 || B < 0 || bw < 0 || hf < 0 || hw < 0)
+                if (H < 0 || B < 0 || hf < 0 || bw < 0 || hw < 0)
                 {
                     throw new System.NotSupportedException();
 
@@ -273,10 +273,10 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
                 // distâncias entre os varões
                 ys1B1 = (B - 2 * d1) / (CB1_n_var - 1);
-                ys2B1 = (B - hf * 2 + 2 * d1) / (CB2_n_var_int - 1);
+                ys2B1 = (B - bw * 2 + 2 * d1) / (CB2_n_var_int - 1);
                 ys1BInt = (H - 2 * d1) / CAS1_n_tramo;
                 ys1H1 = hw / CAS2_n_var_int;
-                ys1H2 = (hf - 2 * d1) / (CS_n_var + 1);
+                ys1H2 = (bw - 2 * d1) / (CS_n_var + 1);
 
                 // caso apresente um erro a introduzir os valores
             }
@@ -322,15 +322,15 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // numero de vertices
                 int numVertorsSecção = 8;
                 // An eight-vertex outline of the channel, traced from the bottom-left corner up
-                // the left leg, across the inner floor at height bw, up the right leg and back
-                // down. hf is used as the leg thickness in x.
+                // the left leg, across the inner floor at height hf, up the right leg and back
+                // down. bw is used as the leg thickness in x.
                 double[] polyX = new double[numVertorsSecção];
                 polyX[0] = 0;
                 polyX[1] = 0;
-                polyX[2] = hf;
-                polyX[3] = hf;
-                polyX[4] = B - hf;
-                polyX[5] = B - hf;
+                polyX[2] = bw;
+                polyX[3] = bw;
+                polyX[4] = B - bw;
+                polyX[5] = B - bw;
 
                 polyX[6] = B;
                 polyX[7] = B;
@@ -339,8 +339,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 polyY[0] = 0;
                 polyY[1] = H;
                 polyY[2] = H;
-                polyY[3] = bw;
-                polyY[4] = bw;
+                polyY[3] = hf;
+                polyY[4] = hf;
                 polyY[5] = H;
                 polyY[6] = H;
                 polyY[7] = 0;
@@ -384,7 +384,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 ia = CB1_n_var;
                 while (ia < CB1_n_var + CB2_n_var_int)
                 {
-                    V_x[ia] = polyX[3] - d1 + (CB2_n_var_int == 1 ? (B - hf * 2 + 2 * d1) / 2 : ip * ys2B1);
+                    V_x[ia] = polyX[3] - d1 + (CB2_n_var_int == 1 ? (B - bw * 2 + 2 * d1) / 2 : ip * ys2B1);
                     V_y[ia] = polyY[3] - d1;
                     ip += 1;
                     V_diam[ia] = varDiamB2; // diâmetro do varão (m)
@@ -454,7 +454,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                          CB1_n_var + CB2_n_var_int + CAS1_n_tramo + CAS2_n_var_int + CAS1_n_tramo + CAS2_n_var_int +
                          CS_n_var)
                 {
-                    // The top bars of the left leg are spaced over hf - 2·d1 divided by (count +
+                    // The top bars of the left leg are spaced over bw - 2·d1 divided by (count +
                     // 1). For example, 0.2 - 0.06 with 1 bar gives a spacing of 0.07.
                     V_x[ia] = polyX[1] + d1 + ip * ys1H2;
                     // distancia ao bordo mais que o recobrimento - para alta superior
