@@ -38,7 +38,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // before any input is checked.
             NumIncrementosAngulos = (90 / intervaloGeracaoAngulos) + 1;
 
-            library.Flexao_Desviada giro = new library.Flexao_Desviada();
+            library.Flexao_Desviada calculo = new library.Flexao_Desviada();
 
             // verifica se os campos foram bem definidos
             // cálculo da secção
@@ -51,7 +51,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double fyd_steel = 0;
             double sigY_steel = 0;
             double fyk_steel = 0;
-            double EstilonY_steel = 0;
+            double Es_steel = 0;
 
 
 
@@ -66,7 +66,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // concrete stress, so the axial resistances come out in consistent units.
                 fyd_steel = steel.Fyd * 1000; // em kPa
                 sigY_steel = steel.Fyd;
-                EstilonY_steel = steel.Es * Math.Pow(10, 6); // em kPf
+                Es_steel = steel.Es * Math.Pow(10, 6); // em kPf
 
             }
             catch
@@ -78,7 +78,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             }
 
 
-            double gconcrete = FormParametros.AlfaCC;
+            double alfaCC = FormParametros.AlfaCC;
             double gC = FormParametros.gC;
 
 
@@ -98,7 +98,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
             try
             {
-                concrete = Concrete.GetConcrete(this.comboBoxBetão.Text, gconcrete, gC);
+                concrete = Concrete.GetConcrete(this.comboBoxBetão.Text, alfaCC, gC);
                 fck_concrete = concrete.Fck;
                 sigM_concrete = concrete.FcdCalc * 1000; // em kPa
                 fdM_concrete = concrete.FcdCalc;
@@ -174,7 +174,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double Vd = 0;
             double bMd = 0;
             double bNd = 0;
-            double bVd = 0;
+            double bMzd = 0;
 
 
             //introduz os esforços atuantes e verifica se estão bem definidos
@@ -185,8 +185,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // can read them after this handler returns.
                 MyDado = bMd;
 
-                bVd = GetDouble(this.textBoxMomentoZ.Text);
-                MzDado = bVd;
+                bMzd = GetDouble(this.textBoxMomentoZ.Text);
+                MzDado = bMzd;
 
                 bNd = GetDouble(this.textBoxEsforçoAxial.Text);
                 Ndado = bNd;
@@ -293,7 +293,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double varBitola_ASFS = 0;
             double varEsp_ASFS = 0;
             double varTramos_ASFS = 0;
-            double ands = 0;
+            double ASfs = 0;
             try
             {
                 varBitola_ASFS = Math.Pow(
@@ -304,8 +304,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // Stirrup area per unit length: area times number of legs divided by spacing,
                 // scaled by 10^4. For example, 8 mm stirrups with 2 legs at 0.15 spacing give
                 // 5.027e-5·2/0.15·1e4 ≈ 6.7026.
-                ands = varBitola_ASFS * varTramos_ASFS / varEsp_ASFS * Math.Pow(10, 4);
-                this.textBoxASFS.Text = ands.ToString("0.0000");
+                ASfs = varBitola_ASFS * varTramos_ASFS / varEsp_ASFS * Math.Pow(10, 4);
+                this.textBoxASFS.Text = ASfs.ToString("0.0000");
             }
             catch
             {
@@ -320,11 +320,11 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
                 // valores relativos à secção
                 // numero de vertices
-                int numVertorsSecção = 8;
+                int numVerticesSecção = 8;
                 // An eight-vertex outline of the channel, traced from the bottom-left corner up
                 // the left leg, across the inner floor at height hf, up the right leg and back
                 // down. bw is used as the leg thickness in x.
-                double[] polyX = new double[numVertorsSecção];
+                double[] polyX = new double[numVerticesSecção];
                 polyX[0] = 0;
                 polyX[1] = 0;
                 polyX[2] = bw;
@@ -335,7 +335,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 polyX[6] = B;
                 polyX[7] = B;
 
-                double[] polyY = new double[numVertorsSecção];
+                double[] polyY = new double[numVerticesSecção];
                 polyY[0] = 0;
                 polyY[1] = H;
                 polyY[2] = H;
@@ -513,19 +513,19 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 double coefTrans = 0;
 
                 // número de pontos em Vx, Vy
-                int n_pontos = giro.MalhaDePontos(numVertorsSecção, polyX, polyY, interv_max, ref Vx, ref Vy,
+                int n_pontos = calculo.MalhaDePontos(numVerticesSecção, polyX, polyY, interv_max, ref Vx, ref Vy,
                            ref x0, ref y0, ref coefTrans);
                 double areaMp = 0;
                 double Cg_x = 0;
                 double Cg_y = 0;
 
-                double areaMv2 = giro.AreaPoligon(numVertorsSecção, polyX, polyY, ref Cg_x, ref Cg_y);
+                double areaMv2 = calculo.AreaPoligon(numVerticesSecção, polyX, polyY, ref Cg_x, ref Cg_y);
 
                 // esforço máximo para a compressão
-                double Nrd_neg = giro.NRDneg(V_diam, fyd_steel);
+                double Nrd_neg = calculo.NRDneg(V_diam, fyd_steel);
 
                 // esforço máximo para a tração
-                double Nrd_pos = giro.NRDpos(V_diam, fyd_steel, areaMv2, sigM_concrete, Epso2_concrete, EstilonY_steel);
+                double Nrd_pos = calculo.NRDpos(V_diam, fyd_steel, areaMv2, sigM_concrete, Epso2_concrete, Es_steel);
 
                 // diferença dos absolutos dos esforços máximos à compressão e à tração
                 double diff_Nrd = Math.Abs(Nrd_pos - Nrd_neg);
