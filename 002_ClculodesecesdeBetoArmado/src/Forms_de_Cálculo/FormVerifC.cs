@@ -74,7 +74,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // array is filled by the biaxial solver and then read by interceccaoDiagrama.
             EsforçosParaDeterminadoNed = new double[NumIncrementosAngulos * 4, 5];
 
-            double fyk, fyd_Nmm, Fyd, Fsd;
+            double fyk, fyd_Nmm, Fyd, Es;
             double gS = FormParametros.gS;
             try
             {
@@ -86,7 +86,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 Fyd = aço.Fyd;
                 // The elastic modulus is scaled by 10^6 for the bending solvers, while fyd_Nmm is
                 // scaled by 10^3 for the shear check, so the two scalings are not interchangeable.
-                Fsd = aço.Es * Math.Pow(10, 6);
+                Es = aço.Es * Math.Pow(10, 6);
             }
             catch
             {
@@ -128,7 +128,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 return;
             }
             //Variáveis de entrada
-            double h, base1, espBanzo, bwBanPtoSac, bw = 0;
+            double h, base1, espBanzo, hw, bw = 0;
             double Md, Rd, Nd;
 
             //Variáveis para o uso posterior no ciclo
@@ -145,10 +145,10 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 base1 = GetDouble(textBoxBase.Text);
                 espBanzo = GetDouble(textBoxEbanzo.Text);
                 bw = GetDouble(textBoxEalma.Text);
-                // Height of the inner web below the flange; a flange thicker than the section
+                // Height of the inner web above the flange; a flange thicker than the section
                 // height gives a negative value and is rejected.
-                bwBanPtoSac = h - espBanzo;
-                if (h < 0 || base1 < 0 || espBanzo < 0 || bw < 0 || bwBanPtoSac < 0)
+                hw = h - espBanzo;
+                if (h < 0 || base1 < 0 || espBanzo < 0 || bw < 0 || hw < 0)
                     throw new NotSupportedException();
             }
             catch (Exception ex)
@@ -241,7 +241,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // The web spacing is divided by n rather than n+1, so the loops, which start at j
                 // = 1, place the last web bar at h - cover.
                 esp_Alma = (h - cover * 2) / voes_Alma;
-                esp_Alma_int = bwBanPtoSac / voes_Alma_int;
+                esp_Alma_int = hw / voes_Alma_int;
                 // Top bars are spread over n+1 gaps so that they sit between the corners, without
                 // repeating the corner positions.
                 esp_BancoSup = (bw - 2 * cover) / (voes_BancoSup + 1);
@@ -311,7 +311,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // entries, in the same order as the sum that gives voes_total.
             double[] VmmY = new double[voes_total];
             double[] VmmZ = new double[voes_total];
-            double[] Diam_Armadura = new double[voes_total];
+            double[] Area_Armadura = new double[voes_total];
 
             int i = 0, j;
             //VARÕES BANCO INFERIOR EXTERIOR
@@ -324,7 +324,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 VmmY[i] = (Ymm[0] + cover) + (voes_BancoInf == 1 ? (base1 - 2 * cover) / 2 : j * esp_voes_BancoInf);
                 VmmZ[i] = Zmm[0] + cover;
                 j++;
-                Diam_Armadura[i] = As_BancoInf;
+                Area_Armadura[i] = As_BancoInf;
 
             }
 
@@ -338,7 +338,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 VmmY[i] = (Ymm[3] - cover) + (voes_BancoInf_int == 1 ? (base1 - (bw * 2) + 2 * cover) / 2 : j * esp_voes_BancoInf_int);
                 VmmZ[i] = Zmm[3] - cover;
                 j++;
-                Diam_Armadura[i] = As_BancoInf_int;
+                Area_Armadura[i] = As_BancoInf_int;
             }
 
 
@@ -349,7 +349,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 VmmY[i] = Ymm[0] + cover;
                 VmmZ[i] = cover + (j * esp_Alma);
                 j++;
-                Diam_Armadura[i] = As_Alma;
+                Area_Armadura[i] = As_Alma;
             }
 
             j = 1;
@@ -358,7 +358,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 VmmY[i] = Ymm[3] - cover;
                 VmmZ[i] = (Zmm[3] - cover) + (j * esp_Alma_int);
                 j++;
-                Diam_Armadura[i] = As_Alma_int;
+                Area_Armadura[i] = As_Alma_int;
             }
 
             j = 1;
@@ -369,7 +369,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 VmmY[i] = Ymm[7] - cover;
                 VmmZ[i] = cover + (j * esp_Alma);
                 j++;
-                Diam_Armadura[i] = As_Alma;
+                Area_Armadura[i] = As_Alma;
             }
             j = 1;
             for (; i < voes_BancoInf + voes_BancoInf_int + voes_Alma + voes_Alma_int + voes_Alma + voes_Alma_int; i++)
@@ -377,7 +377,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 VmmY[i] = Ymm[4] + cover;
                 VmmZ[i] = (Zmm[4] - cover) + (j * esp_Alma_int);
                 j++;
-                Diam_Armadura[i] = As_Alma_int;
+                Area_Armadura[i] = As_Alma_int;
             }
             j = 1;
             for (; i < voes_BancoInf + voes_BancoInf_int + voes_Alma + voes_Alma_int + voes_Alma + voes_Alma_int + voes_BancoSup;
@@ -386,7 +386,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 VmmY[i] = (Ymm[1] + cover) + (j * esp_BancoSup);
                 VmmZ[i] = Zmm[1] - cover;
                 j++;
-                Diam_Armadura[i] = As_banSup;
+                Area_Armadura[i] = As_banSup;
             }
             j = 1;
             for (; i < voes_BancoInf + voes_BancoInf_int + voes_Alma + voes_Alma_int + voes_Alma + voes_Alma_int + voes_BancoSup +
@@ -395,7 +395,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 VmmY[i] = (Ymm[5] + cover) + (j * esp_BancoSup);
                 VmmZ[i] = Zmm[5] - cover;
                 j++;
-                Diam_Armadura[i] = As_banSup;
+                Area_Armadura[i] = As_banSup;
             }
 
 
@@ -440,7 +440,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
 
             /***********************************************************Geração da malha inicial********************************************************************************/
-            int gs1 = calculo2.MalhaDePontos(n, Ymm, Zmm, PrecisaoMalha, ref Matriz_Plano_Yc,
+            int NpontosMalha = calculo2.MalhaDePontos(n, Ymm, Zmm, PrecisaoMalha, ref Matriz_Plano_Yc,
                 ref Matriz_Plano_Zc, ref MinY, ref MaxY, ref MaxZ);
             /*******************************************************************************************************************************************************************/
             AreaBetão = calculo2.AreaPoligon(n, Ymm, Zmm, ref AreaBetão_ponto, ref zCentroideBetão);
@@ -464,9 +464,9 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 bool ok =
                          calculo2.SolucaoIterativaCompostaMyPositivo(false,
                          N_ed, M_y, n, Ymm, Zmm, pesosarmaduras, PrecisaoMalha,
-                         Matriz_Plano_Yc, Matriz_Plano_Zc, ref MaxZ, gs1, ref countBetão, ref cargaBetão,
-                         Epscu2, Epsc2, Concretecn, Fcd, voes_total, Diam_Armadura, VmmY, VmmZ,
-                         Fyd, Fsd, AreaBetão_ponto, zCentroideBetão,
+                         Matriz_Plano_Yc, Matriz_Plano_Zc, ref MaxZ, NpontosMalha, ref countBetão, ref cargaBetão,
+                         Epscu2, Epsc2, Concretecn, Fcd, voes_total, Area_Armadura, VmmY, VmmZ,
+                         Fyd, Es, AreaBetão_ponto, zCentroideBetão,
                          ref CargasNaComp, ref VetoryComp, ref VetorzComp, ref VetorAuxComp,
                          ref M_SECC, ref Mrcx, ref Mrcy,
                          intervaloGeracaoAngulos, gg, ref n_ymm, ref n_anggraus, ref n_zmm,
@@ -516,9 +516,9 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 bool ok =
                         calculo2.SolucaoIterativaCompostaMyPositivo(false,
                         N_ed, M_y, n, Ymm, Zmm, pesosarmaduras, PrecisaoMalha,
-                        Matriz_Plano_Yc, Matriz_Plano_Zc, ref MaxZ, gs1, ref countBetão, ref cargaBetão,
-                        Epscu2, Epsc2, Concretecn, Fcd, voes_total, Diam_Armadura, VmmY, VmmZ,
-                        Fyd, Fsd, AreaBetão_ponto, zCentroideBetão,
+                        Matriz_Plano_Yc, Matriz_Plano_Zc, ref MaxZ, NpontosMalha, ref countBetão, ref cargaBetão,
+                        Epscu2, Epsc2, Concretecn, Fcd, voes_total, Area_Armadura, VmmY, VmmZ,
+                        Fyd, Es, AreaBetão_ponto, zCentroideBetão,
                         ref CargasNaComp, ref VetoryComp, ref VetorzComp, ref VetorAuxComp,
                         ref M_SECC, ref Mrcx, ref Mrcy,
                         intervaloGeracaoAngulos, gg, ref n_ymm, ref n_anggraus, ref n_zmm,
@@ -559,9 +559,9 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     M_z,
                     n, Ymm, Zmm, pesosarmaduras, PrecisaoMalha,
                     Matriz_Plano_Yc, Matriz_Plano_Zc, ref Matriz_betão_Y, ref Matriz_Betao_Z,
-                    MaxZ, gs1, ref countBetão, ref Mrd,
-                    Epscu2, Epsc2, Concretecn, Fcd, voes_total, Diam_Armadura, VmmY, VmmZ,
-                    Fyd, Fsd, AreaBetão_ponto, zCentroideBetão,
+                    MaxZ, NpontosMalha, ref countBetão, ref Mrd,
+                    Epscu2, Epsc2, Concretecn, Fcd, voes_total, Area_Armadura, VmmY, VmmZ,
+                    Fyd, Es, AreaBetão_ponto, zCentroideBetão,
                     ref CargasNaComp, ref VetoryComp, ref VetorzComp, ref VetorAuxComp,
                     ref M_SECC, ref Mrcx, ref Mrcy,
                     intervaloGeracaoAngulos, gg1, ref n_ymm, ref n_anggraus, ref n_zmm,
