@@ -636,7 +636,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 int Nbanzoinf = 0, Nbanzoinf_interior = 0, NFaceAlmaEsquerda = 0, NFaceAlmaEsquerda_interior = 0, Nserior = 0;
                 double DiamBanzoinf = 0, DiambanzoInf_interior = 0, DiamAlmaEsquerda = 0, DiamAlma_interior = 0, Diamserior = 0;
                 int NumTotalvaroes = 0;
-                double espVar_BsupInt = 0, espVar_BinfInt = 0, espVar_BsupExt = 0, espVar_Alma = 0, espVar_Alma_int = 0; ;     //espaçamento entre varões
+                double espVar_BinfExt = 0, espVar_BinfInt = 0, espVar_BsupExt = 0, espVar_Alma = 0, espVar_Alma_int = 0; ;     //espaçamento entre varões
 
 
                 try
@@ -660,7 +660,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     NumTotalvaroes = Nbanzoinf + Nbanzoinf_interior + NFaceAlmaEsquerda * 2 + NFaceAlmaEsquerda_interior * 2 + Nserior * 2;
 
                     // espaçamento entre varões nos banzos  e distância entre linhas de varões
-                    espVar_BsupInt = (Base - 2 * Rec) / (Nbanzoinf - 1);
+                    espVar_BinfExt = (Base - 2 * Rec) / (Nbanzoinf - 1);
                     espVar_BinfInt = (Base - Aan * 2 + 2 * Rec) / (Nbanzoinf_interior - 1);
                     espVar_Alma = (H - 2 * Rec) / NFaceAlmaEsquerda;                                      //calcula altura nas faces esquerda e direita
                     espVar_Alma_int = Ainf / NFaceAlmaEsquerda_interior;                                  //calcula altura nas faces esquerda e direita para os varões interiores 
@@ -716,7 +716,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 k = 0;
                 while (k < Nbanzoinf)
                 {
-                    varX[k] = X[0] + Rec + (Nbanzoinf == 1 ? (Base - 2 * Rec) / 2 : z * espVar_BsupInt);
+                    varX[k] = X[0] + Rec + (Nbanzoinf == 1 ? (Base - 2 * Rec) / 2 : z * espVar_BinfExt);
                     varY[k] = Y[0] + Rec;
                     z = z + 1;
                     dbarra[k] = DiamBanzoinf;

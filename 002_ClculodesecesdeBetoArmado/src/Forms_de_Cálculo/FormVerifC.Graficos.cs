@@ -372,7 +372,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 #region"FlexãoComposta"
 
                 //FLEXÃO COMPOSTA
-                int nNi = A.MalhaDePontos(numPontos, Zcont, Ycont, deltaXY, ref vectorY, ref vectorX, ref mediaFydown, ref mediaFyup, ref ypMax);
+                int NpontosMalha = A.MalhaDePontos(numPontos, Zcont, Ycont, deltaXY, ref vectorY, ref vectorX, ref mediaFydown, ref mediaFyup, ref ypMax);
                 // AreaPoligon also returns the centroid in xc2 and yc2 through its ref parameters,
                 // and the solver needs it.
                 double Area = A.AreaPoligon(numPontos, Zcont, Ycont, ref xc2, ref yc2);
@@ -381,7 +381,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // resistances back through ref.
                 double NRd=99.0, MRdy=99.0, MRdz = 99.0;
                 
-                bool result1 = A.SolucaoIterativaCompostaMyPositivo(true, nEd, myEd, numPontos, Zcont, Ycont, new double[,] { }, deltaXY, vectorY, vectorX, ref ypMax, nNi,
+                bool result1 = A.SolucaoIterativaCompostaMyPositivo(true, nEd, myEd, numPontos, Zcont, Ycont, new double[,] { }, deltaXY, vectorY, vectorX, ref ypMax, NpontosMalha,
                     ref C3, ref Mcalc, Betao_epscu2, epsc2, N, fcd_, NVAR, Ast, Zstl, Ystl, fyd_, Es, xc2, yc2, ref AreaConc, ref a, ref c, ref y,
                    ref Ka, ref Kx, ref Kz, intervaloGeracaoAngulos, count, ref NRd, ref MRdz, ref MRdy, mediaFyup, ref consKz, ref controloYf, ref Ted,
                    ref listaN, ref listaM, FormParametros.IntervaloDivC, Area);                
