@@ -636,7 +636,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 int Nbanzoinf = 0, Nbanzoinf_interior = 0, NFaceAlmaEsquerda = 0, NFaceAlmaEsquerda_interior = 0, Nserior = 0;
                 double DiamBanzoinf = 0, DiambanzoInf_interior = 0, DiamAlmaEsquerda = 0, DiamAlma_interior = 0, Diamserior = 0;
                 int NumTotalvaroes = 0;
-                double espVar_BinfExt = 0, espVar_BinfInt = 0, espVar_BsupExt = 0, espVar_Alma = 0, espVar_Alma_int = 0; ;     //espaçamento entre varões
+                double espVar_BinfExt = 0, espVar_BinfInt = 0, espVar_BsupExt = 0, espVar_Alma = 0, espVar_Alma_int = 0;     //espaçamento entre varões
 
 
                 try
