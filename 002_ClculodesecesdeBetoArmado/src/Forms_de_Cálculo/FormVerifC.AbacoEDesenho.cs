@@ -632,9 +632,9 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 Rec = (double)numericUpDown1.Value / 100;
 
                 //****************** Bar Diameters*************
-                double Asbanzoinf = 0, Asbanzoinf_interior = 0, AsFaceAlmaEsquerda = 0, AsFaceAlmaEsquerda_interior = 0, Aserior = 0;
-                int Nbanzoinf = 0, Nbanzoinf_interior = 0, NFaceAlmaEsquerda = 0, NFaceAlmaEsquerda_interior = 0, Nserior = 0;
-                double DiamBanzoinf = 0, DiambanzoInf_interior = 0, DiamAlmaEsquerda = 0, DiamAlma_interior = 0, Diamserior = 0;
+                double Asbanzoinf = 0, Asbanzoinf_interior = 0, AsFaceAlmaEsquerda = 0, AsFaceAlmaEsquerda_interior = 0, Asuperior = 0;
+                int Nbanzoinf = 0, Nbanzoinf_interior = 0, NFaceAlmaEsquerda = 0, NFaceAlmaEsquerda_interior = 0, Nsuperior = 0;
+                double DiamBanzoinf = 0, DiambanzoInf_interior = 0, DiamAlmaEsquerda = 0, DiamAlma_interior = 0, Diamsuperior = 0;
                 int NumTotalvaroes = 0;
                 double espVar_BinfExt = 0, espVar_BinfInt = 0, espVar_BsupExt = 0, espVar_Alma = 0, espVar_Alma_int = 0;     //espaçamento entre varões
 
@@ -646,25 +646,25 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     Nbanzoinf_interior = GetInt(numericUpDownNumVaroesBanzoInf_int.Text);
                     NFaceAlmaEsquerda = GetInt(numericUpDownNumVarAlma.Text);
                     NFaceAlmaEsquerda_interior = GetInt(numericUpDownNumVarAlma_int.Text);
-                    Nserior = GetInt(numericUpDownNumVaroesEsup.Text);
+                    Nsuperior = GetInt(numericUpDownNumVaroesEsup.Text);
                     DiamBanzoinf = Math.Pow(GetDouble(comboBoxDiamBanzoInf.Text) / 1000, 2) / 4 * Math.PI;
                     DiambanzoInf_interior = Math.Pow(GetDouble(comboBoxDiamBanzoInf_int.Text) / 1000, 2) / 4 * Math.PI;
                     DiamAlmaEsquerda = Math.Pow(GetDouble(comboBoxDiamVarAlma.Text) / 1000, 2) / 4 * Math.PI;
                     DiamAlma_interior = Math.Pow(GetDouble(comboBoxDiamVarAlma_int.Text) / 1000, 2) / 4 * Math.PI;
-                    Diamserior = Math.Pow(GetDouble(comboBoxDiamEsup.Text) / 1000, 2) / 4 * Math.PI;
+                    Diamsuperior = Math.Pow(GetDouble(comboBoxDiamEsup.Text) / 1000, 2) / 4 * Math.PI;
                     Asbanzoinf = Nbanzoinf * DiamBanzoinf;
                     Asbanzoinf_interior = Nbanzoinf_interior * DiambanzoInf_interior;
                     AsFaceAlmaEsquerda = NFaceAlmaEsquerda * DiamAlmaEsquerda;
                     AsFaceAlmaEsquerda_interior = NFaceAlmaEsquerda_interior * DiamAlma_interior;
-                    Aserior = Nserior * Diamserior;
-                    NumTotalvaroes = Nbanzoinf + Nbanzoinf_interior + NFaceAlmaEsquerda * 2 + NFaceAlmaEsquerda_interior * 2 + Nserior * 2;
+                    Asuperior = Nsuperior * Diamsuperior;
+                    NumTotalvaroes = Nbanzoinf + Nbanzoinf_interior + NFaceAlmaEsquerda * 2 + NFaceAlmaEsquerda_interior * 2 + Nsuperior * 2;
 
                     // espaçamento entre varões nos banzos  e distância entre linhas de varões
                     espVar_BinfExt = (Base - 2 * Rec) / (Nbanzoinf - 1);
                     espVar_BinfInt = (Base - Aan * 2 + 2 * Rec) / (Nbanzoinf_interior - 1);
                     espVar_Alma = (H - 2 * Rec) / NFaceAlmaEsquerda;                                      //calcula altura nas faces esquerda e direita
                     espVar_Alma_int = Ainf / NFaceAlmaEsquerda_interior;                                  //calcula altura nas faces esquerda e direita para os varões interiores 
-                    espVar_BsupExt = (Aan - 2 * Rec) / (Nserior + 1);                                     //calcula intervalo de varões ao longo do banzo superior eg: 5 varões possuem 4 intervalos.                                                    
+                    espVar_BsupExt = (Aan - 2 * Rec) / (Nsuperior + 1);                                     //calcula intervalo de varões ao longo do banzo superior eg: 5 varões possuem 4 intervalos.                                                    
 
                 }
                 catch
@@ -783,27 +783,27 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     k = k + 1;
                 }
 
-                //linha banzo sup-exterior ------------------> Nserior varões
+                //linha banzo sup-exterior ------------------> Nsuperior varões
                 z = 1;
                 k = Nbanzoinf + Nbanzoinf_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior;
-                while (k < (Nbanzoinf + Nbanzoinf_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + Nserior))
+                while (k < (Nbanzoinf + Nbanzoinf_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + Nsuperior))
                 {
                     varX[k] = X[1] + Rec + z * espVar_BsupExt;
                     varY[k] = Y[1] - Rec;
                     z = z + 1;
-                    dbarra[k] = Diamserior;
+                    dbarra[k] = Diamsuperior;
                     k = k + 1;
                 }
 
-                //linha banzo sup-exterior ------------------> Nserior varões
+                //linha banzo sup-exterior ------------------> Nsuperior varões
                 z = 1;
-                k = Nbanzoinf + Nbanzoinf_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + Nserior;
-                while (k < (Nbanzoinf + Nbanzoinf_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + Nserior + Nserior))
+                k = Nbanzoinf + Nbanzoinf_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + Nsuperior;
+                while (k < (Nbanzoinf + Nbanzoinf_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + Nsuperior + Nsuperior))
                 {
                     varX[k] = X[5] + Rec + z * espVar_BsupExt;
                     varY[k] = Y[5] - Rec;
                     z = z + 1;
-                    dbarra[k] = Diamserior;
+                    dbarra[k] = Diamsuperior;
                     k = k + 1;
                 }
 
