@@ -404,12 +404,12 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
             // Each buffer holds ten million doubles (about 80 MB); the mesh generated from
             // PrecisaoMalha must not produce more points than this.
-            const int count2 = 10000000;
+            const int maximo_malha = 10000000;
 
-            double[] Matriz_Plano_Yc = new double[count2];
-            double[] Matriz_Plano_Zc = new double[count2];
-            double[] Matriz_betão_Y = new double[count2];
-            double[] Matriz_Betao_Z = new double[count2];
+            double[] Matriz_Plano_Yc = new double[maximo_malha];
+            double[] Matriz_Plano_Zc = new double[maximo_malha];
+            double[] Matriz_betão_Y = new double[maximo_malha];
+            double[] Matriz_Betao_Z = new double[maximo_malha];
 
 
             double MaxY, MinY, MaxZ, MinZ;
@@ -427,10 +427,10 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double[] VetorzComp;
             double[] VetorAuxComp;
 
-            CargasNaComp = new double[count2];
-            VetoryComp = new double[count2];
-            VetorzComp = new double[count2];
-            VetorAuxComp = new double[count2];
+            CargasNaComp = new double[maximo_malha];
+            VetoryComp = new double[maximo_malha];
+            VetorzComp = new double[maximo_malha];
+            VetorAuxComp = new double[maximo_malha];
             double Mrcx, Mrcy;
             Mrcx = Mrcy = 0;
 
