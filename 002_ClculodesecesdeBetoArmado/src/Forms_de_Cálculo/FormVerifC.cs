@@ -32,13 +32,11 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
         /// </summary>
         public static double GetDouble(string value)
         {
-            double result = 0;
             // A comma is treated as the decimal separator only when no point is present, so "2,5"
             // reads as 2.5, while "1.234,5" keeps its comma and fails to parse.
             if (!value.Contains('.') && value.Contains(','))
                 value = value.Replace(',', '.');
-            result = double.Parse(value, NumberFormatInfo.InvariantInfo);
-            return result;
+            return double.Parse(value, NumberFormatInfo.InvariantInfo);
         }
 
         /// <summary>
@@ -46,13 +44,11 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
         /// </summary>
         public static int GetInt(string value)
         {
-            int result = 0;
             if (!value.Contains('.') && value.Contains(','))
                 value = value.Replace(',', '.');
             // int.Parse rejects any fractional text, so a converted "3,0" becomes "3.0" and throws
             // a FormatException.
-            result = int.Parse(value, NumberFormatInfo.InvariantInfo);
-            return result;
+            return int.Parse(value, NumberFormatInfo.InvariantInfo);
         }
 
         /// <summary>
