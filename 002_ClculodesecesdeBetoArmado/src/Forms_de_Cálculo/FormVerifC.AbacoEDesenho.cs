@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -107,10 +106,9 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double Rec = 0;
             try
             {
-                decimal REC = numericUpDown1.Value;
                 // Cover is entered in hundredths and divided by 100, so 3 becomes 0.03. This
                 // matches the dimensions and bar diameters, which are converted to metres.
-                Rec = (double)REC / 100;
+                Rec = (double)numericUpDown1.Value / 100;
                 if (!(Rec >= 0))
                 {
                     throw new System.NotSupportedException();
@@ -162,11 +160,11 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // This converts a bar diameter in mm to a bar area in m². For example, 16 mm
                 // becomes 0.016 m, then 0.016² / 4 * π ≈ 2.01e-4 m². So d1 to d5 hold areas and
                 // not diameters.
-                d1 = Math.Pow((GetDouble(comboBoxDiamBanzoInf.Text) / 1000), 2) / 4 * 3.141592653589793;
-                d2 = Math.Pow((GetDouble(comboBoxDiamBanzoInf_int.Text) / 1000), 2) / 4 * 3.141592653589793;
-                d3 = Math.Pow((GetDouble(comboBoxDiamVarAlma.Text) / 1000), 2) / 4 * 3.141592653589793;
-                d4 = Math.Pow((GetDouble(comboBoxDiamVarAlma_int.Text) / 1000), 2) / 4 * 3.141592653589793;
-                d5 = Math.Pow((GetDouble(comboBoxDiamEsup.Text) / 1000), 2) / 4 * 3.141592653589793;
+                d1 = Math.Pow(GetDouble(comboBoxDiamBanzoInf.Text) / 1000, 2) / 4 * Math.PI;
+                d2 = Math.Pow(GetDouble(comboBoxDiamBanzoInf_int.Text) / 1000, 2) / 4 * Math.PI;
+                d3 = Math.Pow(GetDouble(comboBoxDiamVarAlma.Text) / 1000, 2) / 4 * Math.PI;
+                d4 = Math.Pow(GetDouble(comboBoxDiamVarAlma_int.Text) / 1000, 2) / 4 * Math.PI;
+                d5 = Math.Pow(GetDouble(comboBoxDiamEsup.Text) / 1000, 2) / 4 * Math.PI;
                 AS1 = N1 * d1;
                 AS2 = N2 * d2;
                 AS3 = N3 * d3;
@@ -196,7 +194,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double shearstirrupDim = 0, d_shearstirrup = 0, Esp_estribos = 0, Ntramos = 0, ASfsT = 0, ALPHA = 0, theta = 0, theta_graus = 0;
             try
             {
-                d_shearstirrup = Math.Pow((GetDouble(comboBoxDiamEstribosALMA.Text) / 1000), 2) / 4 * 3.141592653589793;
+                d_shearstirrup = Math.Pow(GetDouble(comboBoxDiamEstribosALMA.Text) / 1000, 2) / 4 * Math.PI;
                 Esp_estribos = GetDouble(textBoxEspEstribosALMA.Text);
                 Ntramos = GetInt(numericUpDownTramosALMA.Text);
                 // This gives stirrup area per unit length in cm². For example, 8 mm bars with 2
@@ -257,7 +255,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 // The bottom row starts at cover and steps by e1. Its first bar uses w = 0, so it
                 // sits at the corner; a single bar sits mid-way between the covers.
-                pontX[k] = X[0] + Rec + (N1 == 1 ? (Base - 2 * Rec) / 2 : w * (e1));
+                pontX[k] = X[0] + Rec + (N1 == 1 ? (Base - 2 * Rec) / 2 : w * e1);
                 pontY[k] = Y[0] + Rec;
                 w = w + 1;
                 dbarra[k] = d1;
@@ -269,7 +267,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             k = N1;
             while (k < (N1 + N2))
             {
-                pontX[k] = X[3] - Rec + (N2 == 1 ? (Base - Aan * 2 + 2 * Rec) / 2 : w * (e2));
+                pontX[k] = X[3] - Rec + (N2 == 1 ? (Base - Aan * 2 + 2 * Rec) / 2 : w * e2);
                 pontY[k] = Y[3] - Rec;
                 w = w + 1;
                 dbarra[k] = d2;
@@ -329,7 +327,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             k = N1 + N2 + N3 + N4 + N3 + N4;
             while (k < (N1 + N2 + N3 + N4 + N3 + N4 + N5))
             {
-                pontX[k] = X[1] + Rec + w * (e5);
+                pontX[k] = X[1] + Rec + w * e5;
                 pontY[k] = Y[1] - Rec;
                 w = w + 1;
                 dbarra[k] = d5;
@@ -341,7 +339,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             k = N1 + N2 + N3 + N4 + N3 + N4 + N5;
             while (k < (N1 + N2 + N3 + N4 + N3 + N4 + N5 + N5))
             {
-                pontX[k] = X[5] + Rec + w * (e5);
+                pontX[k] = X[5] + Rec + w * e5;
                 pontY[k] = Y[5] - Rec;
                 w = w + 1;
                 dbarra[k] = d5;
@@ -352,9 +350,9 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double precisao1 = FormParametros.PrecisaoDivMalhaC;                                   //precisão do cálculo da malha de pontos
             // The mesh extent is taken from the outline span, and divs scales it by 1000 per unit
             // of length.
-            double Ycoordenate = X.Max() - X.Min();
-            double Xcoordenate = Y.Min() - Y.Min();
-            double side = Ycoordenate > Xcoordenate ? Ycoordenate : Xcoordenate;
+            double Xcoordenate = X.Max() - X.Min();
+            double Ycoordenate = Y.Min() - Y.Min();
+            double side = Xcoordenate > Ycoordenate ? Xcoordenate : Ycoordenate;
             int divs = (int)(side * 1000);                                   //mesmo número de divisões em x e y
 
 
@@ -629,16 +627,15 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // ---  envolvente dos esforços
                 //_esforços para desenho do ábaco: determinar envolvente em termos de esforços N max positivo ou negativo e cálculo do incremento para definir esforços
                 // ---- distintos a serem desenhados no ábaco
-                decimal REC = numericUpDown1.Value;
                 double Rec = 0;
-                Rec = (double)REC / 100;
+                Rec = (double)numericUpDown1.Value / 100;
 
                 //****************** Bar Diameters*************
-                double Asbanzoinf = 0, Asbanzoinf_interior = 0, AsFaceAlmaEsquerda = 0, AsFaceAlmaEsquerda_interior = 0, Aserior = 0;
-                int Nbanzoinf = 0, Nbanzoinf_interior = 0, NFaceAlmaEsquerda = 0, NFaceAlmaEsquerda_interior = 0, Nserior = 0;
-                double DiamBanzoinf = 0, DiambanzoInf_interior = 0, DiamAlmaEsquerda = 0, DiamAlma_interior = 0, Diamserior = 0;
+                double Asbanzoinf = 0, Asbanzoinf_interior = 0, AsFaceAlmaEsquerda = 0, AsFaceAlmaEsquerda_interior = 0, Asuperior = 0;
+                int Nbanzoinf = 0, Nbanzoinf_interior = 0, NFaceAlmaEsquerda = 0, NFaceAlmaEsquerda_interior = 0, Nsuperior = 0;
+                double DiamBanzoinf = 0, DiambanzoInf_interior = 0, DiamAlmaEsquerda = 0, DiamAlma_interior = 0, Diamsuperior = 0;
                 int NumTotalvaroes = 0;
-                double espVar_BsupInt = 0, espVar_BinfInt = 0, espVar_BsupExt = 0, espVar_Alma = 0, espVar_Alma_int = 0; ;     //espaçamento entre varões
+                double espVar_BinfExt = 0, espVar_BinfInt = 0, espVar_BsupExt = 0, espVar_Alma = 0, espVar_Alma_int = 0;     //espaçamento entre varões
 
 
                 try
@@ -648,25 +645,25 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     Nbanzoinf_interior = GetInt(numericUpDownNumVaroesBanzoInf_int.Text);
                     NFaceAlmaEsquerda = GetInt(numericUpDownNumVarAlma.Text);
                     NFaceAlmaEsquerda_interior = GetInt(numericUpDownNumVarAlma_int.Text);
-                    Nserior = GetInt(numericUpDownNumVaroesEsup.Text);
-                    DiamBanzoinf = Math.Pow((GetDouble(comboBoxDiamBanzoInf.Text) / 1000), 2) / 4 * 3.141592653589793;
-                    DiambanzoInf_interior = Math.Pow((GetDouble(comboBoxDiamBanzoInf_int.Text) / 1000), 2) / 4 * 3.141592653589793;
-                    DiamAlmaEsquerda = Math.Pow((GetDouble(comboBoxDiamVarAlma.Text) / 1000), 2) / 4 * 3.141592653589793;
-                    DiamAlma_interior = Math.Pow((GetDouble(comboBoxDiamVarAlma_int.Text) / 1000), 2) / 4 * 3.141592653589793;
-                    Diamserior = Math.Pow((GetDouble(comboBoxDiamEsup.Text) / 1000), 2) / 4 * 3.141592653589793;
+                    Nsuperior = GetInt(numericUpDownNumVaroesEsup.Text);
+                    DiamBanzoinf = Math.Pow(GetDouble(comboBoxDiamBanzoInf.Text) / 1000, 2) / 4 * Math.PI;
+                    DiambanzoInf_interior = Math.Pow(GetDouble(comboBoxDiamBanzoInf_int.Text) / 1000, 2) / 4 * Math.PI;
+                    DiamAlmaEsquerda = Math.Pow(GetDouble(comboBoxDiamVarAlma.Text) / 1000, 2) / 4 * Math.PI;
+                    DiamAlma_interior = Math.Pow(GetDouble(comboBoxDiamVarAlma_int.Text) / 1000, 2) / 4 * Math.PI;
+                    Diamsuperior = Math.Pow(GetDouble(comboBoxDiamEsup.Text) / 1000, 2) / 4 * Math.PI;
                     Asbanzoinf = Nbanzoinf * DiamBanzoinf;
                     Asbanzoinf_interior = Nbanzoinf_interior * DiambanzoInf_interior;
                     AsFaceAlmaEsquerda = NFaceAlmaEsquerda * DiamAlmaEsquerda;
                     AsFaceAlmaEsquerda_interior = NFaceAlmaEsquerda_interior * DiamAlma_interior;
-                    Aserior = Nserior * Diamserior;
-                    NumTotalvaroes = Nbanzoinf + Nbanzoinf_interior + NFaceAlmaEsquerda * 2 + NFaceAlmaEsquerda_interior * 2 + Nserior * 2;
+                    Asuperior = Nsuperior * Diamsuperior;
+                    NumTotalvaroes = Nbanzoinf + Nbanzoinf_interior + NFaceAlmaEsquerda * 2 + NFaceAlmaEsquerda_interior * 2 + Nsuperior * 2;
 
                     // espaçamento entre varões nos banzos  e distância entre linhas de varões
-                    espVar_BsupInt = (Base - 2 * Rec) / (Nbanzoinf - 1);
+                    espVar_BinfExt = (Base - 2 * Rec) / (Nbanzoinf - 1);
                     espVar_BinfInt = (Base - Aan * 2 + 2 * Rec) / (Nbanzoinf_interior - 1);
                     espVar_Alma = (H - 2 * Rec) / NFaceAlmaEsquerda;                                      //calcula altura nas faces esquerda e direita
                     espVar_Alma_int = Ainf / NFaceAlmaEsquerda_interior;                                  //calcula altura nas faces esquerda e direita para os varões interiores 
-                    espVar_BsupExt = (Aan - 2 * Rec) / (Nserior + 1);                                     //calcula intervalo de varões ao longo do banzo superior eg: 5 varões possuem 4 intervalos.                                                    
+                    espVar_BsupExt = (Aan - 2 * Rec) / (Nsuperior + 1);                                     //calcula intervalo de varões ao longo do banzo superior eg: 5 varões possuem 4 intervalos.                                                    
 
                 }
                 catch
@@ -718,7 +715,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 k = 0;
                 while (k < Nbanzoinf)
                 {
-                    varX[k] = X[0] + Rec + (Nbanzoinf == 1 ? (Base - 2 * Rec) / 2 : z * (espVar_BsupInt));
+                    varX[k] = X[0] + Rec + (Nbanzoinf == 1 ? (Base - 2 * Rec) / 2 : z * espVar_BinfExt);
                     varY[k] = Y[0] + Rec;
                     z = z + 1;
                     dbarra[k] = DiamBanzoinf;
@@ -730,7 +727,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 k = Nbanzoinf;
                 while (k < (Nbanzoinf + Nbanzoinf_interior))
                 {
-                    varX[k] = X[3] - Rec + (Nbanzoinf_interior == 1 ? (Base - Aan * 2 + 2 * Rec) / 2 : z * (espVar_BinfInt));
+                    varX[k] = X[3] - Rec + (Nbanzoinf_interior == 1 ? (Base - Aan * 2 + 2 * Rec) / 2 : z * espVar_BinfInt);
                     varY[k] = Y[3] - Rec;
                     z = z + 1;
                     dbarra[k] = DiambanzoInf_interior;
@@ -785,34 +782,34 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     k = k + 1;
                 }
 
-                //linha banzo sup-exterior ------------------> Nserior varões
+                //linha banzo sup-exterior ------------------> Nsuperior varões
                 z = 1;
                 k = Nbanzoinf + Nbanzoinf_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior;
-                while (k < (Nbanzoinf + Nbanzoinf_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + Nserior))
+                while (k < (Nbanzoinf + Nbanzoinf_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + Nsuperior))
                 {
-                    varX[k] = X[1] + Rec + z * (espVar_BsupExt);
+                    varX[k] = X[1] + Rec + z * espVar_BsupExt;
                     varY[k] = Y[1] - Rec;
                     z = z + 1;
-                    dbarra[k] = Diamserior;
+                    dbarra[k] = Diamsuperior;
                     k = k + 1;
                 }
 
-                //linha banzo sup-exterior ------------------> Nserior varões
+                //linha banzo sup-exterior ------------------> Nsuperior varões
                 z = 1;
-                k = Nbanzoinf + Nbanzoinf_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + Nserior;
-                while (k < (Nbanzoinf + Nbanzoinf_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + Nserior + Nserior))
+                k = Nbanzoinf + Nbanzoinf_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + Nsuperior;
+                while (k < (Nbanzoinf + Nbanzoinf_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + NFaceAlmaEsquerda + NFaceAlmaEsquerda_interior + Nsuperior + Nsuperior))
                 {
-                    varX[k] = X[5] + Rec + z * (espVar_BsupExt);
+                    varX[k] = X[5] + Rec + z * espVar_BsupExt;
                     varY[k] = Y[5] - Rec;
                     z = z + 1;
-                    dbarra[k] = Diamserior;
+                    dbarra[k] = Diamsuperior;
                     k = k + 1;
                 }
 
                 double precisao1 = FormParametros.PrecisaoDivMalhaC;                                   //precisão do cálculo da malha de pontos
-                double Ycoordenate = X.Max() - X.Min();
-                double Xcoordenate = Y.Min() - Y.Min();
-                double side = Ycoordenate > Xcoordenate ? Ycoordenate : Xcoordenate;
+                double Xcoordenate = X.Max() - X.Min();
+                double Ycoordenate = Y.Min() - Y.Min();
+                double side = Xcoordenate > Ycoordenate ? Xcoordenate : Ycoordenate;
                 int divs = (int)(side * 1000);                                   //mesmo número de divisões em x e y
 
                 //****************--  Obter malha de pontos para cálculo   --*******************
@@ -855,8 +852,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
         public void buttonSwitch_Click_1(object sender, EventArgs e)
         {
             contadorSwitch++;
-            double i = contadorSwitch % 2;
-            if (i != 0)
+            if (contadorSwitch % 2 != 0)
             {
                 Desenhar();
                 pictureBoxConfirm.BringToFront();
@@ -884,7 +880,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double shearstirrupDim = 0, d_shearstirrup = 0, Esp_estribos = 0, Ntramos = 0, ASfsT = 0, ALPHA = 0, theta = 0, theta_graus = 0;
             try
             {
-                d_shearstirrup = Math.Pow((GetDouble(comboBoxDiamEstribosALMA.Text) / 1000), 2) / 4 * 3.141592653589793;
+                d_shearstirrup = Math.Pow(GetDouble(comboBoxDiamEstribosALMA.Text) / 1000, 2) / 4 * Math.PI;
                 Esp_estribos = GetDouble(textBoxEspEstribosALMA.Text);
                 Ntramos = GetInt(numericUpDownTramosALMA.Text);
                 ASfsT = d_shearstirrup * Ntramos / Esp_estribos * 10000;

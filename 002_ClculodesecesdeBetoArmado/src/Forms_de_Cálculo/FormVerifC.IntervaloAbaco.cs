@@ -38,7 +38,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // before any input is checked.
             NumIncrementosAngulos = (90 / intervaloGeracaoAngulos) + 1;
 
-            library.Flexao_Desviada giro = new library.Flexao_Desviada();
+            library.Flexao_Desviada calculo = new library.Flexao_Desviada();
 
             // verifica se os campos foram bem definidos
             // cálculo da secção
@@ -51,7 +51,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double fyd_steel = 0;
             double sigY_steel = 0;
             double fyk_steel = 0;
-            double EstilonY_steel = 0;
+            double Es_steel = 0;
 
 
 
@@ -66,7 +66,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // concrete stress, so the axial resistances come out in consistent units.
                 fyd_steel = steel.Fyd * 1000; // em kPa
                 sigY_steel = steel.Fyd;
-                EstilonY_steel = steel.Es * Math.Pow(10, 6); // em kPf
+                Es_steel = steel.Es * Math.Pow(10, 6); // em kPf
 
             }
             catch
@@ -78,7 +78,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             }
 
 
-            double gconcrete = FormParametros.AlfaCC;
+            double alfaCC = FormParametros.AlfaCC;
             double gC = FormParametros.gC;
 
 
@@ -98,7 +98,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
             try
             {
-                concrete = Concrete.GetConcrete(this.comboBoxBetão.Text, gconcrete, gC);
+                concrete = Concrete.GetConcrete(this.comboBoxBetão.Text, alfaCC, gC);
                 fck_concrete = concrete.Fck;
                 sigM_concrete = concrete.FcdCalc * 1000; // em kPa
                 fdM_concrete = concrete.FcdCalc;
@@ -122,8 +122,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // dimensões da secção
             double H = 0;
             double B = 0;
-            double bw = 0;
             double hf = 0;
+            double bw = 0;
             double hw = 0;
 
             //verifica a dimensão das abas
@@ -131,13 +131,13 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 H = GetDouble(this.textBoxH.Text);
                 B = GetDouble(this.textBoxBase.Text);
-                bw = GetDouble(this.textBoxEbanzo.Text);
-                hf = GetDouble(this.textBoxEalma.Text);
-                // The inside height of the channel is H minus the base thickness, so bw must not
+                hf = GetDouble(this.textBoxEbanzo.Text);
+                bw = GetDouble(this.textBoxEalma.Text);
+                // The inside height of the channel is H minus the base thickness, so hf must not
                 // exceed H; the negative check below rejects that case.
-                hw = H - bw;
+                hw = H - hf;
 
-                if (H < 0 || B < 0 || bw < 0 || hf < 0 || hw < 0)
+                if (H < 0 || B < 0 || hf < 0 || bw < 0 || hw < 0)
                 {
                     throw new System.NotSupportedException();
 
@@ -155,10 +155,9 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double d1 = 0;
             try
             {
-                decimal value = this.numericUpDown1.Value;
                 // The cover is entered in cm and kept in m, e.g. 3.0 becomes 0.03. If this check
                 // fails, the handler continues and d1 keeps whatever value it had reached.
-                d1 = (double)value / 100; // passa o valor do recobrimento para m (introduzido em cm)
+                d1 = (double)this.numericUpDown1.Value / 100; // passa o valor do recobrimento para m (introduzido em cm)
                 if (d1 < 0)
                 {
                     throw new System.NotSupportedException();
@@ -175,7 +174,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double Vd = 0;
             double bMd = 0;
             double bNd = 0;
-            double bVd = 0;
+            double bMzd = 0;
 
 
             //introduz os esforços atuantes e verifica se estão bem definidos
@@ -186,8 +185,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // can read them after this handler returns.
                 MyDado = bMd;
 
-                bVd = GetDouble(this.textBoxMomentoZ.Text);
-                MzDado = bVd;
+                bMzd = GetDouble(this.textBoxMomentoZ.Text);
+                MzDado = bMzd;
 
                 bNd = GetDouble(this.textBoxEsforçoAxial.Text);
                 Ndado = bNd;
@@ -274,10 +273,10 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
                 // distâncias entre os varões
                 ys1B1 = (B - 2 * d1) / (CB1_n_var - 1);
-                ys2B1 = (B - hf * 2 + 2 * d1) / (CB2_n_var_int - 1);
+                ys2B1 = (B - bw * 2 + 2 * d1) / (CB2_n_var_int - 1);
                 ys1BInt = (H - 2 * d1) / CAS1_n_tramo;
-                ys1H1 = (hw) / CAS2_n_var_int;
-                ys1H2 = (hf - 2 * d1) / (CS_n_var + 1);
+                ys1H1 = hw / CAS2_n_var_int;
+                ys1H2 = (bw - 2 * d1) / (CS_n_var + 1);
 
                 // caso apresente um erro a introduzir os valores
             }
@@ -294,7 +293,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double varBitola_ASFS = 0;
             double varEsp_ASFS = 0;
             double varTramos_ASFS = 0;
-            double ands = 0;
+            double ASfs = 0;
             try
             {
                 varBitola_ASFS = Math.Pow(
@@ -305,8 +304,8 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // Stirrup area per unit length: area times number of legs divided by spacing,
                 // scaled by 10^4. For example, 8 mm stirrups with 2 legs at 0.15 spacing give
                 // 5.027e-5·2/0.15·1e4 ≈ 6.7026.
-                ands = varBitola_ASFS * varTramos_ASFS / varEsp_ASFS * Math.Pow(10, 4);
-                this.textBoxASFS.Text = ands.ToString("0.0000");
+                ASfs = varBitola_ASFS * varTramos_ASFS / varEsp_ASFS * Math.Pow(10, 4);
+                this.textBoxASFS.Text = ASfs.ToString("0.0000");
             }
             catch
             {
@@ -321,27 +320,27 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
                 // valores relativos à secção
                 // numero de vertices
-                int numVertorsSecção = 8;
+                int numVerticesSecção = 8;
                 // An eight-vertex outline of the channel, traced from the bottom-left corner up
-                // the left leg, across the inner floor at height bw, up the right leg and back
-                // down. hf is used as the leg thickness in x.
-                double[] polyX = new double[numVertorsSecção];
+                // the left leg, across the inner floor at height hf, up the right leg and back
+                // down. bw is used as the leg thickness in x.
+                double[] polyX = new double[numVerticesSecção];
                 polyX[0] = 0;
                 polyX[1] = 0;
-                polyX[2] = hf;
-                polyX[3] = hf;
-                polyX[4] = B - hf;
-                polyX[5] = B - hf;
+                polyX[2] = bw;
+                polyX[3] = bw;
+                polyX[4] = B - bw;
+                polyX[5] = B - bw;
 
                 polyX[6] = B;
                 polyX[7] = B;
 
-                double[] polyY = new double[numVertorsSecção];
+                double[] polyY = new double[numVerticesSecção];
                 polyY[0] = 0;
                 polyY[1] = H;
                 polyY[2] = H;
-                polyY[3] = bw;
-                polyY[4] = bw;
+                polyY[3] = hf;
+                polyY[4] = hf;
                 polyY[5] = H;
                 polyY[6] = H;
                 polyY[7] = 0;
@@ -385,7 +384,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 ia = CB1_n_var;
                 while (ia < CB1_n_var + CB2_n_var_int)
                 {
-                    V_x[ia] = polyX[3] - d1 + (CB2_n_var_int == 1 ? (B - hf * 2 + 2 * d1) / 2 : ip * ys2B1);
+                    V_x[ia] = polyX[3] - d1 + (CB2_n_var_int == 1 ? (B - bw * 2 + 2 * d1) / 2 : ip * ys2B1);
                     V_y[ia] = polyY[3] - d1;
                     ip += 1;
                     V_diam[ia] = varDiamB2; // diâmetro do varão (m)
@@ -455,7 +454,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                          CB1_n_var + CB2_n_var_int + CAS1_n_tramo + CAS2_n_var_int + CAS1_n_tramo + CAS2_n_var_int +
                          CS_n_var)
                 {
-                    // The top bars of the left leg are spaced over hf - 2·d1 divided by (count +
+                    // The top bars of the left leg are spaced over bw - 2·d1 divided by (count +
                     // 1). For example, 0.2 - 0.06 with 1 bar gives a spacing of 0.07.
                     V_x[ia] = polyX[1] + d1 + ip * ys1H2;
                     // distancia ao bordo mais que o recobrimento - para alta superior
@@ -514,19 +513,19 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 double coefTrans = 0;
 
                 // número de pontos em Vx, Vy
-                int n_pontos = giro.MalhaDePontos(numVertorsSecção, polyX, polyY, interv_max, ref Vx, ref Vy,
+                int n_pontos = calculo.MalhaDePontos(numVerticesSecção, polyX, polyY, interv_max, ref Vx, ref Vy,
                            ref x0, ref y0, ref coefTrans);
                 double areaMp = 0;
                 double Cg_x = 0;
                 double Cg_y = 0;
 
-                double areaMv2 = giro.AreaPoligon(numVertorsSecção, polyX, polyY, ref Cg_x, ref Cg_y);
+                double areaMv2 = calculo.AreaPoligon(numVerticesSecção, polyX, polyY, ref Cg_x, ref Cg_y);
 
                 // esforço máximo para a compressão
-                double Nrd_neg = giro.NRDneg(V_diam, fyd_steel);
+                double Nrd_neg = calculo.NRDneg(V_diam, fyd_steel);
 
                 // esforço máximo para a tração
-                double Nrd_pos = giro.NRDpos(V_diam, fyd_steel, areaMv2, sigM_concrete, Epso2_concrete, EstilonY_steel);
+                double Nrd_pos = calculo.NRDpos(V_diam, fyd_steel, areaMv2, sigM_concrete, Epso2_concrete, Es_steel);
 
                 // diferença dos absolutos dos esforços máximos à compressão e à tração
                 double diff_Nrd = Math.Abs(Nrd_pos - Nrd_neg);
