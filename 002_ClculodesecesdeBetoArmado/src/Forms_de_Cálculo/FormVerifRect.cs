@@ -440,7 +440,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
                     bool excl = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(false, NEd, MyEd, nPontos, xa, ya, EsforçosParaDeterminadoNed1, precisao, yi_, xi_,
                                                                                     ref yT, nPtosMalha, ref iInt, ref xfin, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea,
-                                                                                    ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos, cont3,
+                                                                                    ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos, cont3,
                                                                                     ref Mx_Neg, ref M2D, ref My_Neg, xT, ref Nrd1, ref Nrd2, ref Ned_para_graf, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, areaB);
                     // excl selects the pass or fail picture for bending.
                     if (excl == true)
@@ -489,7 +489,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
                     bool excl = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(false, NEd, MyEd, nPontos, xa, ya, EsforçosParaDeterminadoNed1, precisao, yi_, xi_, ref yT, nPtosMalha,
                                                                                     ref iInt, ref xfin, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea,
-                                                                                    ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
+                                                                                    ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                     cont3, ref Mx_Neg, ref M2D, ref My_Neg, xT, ref Nrd1, ref Nrd2, ref Ned_para_graf, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, areaB);
                     // Determinação do gráfico representado
                     if (excl == true)
@@ -530,7 +530,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // current angle interval.
                 bool excl = xd_CoSec_library.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNedNulo, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
                                                                                    nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea,
-                                                                                   ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
+                                                                                   ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                    cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed, xT, ref Nrd1, ref Nrd2, areaB);
 
                 // Determinação do gráfico representado
@@ -882,7 +882,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // passed through ref.
                 bool excl = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(true, NEd, MyEd, nPontos, xa, ya, EsforçosVazios, precisao, yi_, xi_, ref yT, nPtosMalha, ref iInt, ref xfin,
                                                                                 Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin, 
-                                                                                ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
+                                                                                ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                 cont3, ref Mx_Neg, ref M2D, ref My_Neg, xT, ref Nrd1, ref Nrd2, ref Mxd, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, areaB);
             }
             // The same chart form instance is regenerated and shown on every press.
@@ -1157,7 +1157,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // Chamada da função que trata da flexão desviada !!!  
                 bool excl = xd_CoSec_library.SolucaoDesviadaIterativa0_90SECANTE(false, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed1_0, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
                                                                                   nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin, 
-                                                                                  ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
+                                                                                  ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                   cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed2, xT);
 
                 // Apenas para possibilitar a chamada da função
@@ -1166,21 +1166,21 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // it can reassign them.
                 bool excl2 = xd_CoSec_library.SolucaoDesviadaIterativa90_180SECANTE(false, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed2_90, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
                                                                                   nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin,
-                                                                                  ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
+                                                                                  ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                   cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed1, xT, ref Nrd_Neg, ref Nrd_Pos, areaB);
 
                 // Apenas para possibilitar a chamada da função
                 double[,] EsforçosParaDeterminadoNed3_180 = new double[0, 0];
                 excl2 = xd_CoSec_library.SolucaoDesviadaIterativa180_270SECANTE(false, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed3_180, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
                                                                                 nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin, 
-                                                                                ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
+                                                                                ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                 cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed3, xT);
 
                 // Apenas para possibilitar a chamada da função
                 double[,] EsforçosParaDeterminadoNed4_270 = new double[0, 0];
                 excl2 = xd_CoSec_library.SolucaoDesviadaIterativa270_360SECANTE(false, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed4_270, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
                                                                                 nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin, 
-                                                                                ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
+                                                                                ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                 cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed4, xT);
 
                 grafDesviada.buttonGERAR_Click_1(sender, e);
@@ -2069,28 +2069,28 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     // Chamada da função que trata da flexão desviada !!!  
                     bool excl = xd_CoSec_library.SolucaoDesviadaIterativa0_90SECANTE(false, 0, 90, NEd_totais[cs], MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed1_0, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
                                                                                       nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin,
-                                                                                      ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
+                                                                                      ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                       cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed2, xT);
 
                     // Apenas para possibilitar a chamada da função
                     double[,] EsforçosParaDeterminadoNed2_90 = new double[0, 0];
                     bool excl2 = xd_CoSec_library.SolucaoDesviadaIterativa90_180SECANTE(false, 0, 90, NEd_totais[cs], MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed2_90, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
                                                                                       nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin,
-                                                                                      ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
+                                                                                      ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                       cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed1, xT, ref Nrd1, ref Nrd2, areaB);
 
                     // Apenas para possibilitar a chamada da função
                     double[,] EsforçosParaDeterminadoNed3_180 = new double[0, 0];
                     excl2 = xd_CoSec_library.SolucaoDesviadaIterativa180_270SECANTE(false, 0, 90, NEd_totais[cs], MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed3_180, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
                                                                                       nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin,
-                                                                                      ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
+                                                                                      ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                       cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed3, xT);
 
                     // Apenas para possibilitar a chamada da função
                     double[,] EsforçosParaDeterminadoNed4_270 = new double[0, 0];
                     excl2 = xd_CoSec_library.SolucaoDesviadaIterativa270_360SECANTE(false, 0, 90, NEd_totais[cs], MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed4_270, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
                                                                                       nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin,
-                                                                                      ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
+                                                                                      ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                       cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed4, xT);
 
                     // The quadrant solvers overwrite the four static tables on every call, so each
