@@ -370,7 +370,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 xi[cs] = xa[0] + cob;
                 // cy starts at 1, so intermediate bars never fall on the top or bottom row.
-                yi[cs] = cob + espVaroesTint * cy; ;
+                yi[cs] = cob + espVaroesTint * cy;
                 cy++;
                 Asi[cs] = areaInt;
             }
@@ -381,7 +381,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (cs = numberRebar - nVaroesTint * numPontosIguais / 2; cs < numberRebar; cs++)
             {
                 xi[cs] = xa[3] - cob;
-                yi[cs] = cob + espVaroesTint * cy; ;
+                yi[cs] = cob + espVaroesTint * cy;
                 cy++;
                 Asi[cs] = areaInt;
             }
@@ -838,7 +838,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (cs = nVaroesTsup + nVaroesTinf; cs < nVaroesTsup + nVaroesTinf + numPontosIguais; cs++)
             {
                 xi[cs] = xa[0] + cob;
-                yi[cs] = cob + espVaroesTint * cy; ;
+                yi[cs] = cob + espVaroesTint * cy;
                 cy++;
                 Asi[cs] = areaInt;
             }
@@ -847,7 +847,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (cs = numberRebar - nVaroesTint * numPontosIguais / 2; cs < numberRebar; cs++)
             {
                 xi[cs] = xa[3] - cob;
-                yi[cs] = cob + espVaroesTint * cy; ;
+                yi[cs] = cob + espVaroesTint * cy;
                 cy++;
                 Asi[cs] = areaInt;
             }
@@ -1102,7 +1102,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (cs = nVaroesTsup + nVaroesTinf; cs < nVaroesTsup + nVaroesTinf + numPontosIguais; cs++)
             {
                 xi[cs] = xa[0] + cob;
-                yi[cs] = cob + espVaroesTint * cy; ;
+                yi[cs] = cob + espVaroesTint * cy;
                 cy++;
                 Asi[cs] = areaInt;
             }
@@ -1111,7 +1111,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (cs = numberRebar - nVaroesTint * numPontosIguais / 2; cs < numberRebar; cs++)
             {
                 xi[cs] = xa[3] - cob;
-                yi[cs] = cob + espVaroesTint * cy; ;
+                yi[cs] = cob + espVaroesTint * cy;
                 cy++;
                 Asi[cs] = areaInt;
             }
@@ -1409,7 +1409,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     for (cs = nVaroesTsup + nVaroesTinf; cs < nVaroesTsup + nVaroesTinf + numPontosIguais; cs++)
                     {
                         xi[cs] = xa[0] + cob;
-                        yi[cs] = cob + espVaroesTint * cy; ;
+                        yi[cs] = cob + espVaroesTint * cy;
                         cy++;
                         Asi[cs] = areaInt;
                     }
@@ -1418,7 +1418,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     for (cs = numberRebar - nVaroesTint * numPontosIguais / 2; cs < numberRebar; cs++)
                     {
                         xi[cs] = xa[3] - cob;
-                        yi[cs] = cob + espVaroesTint * cy; ;
+                        yi[cs] = cob + espVaroesTint * cy;
                         cy++;
                         Asi[cs] = areaInt;
                     }
@@ -1675,7 +1675,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 for (cs = nVaroesTsup + nVaroesTinf; cs < nVaroesTsup + nVaroesTinf + numPontosIguais; cs++)
                 {
                     xi[cs] = xa[0] + cob;
-                    yi[cs] = cob + espVaroesTint * cy; ;
+                    yi[cs] = cob + espVaroesTint * cy;
                     cy++;
                     Asi[cs] = areaInt;
                 }
@@ -1684,7 +1684,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 for (cs = numberRebar - nVaroesTint * numPontosIguais / 2; cs < numberRebar; cs++)
                 {
                     xi[cs] = xa[3] - cob;
-                    yi[cs] = cob + espVaroesTint * cy; ;
+                    yi[cs] = cob + espVaroesTint * cy;
                     cy++;
                     Asi[cs] = areaInt;
                 }
@@ -1945,7 +1945,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (cs = nVaroesTsup + nVaroesTinf; cs < nVaroesTsup + nVaroesTinf + numPontosIguais; cs++)
             {
                 xi[cs] = xa[0] + cob;
-                yi[cs] = cob + espVaroesTint * cy; ;
+                yi[cs] = cob + espVaroesTint * cy;
                 cy++;
                 Asi[cs] = areaInt;
             }
@@ -1954,7 +1954,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (cs = numberRebar - nVaroesTint * numPontosIguais / 2; cs < numberRebar; cs++)
             {
                 xi[cs] = xa[3] - cob;
-                yi[cs] = cob + espVaroesTint * cy; ;
+                yi[cs] = cob + espVaroesTint * cy;
                 cy++;
                 Asi[cs] = areaInt;
             }
