@@ -586,9 +586,9 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // The library result is in m²/m. Multiplying by 10,000 gives cm²/m, the unit of ASW_s
             // and ASW_s_z, so the test below compares like with like.
             labelASWnecessarioY.Text = (necessarioASW_s*10000).ToString("0.0000");
-            labelcotTETAtransverso_Y.Text = (VerifEsforçoTransverso.cotTETA).ToString("0.00");
-            labelVRDmax_Y.Text = (VerifEsforçoTransverso.VrdMAX).ToString("0.00");
-            labelVRDC_Y.Text = (VerifEsforçoTransverso.Vrdc).ToString("0.00");
+            labelcotTETAtransverso_Y.Text = VerifEsforçoTransverso.cotTETA.ToString("0.00");
+            labelVRDmax_Y.Text = VerifEsforçoTransverso.VrdMAX.ToString("0.00");
+            labelVRDC_Y.Text = VerifEsforçoTransverso.Vrdc.ToString("0.00");
 
             // The same VerifEsforçoTransverso object serves both directions, so the Y labels above
             // are read from its properties before this second call.
@@ -599,9 +599,9 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             ASW_s2 = VerifEsforçoTransverso.ArmaduraDeEsforçoTransversoAlma(VzEd, NEd, fck, fcdkN, fydkN, As1 + areaT + areaSup, h, b, cob, gC);
             verificaçao = false;
             labelASWnecessarioZ.Text = (ASW_s2*10000).ToString("0.0000");
-            labelcotTETAtransverso_Z.Text = (VerifEsforçoTransverso.cotTETA).ToString("0.00");
-            labelVRDmax_Z.Text = (VerifEsforçoTransverso.VrdMAX).ToString("0.00");
-            labelVRDC_Z.Text = (VerifEsforçoTransverso.Vrdc).ToString("0.00");
+            labelcotTETAtransverso_Z.Text = VerifEsforçoTransverso.cotTETA.ToString("0.00");
+            labelVRDmax_Z.Text = VerifEsforçoTransverso.VrdMAX.ToString("0.00");
+            labelVRDC_Z.Text = VerifEsforçoTransverso.Vrdc.ToString("0.00");
 
             // Both directions need strictly more provided than required area; equality fails.
             if (ASW_s2*10000 < ASW_s_z && necessarioASW_s*10000 < ASW_s)
@@ -2048,10 +2048,10 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
             // Começar os ciclos !!! (Determinação de todas as variáveis em tudo o que são casos de combinação de Ned e Med !!!) x 4 !!! (é preciso verificar nos 4 quadrantes)
             int numColunas = 100;
-            double[,] EsforçosParaDeterminadoNed1_Total = new double[NumIncrementosAngulos, 5 * (numColunas)];
-            double[,] EsforçosParaDeterminadoNed2_Total = new double[NumIncrementosAngulos, 5 * (numColunas)];
-            double[,] EsforçosParaDeterminadoNed3_Total = new double[NumIncrementosAngulos, 5 * (numColunas)];
-            double[,] EsforçosParaDeterminadoNed4_Total = new double[NumIncrementosAngulos, 5 * (numColunas)];
+            double[,] EsforçosParaDeterminadoNed1_Total = new double[NumIncrementosAngulos, 5 * numColunas];
+            double[,] EsforçosParaDeterminadoNed2_Total = new double[NumIncrementosAngulos, 5 * numColunas];
+            double[,] EsforçosParaDeterminadoNed3_Total = new double[NumIncrementosAngulos, 5 * numColunas];
+            double[,] EsforçosParaDeterminadoNed4_Total = new double[NumIncrementosAngulos, 5 * numColunas];
             double Mx_Neg = 0, My_Neg = 0, M2D = 0;
             fpro.Show();
             // Progress starts at 5%, and the loop shares out the remaining 95.
