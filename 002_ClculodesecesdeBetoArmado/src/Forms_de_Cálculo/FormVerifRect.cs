@@ -205,12 +205,10 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double cob = 0;
             try
             {
-                Decimal valorCob;
-                valorCob = numericUpDown1.Value;
                 // The up-down control holds cover in cm, and dividing by 100 gives metres to match
                 // b and h. The control allows 0 to 20 in steps of 0.5, so cover ranges from 0 to
                 // 0.20 m.
-                cob = (double)valorCob / 100;
+                cob = (double)numericUpDown1.Value / 100;
                 if (cob < 0)
                 {
                     throw new System.NotSupportedException();
@@ -707,9 +705,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double cob = 0;
             try
             {
-                Decimal valorCob;
-                valorCob = numericUpDown1.Value;
-                cob = (double)valorCob / 100;
+                cob = (double)numericUpDown1.Value / 100;
                 if (cob < 0)
                 {
                     throw new System.NotSupportedException();
@@ -974,9 +970,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double cob = 0;
             try
             {
-                Decimal valorCob;
-                valorCob = numericUpDown1.Value;
-                cob = (double)valorCob / 100;
+                cob = (double)numericUpDown1.Value / 100;
                 if (cob < 0)
                 {
                     throw new System.NotSupportedException();
@@ -1279,9 +1273,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 double cob = 0;
                 try
                 {
-                    Decimal valorCob;
-                    valorCob = numericUpDown1.Value;
-                    cob = (double)valorCob / 100;
+                    cob = (double)numericUpDown1.Value / 100;
                     if (cob < 0)
                     {
                         throw new System.NotSupportedException();
@@ -1549,8 +1541,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // Odd press counts show the section drawing and even ones the static picture. The
             // counter is static, so it is shared across instances.
             contadorSwitch=contadorSwitch+1;
-            var resultadoSwitch = contadorSwitch % 2;
-            if (resultadoSwitch != 0)
+            if (contadorSwitch % 2 != 0)
             {
                 pictureBoxConfirm.BringToFront();
             }
@@ -1588,9 +1579,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 double cob = 0;
                 try
                 {
-                    Decimal valorCob;
-                    valorCob = numericUpDown1.Value;
-                    cob = (double)valorCob / 100;
+                    cob = (double)numericUpDown1.Value / 100;
                     if (cob < 0)
                     {
                         throw new System.NotSupportedException();
@@ -1817,9 +1806,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double cob = 0;
             try
             {
-                Decimal valorCob;
-                valorCob = numericUpDown1.Value;
-                cob = (double)valorCob / 100;
+                cob = (double)numericUpDown1.Value / 100;
                 if (cob < 0)
                 {
                     throw new System.NotSupportedException();
