@@ -133,7 +133,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             EsforçosParaDeterminadoNed = new double[NumIncrementosAngulos * 4, 5]; // Gera mais do que é necessário, mas assim não há o problema da definição da variável
 
             // Parâmetros do aço
-            double fydMPa = 0, fydkN = 0, fyk = 0, EsGpa = 0;
+            double fydMPa = 0, fydkN = 0, fyk = 0, EskN = 0;
             double gSteel = FormParametros.gS;
             library.Steel aco;
             try
@@ -146,7 +146,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // Multiplying MPa by 1000 gives kN/m², the kN-based value passed to NRDneg, NRDpos
                 // and the shear routine.
                 fydkN = aco.Fyd * 1000;
-                EsGpa = aco.Es * 1000000;
+                EskN = aco.Es * 1000000;
             }
             catch
             {
@@ -437,7 +437,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     double[,] EsforçosParaDeterminadoNed1 = new double[0, 0];
 
                     bool excl = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(false, NEd, MyEd, nPontos, xa, ya, EsforçosParaDeterminadoNed1, precisao, yi_, xi_,
-                                                                                    ref yT, nPtosMalha, ref iInt, ref xfin, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea,
+                                                                                    ref yT, nPtosMalha, ref iInt, ref xfin, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea,
                                                                                     ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos, cont3,
                                                                                     ref Mx_Neg, ref M2D, ref My_Neg, xT, ref Nrd1, ref Nrd2, ref Ned_para_graf, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, areaB);
                     // excl selects the pass or fail picture for bending.
@@ -486,7 +486,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     
 
                     bool excl = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(false, NEd, MyEd, nPontos, xa, ya, EsforçosParaDeterminadoNed1, precisao, yi_, xi_, ref yT, nPtosMalha,
-                                                                                    ref iInt, ref xfin, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea,
+                                                                                    ref iInt, ref xfin, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea,
                                                                                     ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                     cont3, ref Mx_Neg, ref M2D, ref My_Neg, xT, ref Nrd1, ref Nrd2, ref Ned_para_graf, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, areaB);
                     // Determinação do gráfico representado
@@ -527,7 +527,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // 4·NumIncrementosAngulos rows were sized at the top of this handler from the
                 // current angle interval.
                 bool excl = xd_CoSec_library.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNedNulo, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
-                                                                                   nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea,
+                                                                                   nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea,
                                                                                    ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                    cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed, xT, ref Nrd1, ref Nrd2, areaB);
 
@@ -640,7 +640,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             library.Flexao_Desviada xd_CoSec_library = new library.Flexao_Desviada();
             
             // Parâmetros do aço
-            double fydMPa = 0, fydkN = 0, fyk = 0, EsGpa = 0;
+            double fydMPa = 0, fydkN = 0, fyk = 0, EskN = 0;
             double gSteel = FormParametros.gS;
             library.Steel aco;
             try
@@ -649,7 +649,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 fyk = aco.Fyk;
                 fydMPa = aco.Fyd;
                 fydkN = aco.Fyd * 1000;
-                EsGpa = aco.Es * 1000000;
+                EskN = aco.Es * 1000000;
             }
             catch
             {
@@ -877,7 +877,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // The first argument is true here and false in btCalcular. listaN and listaM are
                 // passed through ref.
                 bool excl = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(true, NEd, MyEd, nPontos, xa, ya, EsforçosVazios, precisao, yi_, xi_, ref yT, nPtosMalha, ref iInt, ref xfin,
-                                                                                Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin, 
+                                                                                Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin, 
                                                                                 ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                 cont3, ref Mx_Neg, ref M2D, ref My_Neg, xT, ref Nrd1, ref Nrd2, ref Mxd, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, areaB);
             }
@@ -904,7 +904,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor; // 
 
             // Parâmetros do aço
-            double fydMPa = 0, fydkN = 0, fyk = 0, EsGpa = 0;
+            double fydMPa = 0, fydkN = 0, fyk = 0, EskN = 0;
             double gSteel = FormParametros.gS;
             library.Steel aco;
             try
@@ -913,7 +913,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 fyk = aco.Fyk;
                 fydMPa = aco.Fyd;
                 fydkN = aco.Fyd * 1000;
-                EsGpa = aco.Es * 1000000;
+                EskN = aco.Es * 1000000;
             }
             catch
             {
@@ -1137,7 +1137,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // Valores de cálculo da resistência axial
             // Critério de testes: NEd está dentro do intervalo de Nrd (Obrigatoriamente verficado para se verificar a flexão desviada)
             double Nrd_Neg = xd_CoSec_library.NRDneg(Asi, fydkN);
-            double Nrd_Pos = xd_CoSec_library.NRDpos(Asi, fydkN, areaB, fcdkN, Epsc2, EsGpa);
+            double Nrd_Pos = xd_CoSec_library.NRDpos(Asi, fydkN, areaB, fcdkN, Epsc2, EskN);
             // The biaxial diagrams are built only for an axial load strictly between the two
             // limits. A value equal to either limit goes to the message below.
             if (NEd > Nrd_Neg && NEd < Nrd_Pos)
@@ -1150,7 +1150,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
                 // Chamada da função que trata da flexão desviada !!!  
                 bool excl = xd_CoSec_library.SolucaoDesviadaIterativa0_90SECANTE(false, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed1_0, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
-                                                                                  nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin, 
+                                                                                  nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin, 
                                                                                   ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                   cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed2, xT);
 
@@ -1159,21 +1159,21 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // Only this quadrant call takes Nrd_Neg and Nrd_Pos, and it takes them by ref, so
                 // it can reassign them.
                 bool excl2 = xd_CoSec_library.SolucaoDesviadaIterativa90_180SECANTE(false, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed2_90, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
-                                                                                  nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin,
+                                                                                  nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin,
                                                                                   ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                   cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed1, xT, ref Nrd_Neg, ref Nrd_Pos, areaB);
 
                 // Apenas para possibilitar a chamada da função
                 double[,] EsforçosParaDeterminadoNed3_180 = new double[0, 0];
                 excl2 = xd_CoSec_library.SolucaoDesviadaIterativa180_270SECANTE(false, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed3_180, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
-                                                                                nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin, 
+                                                                                nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin, 
                                                                                 ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                 cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed3, xT);
 
                 // Apenas para possibilitar a chamada da função
                 double[,] EsforçosParaDeterminadoNed4_270 = new double[0, 0];
                 excl2 = xd_CoSec_library.SolucaoDesviadaIterativa270_360SECANTE(false, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed4_270, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
-                                                                                nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin, 
+                                                                                nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin, 
                                                                                 ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                 cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed4, xT);
 
@@ -1208,7 +1208,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 System.Windows.Forms.Cursor.Current = Cursors.WaitCursor; // 
 
                 // Parâmetros do aço
-                double fydMPa = 0, fydkN = 0, fyk = 0, EsGpa = 0;
+                double fydMPa = 0, fydkN = 0, fyk = 0, EskN = 0;
                 double gSteel = FormParametros.gS;
                 library.Steel aco;
                 try
@@ -1217,7 +1217,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     fyk = aco.Fyk;
                     fydMPa = aco.Fyd;
                     fydkN = aco.Fyd * 1000;
-                    EsGpa = aco.Es * 1000000;
+                    EskN = aco.Es * 1000000;
                 }
                 catch
                 {
@@ -1430,7 +1430,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
                     // Valores de cálculo da resistência axial
                     double Nrd_Neg = xd_CoSec_library.NRDneg(Asi, fydkN);
-                    double Nrd_Pos = xd_CoSec_library.NRDpos(Asi, fydkN, areaB, fcdkN, Epsc2, EsGpa);
+                    double Nrd_Pos = xd_CoSec_library.NRDpos(Asi, fydkN, areaB, fcdkN, Epsc2, EskN);
 
                     // Escala do intervalo recomendado entre curvas do ábaco
                     double variacaoNrd = Math.Abs(Nrd_Pos - Nrd_Neg);
@@ -1741,7 +1741,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor; // 
 
             // Parâmetros do aço
-            double fydMPa = 0, fydkN = 0, fyk = 0, EsGpa = 0;
+            double fydMPa = 0, fydkN = 0, fyk = 0, EskN = 0;
             double gSteel = FormParametros.gS;
             library.Steel aco;
             try
@@ -1750,7 +1750,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 fyk = aco.Fyk;
                 fydMPa = aco.Fyd;
                 fydkN = aco.Fyd * 1000;
-                EsGpa = aco.Es * 1000000;
+                EskN = aco.Es * 1000000;
             }
             catch
             {
@@ -1970,7 +1970,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
             // Valores de cálculo da resistência axial
             double Nrd_Neg = xd_CoSec_library.NRDneg(Asi, fydkN);
-            double Nrd_Pos = xd_CoSec_library.NRDpos(Asi, fydkN, areaB, fcdkN, Epsc2, EsGpa);
+            double Nrd_Pos = xd_CoSec_library.NRDpos(Asi, fydkN, areaB, fcdkN, Epsc2, EskN);
 
             // This is the N step between curves, as entered in the abacus dialog.
             int nPontosRestantes = Intervalo_ábaco.InterAbaco;
@@ -2055,28 +2055,28 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
                     // Chamada da função que trata da flexão desviada !!!  
                     bool excl = xd_CoSec_library.SolucaoDesviadaIterativa0_90SECANTE(false, 0, 90, NEd_totais[cs], MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed1_0, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
-                                                                                      nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin,
+                                                                                      nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin,
                                                                                       ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                       cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed2, xT);
 
                     // Apenas para possibilitar a chamada da função
                     double[,] EsforçosParaDeterminadoNed2_90 = new double[0, 0];
                     bool excl2 = xd_CoSec_library.SolucaoDesviadaIterativa90_180SECANTE(false, 0, 90, NEd_totais[cs], MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed2_90, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
-                                                                                      nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin,
+                                                                                      nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin,
                                                                                       ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                       cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed1, xT, ref Nrd1, ref Nrd2, areaB);
 
                     // Apenas para possibilitar a chamada da função
                     double[,] EsforçosParaDeterminadoNed3_180 = new double[0, 0];
                     excl2 = xd_CoSec_library.SolucaoDesviadaIterativa180_270SECANTE(false, 0, 90, NEd_totais[cs], MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed3_180, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
-                                                                                      nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin,
+                                                                                      nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin,
                                                                                       ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                       cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed3, xT);
 
                     // Apenas para possibilitar a chamada da função
                     double[,] EsforçosParaDeterminadoNed4_270 = new double[0, 0];
                     excl2 = xd_CoSec_library.SolucaoDesviadaIterativa270_360SECANTE(false, 0, 90, NEd_totais[cs], MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed4_270, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
-                                                                                      nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin,
+                                                                                      nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin,
                                                                                       ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                       cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed4, xT);
 
