@@ -434,9 +434,9 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     double Ned_para_graf = 0;
                     Mydado = MyEd;
                     // Um array vazio apenas para poder ser passado para a função
-                    double[,] EsforçosParaDeterminadoNed1 = new double[0, 0];
+                    double[,] EsforçosVazios = new double[0, 0];
 
-                    bool excl = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(false, NEd, MyEd, nPontos, xa, ya, EsforçosParaDeterminadoNed1, precisao, yi_, xi_,
+                    bool excl = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(false, NEd, MyEd, nPontos, xa, ya, EsforçosVazios, precisao, yi_, xi_,
                                                                                     ref yT, nPtosMalha, ref iInt, ref xfin, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea,
                                                                                     ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos, cont3,
                                                                                     ref Mx_Neg, ref M2D, ref My_Neg, xT, ref Nrd1, ref Nrd2, ref Ned_para_graf, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, areaB);
@@ -482,10 +482,10 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     double Ned_para_graf = 0;
                     Mydado = MyEd;
                     // Um array vazio apenas para poder ser passado para a função
-                    double[,] EsforçosParaDeterminadoNed1 = new double[0, 0];
+                    double[,] EsforçosVazios = new double[0, 0];
                     
 
-                    bool excl = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(false, NEd, MyEd, nPontos, xa, ya, EsforçosParaDeterminadoNed1, precisao, yi_, xi_, ref yT, nPtosMalha,
+                    bool excl = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(false, NEd, MyEd, nPontos, xa, ya, EsforçosVazios, precisao, yi_, xi_, ref yT, nPtosMalha,
                                                                                     ref iInt, ref xfin, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea,
                                                                                     ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                     cont3, ref Mx_Neg, ref M2D, ref My_Neg, xT, ref Nrd1, ref Nrd2, ref Ned_para_graf, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, areaB);
