@@ -431,7 +431,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     // box holds. Ndado was already set from the box above and is not changed here,
                     // and labelCONCnrd shows 0.
                     NEd = 0;
-                    double Ned_para_graf = 0;
+                    double MyMaxParaNed = 0;
                     Mydado = MyEd;
                     // Um array vazio apenas para poder ser passado para a função
                     double[,] EsforçosVazios = new double[0, 0];
@@ -439,7 +439,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     bool excl = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(false, NEd, MyEd, nPontos, xa, ya, EsforçosVazios, precisao, yi_, xi_,
                                                                                     ref yT, nPtosMalha, ref iInt, ref xfin, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea,
                                                                                     ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos, cont3,
-                                                                                    ref Mx_Neg, ref M2D, ref My_Neg, xT, ref Nrd1, ref Nrd2, ref Ned_para_graf, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, areaB);
+                                                                                    ref Mx_Neg, ref M2D, ref My_Neg, xT, ref Nrd1, ref Nrd2, ref MyMaxParaNed, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, areaB);
                     // excl selects the pass or fail picture for bending.
                     if (excl == true)
                     {
@@ -479,7 +479,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 }
                 else
                 {
-                    double Ned_para_graf = 0;
+                    double MyMaxParaNed = 0;
                     Mydado = MyEd;
                     // Um array vazio apenas para poder ser passado para a função
                     double[,] EsforçosVazios = new double[0, 0];
@@ -488,7 +488,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     bool excl = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(false, NEd, MyEd, nPontos, xa, ya, EsforçosVazios, precisao, yi_, xi_, ref yT, nPtosMalha,
                                                                                     ref iInt, ref xfin, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea,
                                                                                     ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
-                                                                                    cont3, ref Mx_Neg, ref M2D, ref My_Neg, xT, ref Nrd1, ref Nrd2, ref Ned_para_graf, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, areaB);
+                                                                                    cont3, ref Mx_Neg, ref M2D, ref My_Neg, xT, ref Nrd1, ref Nrd2, ref MyMaxParaNed, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, areaB);
                     // Determinação do gráfico representado
                     if (excl == true)
                     {
@@ -866,7 +866,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // Chamada da função que estabelece os pontos que devem ser testados por aquela que trabalha os esforços
             if (radioButtonComposta.Checked == true)
             {
-                double Mxd = 0;
+                double MyMaxParaNed = 0;
                 Mydado = MyEd;
                 int nPtosMalha = xd_CoSec_library.MalhaDePontos(nPontos, xa, ya, precisao, ref yi_, ref xi_, ref area, ref xT, ref yT);
                 double areaB = xd_CoSec_library.AreaPoligon(nPontos, xa, ya, ref xArea, ref yArea);
@@ -879,7 +879,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 bool excl = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(true, NEd, MyEd, nPontos, xa, ya, EsforçosVazios, precisao, yi_, xi_, ref yT, nPtosMalha, ref iInt, ref xfin,
                                                                                 Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin, 
                                                                                 ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
-                                                                                cont3, ref Mx_Neg, ref M2D, ref My_Neg, xT, ref Nrd1, ref Nrd2, ref Mxd, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, areaB);
+                                                                                cont3, ref Mx_Neg, ref M2D, ref My_Neg, xT, ref Nrd1, ref Nrd2, ref MyMaxParaNed, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, areaB);
             }
             // The same chart form instance is regenerated and shown on every press.
             grafCompostaRect.buttonGERAR_Click(sender, e);
