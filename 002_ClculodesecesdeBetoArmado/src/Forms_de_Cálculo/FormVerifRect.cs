@@ -1973,12 +1973,12 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double Nrd_Pos = xd_CoSec_library.NRDpos(Asi, fydkN, areaB, fcdkN, Epsc2, EskN);
 
             // This is the N step between curves, as entered in the abacus dialog.
-            int nPontosRestantes = Intervalo_ábaco.InterAbaco;
+            int intervaloAbaco = Intervalo_ábaco.InterAbaco;
             double variacaoNrd = Nrd_Pos - Nrd_Neg;
             // This is the number of N levels: the full axial range divided by the step, plus one
             // for the level at N = 0, then truncated. Example: Nrd_Neg −800, Nrd_Pos 2700 and step
             // 500 give 3500 / 500 + 1 = 8.
-            int numPontosEixoX = (int)(variacaoNrd / nPontosRestantes + 1);// +1 Pq sao pontos ao longo do eixo XX (Comeca no zero do eixo XX)
+            int numPontosEixoX = (int)(variacaoNrd / intervaloAbaco + 1);// +1 Pq sao pontos ao longo do eixo XX (Comeca no zero do eixo XX)
             // seguirComAbaco is set false here and true otherwise. The earlier returns leave it
             // unchanged.
             if (numPontosEixoX > 100) // Está estabelecido no maximo para a representação grafica 100 curvas (por causa da cores definidas)
@@ -2003,7 +2003,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // Nrd_Pos 2700 put 0 to 2500 in slots 0 to 5 and leave 3000 in slot 6.
             for (cs = 0; cs < numPontosEixoX; cs++)
             {
-                NEd_totais[ic] = cs*nPontosRestantes;
+                NEd_totais[ic] = cs*intervaloAbaco;
                 if (NEd_totais[ic] > Nrd_Pos) // Ultrapassou o limite encontrado para a Nrd2
                 {
                     break;
@@ -2023,7 +2023,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 {
                     break;
                 }
-                NEd_totais[ic] = -1*(cs + 1) * nPontosRestantes;
+                NEd_totais[ic] = -1*(cs + 1) * intervaloAbaco;
                 ic = ic + 1;
             }
 
@@ -2123,7 +2123,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             fpro.progressBar1.Value = 100;
             fpro.Close();
             // Aceder ao ábaco !!!
-            abaco.traçar(abaco.pictureBoxGraf,numPontosEixoX, NumIncrementosAngulos, nPontosRestantes, NEd_totais, EsforçosParaDeterminadoNed1_Total, EsforçosParaDeterminadoNed2_Total, EsforçosParaDeterminadoNed3_Total, EsforçosParaDeterminadoNed4_Total, Nrd_Neg, Nrd_Pos, MyEd, MzEd, NEd, intervaloGeracaoAngulos, NumIncrementosAngulos);
+            abaco.traçar(abaco.pictureBoxGraf,numPontosEixoX, NumIncrementosAngulos, intervaloAbaco, NEd_totais, EsforçosParaDeterminadoNed1_Total, EsforçosParaDeterminadoNed2_Total, EsforçosParaDeterminadoNed3_Total, EsforçosParaDeterminadoNed4_Total, Nrd_Neg, Nrd_Pos, MyEd, MzEd, NEd, intervaloGeracaoAngulos, NumIncrementosAngulos);
             abaco.Show();
         }   
     }
