@@ -590,19 +590,19 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
             // The same VerifEsforçoTransverso object serves both directions, so the Y labels above
             // are read from its properties before this second call.
-            double ASW_s2 = 0;
+            double necessarioASW_s_z = 0;
             // The second shear direction passes b and h swapped. Its tension area is two
             // intermediate bars plus one bottom bar and one top bar, not a whole face. With the
             // default 10 mm bars that is 4 × 78.5 mm² ≈ 3.14 cm².
-            ASW_s2 = VerifEsforçoTransverso.ArmaduraDeEsforçoTransversoAlma(VzEd, NEd, fck, fcdkN, fydkN, As1 + areaT + areaSup, h, b, cob, gC);
+            necessarioASW_s_z = VerifEsforçoTransverso.ArmaduraDeEsforçoTransversoAlma(VzEd, NEd, fck, fcdkN, fydkN, As1 + areaT + areaSup, h, b, cob, gC);
             verificaçao = false;
-            labelASWnecessarioZ.Text = (ASW_s2*10000).ToString("0.0000");
+            labelASWnecessarioZ.Text = (necessarioASW_s_z*10000).ToString("0.0000");
             labelcotTETAtransverso_Z.Text = VerifEsforçoTransverso.cotTETA.ToString("0.00");
             labelVRDmax_Z.Text = VerifEsforçoTransverso.VrdMAX.ToString("0.00");
             labelVRDC_Z.Text = VerifEsforçoTransverso.Vrdc.ToString("0.00");
 
             // Both directions need strictly more provided than required area; equality fails.
-            if (ASW_s2*10000 < ASW_s_z && necessarioASW_s*10000 < ASW_s)
+            if (necessarioASW_s_z*10000 < ASW_s_z && necessarioASW_s*10000 < ASW_s)
             {
                 verificaçao = true;
             }
