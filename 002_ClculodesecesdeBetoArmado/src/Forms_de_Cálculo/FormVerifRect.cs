@@ -436,12 +436,12 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     // Um array vazio apenas para poder ser passado para a função
                     double[,] EsforçosVazios = new double[0, 0];
 
-                    bool excl = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(false, NEd, MyEd, nPontos, xa, ya, EsforçosVazios, precisao, yi_, xi_,
+                    bool flexaoVerificada = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(false, NEd, MyEd, nPontos, xa, ya, EsforçosVazios, precisao, yi_, xi_,
                                                                                     ref yT, nPtosMalha, ref iInt, ref xfin, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea,
                                                                                     ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos, cont3,
                                                                                     ref Mx_Neg, ref M2D, ref My_Neg, xT, ref Nrd1, ref Nrd2, ref MyMaxParaNed, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, areaB);
-                    // excl selects the pass or fail picture for bending.
-                    if (excl == true)
+                    // flexaoVerificada selects the pass or fail picture for bending.
+                    if (flexaoVerificada == true)
                     {
                         pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.true3_sem__fundo;
                     }
@@ -485,12 +485,12 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     double[,] EsforçosVazios = new double[0, 0];
                     
 
-                    bool excl = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(false, NEd, MyEd, nPontos, xa, ya, EsforçosVazios, precisao, yi_, xi_, ref yT, nPtosMalha,
+                    bool flexaoVerificada = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(false, NEd, MyEd, nPontos, xa, ya, EsforçosVazios, precisao, yi_, xi_, ref yT, nPtosMalha,
                                                                                     ref iInt, ref xfin, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea,
                                                                                     ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                     cont3, ref Mx_Neg, ref M2D, ref My_Neg, xT, ref Nrd1, ref Nrd2, ref MyMaxParaNed, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, areaB);
                     // Determinação do gráfico representado
-                    if (excl == true)
+                    if (flexaoVerificada == true)
                     {
                         pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.true3_sem__fundo;
                     }
@@ -526,13 +526,13 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // This fills the static EsforçosParaDeterminadoNed through ref. Its
                 // 4·NumIncrementosAngulos rows were sized at the top of this handler from the
                 // current angle interval.
-                bool excl = xd_CoSec_library.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNedNulo, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
+                bool flexaoVerificada = xd_CoSec_library.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNedNulo, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
                                                                                    nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea,
                                                                                    ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                    cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed, xT, ref Nrd1, ref Nrd2, areaB);
 
                 // Determinação do gráfico representado
-                if (excl == true)
+                if (flexaoVerificada == true)
                 {
                     pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.true3_sem__fundo;
                 }
@@ -876,7 +876,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
                 // The first argument is true here and false in btCalcular. listaN and listaM are
                 // passed through ref.
-                bool excl = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(true, NEd, MyEd, nPontos, xa, ya, EsforçosVazios, precisao, yi_, xi_, ref yT, nPtosMalha, ref iInt, ref xfin,
+                bool flexaoVerificada = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(true, NEd, MyEd, nPontos, xa, ya, EsforçosVazios, precisao, yi_, xi_, ref yT, nPtosMalha, ref iInt, ref xfin,
                                                                                 Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin, 
                                                                                 ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                 cont3, ref Mx_Neg, ref M2D, ref My_Neg, xT, ref Nrd1, ref Nrd2, ref MyMaxParaNed, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, areaB);
@@ -1149,7 +1149,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 double[,] EsforçosParaDeterminadoNed1_0 = new double[1, 1];
 
                 // Chamada da função que trata da flexão desviada !!!  
-                bool excl = xd_CoSec_library.SolucaoDesviadaIterativa0_90SECANTE(false, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed1_0, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
+                bool flexaoVerificada = xd_CoSec_library.SolucaoDesviadaIterativa0_90SECANTE(false, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed1_0, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
                                                                                   nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin, 
                                                                                   ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                   cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed2, xT);
@@ -1158,21 +1158,21 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 double[,] EsforçosParaDeterminadoNed2_90 = new double[0, 0];
                 // Only this quadrant call takes Nrd_Neg and Nrd_Pos, and it takes them by ref, so
                 // it can reassign them.
-                bool excl2 = xd_CoSec_library.SolucaoDesviadaIterativa90_180SECANTE(false, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed2_90, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
+                bool flexaoVerificada2 = xd_CoSec_library.SolucaoDesviadaIterativa90_180SECANTE(false, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed2_90, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
                                                                                   nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin,
                                                                                   ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                   cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed1, xT, ref Nrd_Neg, ref Nrd_Pos, areaB);
 
                 // Apenas para possibilitar a chamada da função
                 double[,] EsforçosParaDeterminadoNed3_180 = new double[0, 0];
-                excl2 = xd_CoSec_library.SolucaoDesviadaIterativa180_270SECANTE(false, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed3_180, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
+                flexaoVerificada2 = xd_CoSec_library.SolucaoDesviadaIterativa180_270SECANTE(false, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed3_180, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
                                                                                 nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin, 
                                                                                 ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                 cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed3, xT);
 
                 // Apenas para possibilitar a chamada da função
                 double[,] EsforçosParaDeterminadoNed4_270 = new double[0, 0];
-                excl2 = xd_CoSec_library.SolucaoDesviadaIterativa270_360SECANTE(false, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed4_270, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
+                flexaoVerificada2 = xd_CoSec_library.SolucaoDesviadaIterativa270_360SECANTE(false, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed4_270, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
                                                                                 nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin, 
                                                                                 ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                 cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed4, xT);
@@ -2054,28 +2054,28 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     double[,] EsforçosParaDeterminadoNed1_0 = new double[0, 0];
 
                     // Chamada da função que trata da flexão desviada !!!  
-                    bool excl = xd_CoSec_library.SolucaoDesviadaIterativa0_90SECANTE(false, 0, 90, NEd_totais[cs], MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed1_0, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
+                    bool flexaoVerificada = xd_CoSec_library.SolucaoDesviadaIterativa0_90SECANTE(false, 0, 90, NEd_totais[cs], MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed1_0, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
                                                                                       nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin,
                                                                                       ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                       cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed2, xT);
 
                     // Apenas para possibilitar a chamada da função
                     double[,] EsforçosParaDeterminadoNed2_90 = new double[0, 0];
-                    bool excl2 = xd_CoSec_library.SolucaoDesviadaIterativa90_180SECANTE(false, 0, 90, NEd_totais[cs], MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed2_90, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
+                    bool flexaoVerificada2 = xd_CoSec_library.SolucaoDesviadaIterativa90_180SECANTE(false, 0, 90, NEd_totais[cs], MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed2_90, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
                                                                                       nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin,
                                                                                       ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                       cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed1, xT, ref Nrd1, ref Nrd2, areaB);
 
                     // Apenas para possibilitar a chamada da função
                     double[,] EsforçosParaDeterminadoNed3_180 = new double[0, 0];
-                    excl2 = xd_CoSec_library.SolucaoDesviadaIterativa180_270SECANTE(false, 0, 90, NEd_totais[cs], MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed3_180, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
+                    flexaoVerificada2 = xd_CoSec_library.SolucaoDesviadaIterativa180_270SECANTE(false, 0, 90, NEd_totais[cs], MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed3_180, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
                                                                                       nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin,
                                                                                       ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                       cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed3, xT);
 
                     // Apenas para possibilitar a chamada da função
                     double[,] EsforçosParaDeterminadoNed4_270 = new double[0, 0];
-                    excl2 = xd_CoSec_library.SolucaoDesviadaIterativa270_360SECANTE(false, 0, 90, NEd_totais[cs], MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed4_270, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
+                    flexaoVerificada2 = xd_CoSec_library.SolucaoDesviadaIterativa270_360SECANTE(false, 0, 90, NEd_totais[cs], MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed4_270, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
                                                                                       nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin,
                                                                                       ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                       cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed4, xT);
