@@ -79,7 +79,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // 0.3. Text that already contains a '.' is parsed unchanged. Empty text throws
             // FormatException, which every caller catches.
             double result = 0;
-            //check the decimal separator of the value checkValue, and change it to "."
+            //check the decimal separator of value, and change it to "."
             if (value.Contains('.')) { }
             else
             {
@@ -100,7 +100,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
         public static int GetInt(string value)
         {
             int result = 0;
-            //check the decimal separator of the value checkValue, and change it to "."
+            //check the decimal separator of value, and change it to "."
             if (value.Contains('.')) { }
             else
             {
@@ -348,7 +348,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double[] yi = new double[numberRebar];
             double[] Asi = new double[numberRebar];
             int cs = 0; // count total de varoes
-            int cy = 1; // count da espessura da alma
+            int cy = 1; // count do nível dos varões intermédios
             // Ciclo para a definição dos varões superiores
             for (cs = 0; cs < nVaroesTsup; cs++)
             {
@@ -815,7 +815,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double[] yi = new double[numberRebar];
             double[] Asi = new double[numberRebar];
             int cs = 0; // count total de varoes
-            int cy = 1; // count da espessura da alma
+            int cy = 1; // count do nível dos varões intermédios
             // Ciclo para a definição dos varões superiores
             for (cs = 0; cs < nVaroesTsup; cs++)
             {
@@ -1077,7 +1077,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double[] yi = new double[numberRebar];
             double[] Asi = new double[numberRebar];
             int cs = 0; // count total de varoes
-            int cy = 1; // count da espessura da alma
+            int cy = 1; // count do nível dos varões intermédios
             // Ciclo para a definição dos varões superiores
             for (cs = 0; cs < nVaroesTsup; cs++)
             {
@@ -1382,7 +1382,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     double[] yi = new double[numberRebar];
                     double[] Asi = new double[numberRebar];
                     int cs = 0; // count total de varoes
-                    int cy = 1; // count da espessura da alma
+                    int cy = 1; // count do nível dos varões intermédios
                     // Ciclo para a definição dos varões superiores
                     for (cs = 0; cs < nVaroesTsup; cs++)
                     {
@@ -1645,7 +1645,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 double[] yi = new double[numberRebar];
                 double[] Asi = new double[numberRebar];
                 int cs = 0; // count total de varoes
-                int cy = 1; // count da espessura da alma
+                int cy = 1; // count do nível dos varões intermédios
                 // Ciclo para a definição dos varões superiores
                 for (cs = 0; cs < nVaroesTsup; cs++)
                 {
@@ -1913,7 +1913,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double[] yi = new double[numberRebar];
             double[] Asi = new double[numberRebar];
             int cs = 0; // count total de varoes
-            int cy = 1; // count da espessura da alma
+            int cy = 1; // count do nível dos varões intermédios
             // Ciclo para a definição dos varões superiores
             for (cs = 0; cs < nVaroesTsup; cs++)
             {
