@@ -297,7 +297,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     return;
                 }
             }
-            catch (Exception erroEmX)
+            catch (Exception)
             {
                 MessageBox.Show("An error was found in the reinforcement definition!", "Error",
                                   MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
