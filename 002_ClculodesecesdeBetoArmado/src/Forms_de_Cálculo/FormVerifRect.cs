@@ -1,9 +1,6 @@
 using System;
-using System.Collections.Generic;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Cálculo_de_secções_de_Betão_Armado.Properties;
 
 
 
