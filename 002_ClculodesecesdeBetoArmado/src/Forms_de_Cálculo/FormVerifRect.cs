@@ -1,9 +1,6 @@
 using System;
-using System.Collections.Generic;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Cálculo_de_secções_de_Betão_Armado.Properties;
 
 
 
@@ -79,7 +76,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // 0.3. Text that already contains a '.' is parsed unchanged. Empty text throws
             // FormatException, which every caller catches.
             double result = 0;
-            //check the decimal separator of the value checkValue, and change it to "."
+            //check the decimal separator of value, and change it to "."
             if (value.Contains('.')) { }
             else
             {
@@ -100,7 +97,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
         public static int GetInt(string value)
         {
             int result = 0;
-            //check the decimal separator of the value checkValue, and change it to "."
+            //check the decimal separator of value, and change it to "."
             if (value.Contains('.')) { }
             else
             {
@@ -133,7 +130,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             EsforçosParaDeterminadoNed = new double[NumIncrementosAngulos * 4, 5]; // Gera mais do que é necessário, mas assim não há o problema da definição da variável
 
             // Parâmetros do aço
-            double fydMPa = 0, fydkN = 0, fyk = 0, EsGpa = 0;
+            double fydMPa = 0, fydkN = 0, fyk = 0, EskN = 0;
             double gSteel = FormParametros.gS;
             library.Steel aco;
             try
@@ -146,7 +143,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // Multiplying MPa by 1000 gives kN/m², the kN-based value passed to NRDneg, NRDpos
                 // and the shear routine.
                 fydkN = aco.Fyd * 1000;
-                EsGpa = aco.Es * 1000000;
+                EskN = aco.Es * 1000000;
             }
             catch
             {
@@ -205,12 +202,10 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double cob = 0;
             try
             {
-                Decimal valorCob;
-                valorCob = numericUpDown1.Value;
                 // The up-down control holds cover in cm, and dividing by 100 gives metres to match
                 // b and h. The control allows 0 to 20 in steps of 0.5, so cover ranges from 0 to
                 // 0.20 m.
-                cob = (double)valorCob / 100;
+                cob = (double)numericUpDown1.Value / 100;
                 if (cob < 0)
                 {
                     throw new System.NotSupportedException();
@@ -299,7 +294,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     return;
                 }
             }
-            catch (Exception erroEmX)
+            catch (Exception)
             {
                 MessageBox.Show("An error was found in the reinforcement definition!", "Error",
                                   MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -350,7 +345,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double[] yi = new double[numberRebar];
             double[] Asi = new double[numberRebar];
             int cs = 0; // count total de varoes
-            int cy = 1; // count da espessura da alma
+            int cy = 1; // count do nível dos varões intermédios
             // Ciclo para a definição dos varões superiores
             for (cs = 0; cs < nVaroesTsup; cs++)
             {
@@ -370,7 +365,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             {
                 xi[cs] = xa[0] + cob;
                 // cy starts at 1, so intermediate bars never fall on the top or bottom row.
-                yi[cs] = cob + espVaroesTint * cy; ;
+                yi[cs] = cob + espVaroesTint * cy;
                 cy++;
                 Asi[cs] = areaInt;
             }
@@ -381,7 +376,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (cs = numberRebar - nVaroesTint * numPontosIguais / 2; cs < numberRebar; cs++)
             {
                 xi[cs] = xa[3] - cob;
-                yi[cs] = cob + espVaroesTint * cy; ;
+                yi[cs] = cob + espVaroesTint * cy;
                 cy++;
                 Asi[cs] = areaInt;
             }
@@ -433,17 +428,17 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     // box holds. Ndado was already set from the box above and is not changed here,
                     // and labelCONCnrd shows 0.
                     NEd = 0;
-                    double Ned_para_graf = 0;
+                    double MyMaxParaNed = 0;
                     Mydado = MyEd;
                     // Um array vazio apenas para poder ser passado para a função
-                    double[,] EsforçosParaDeterminadoNed1 = new double[0, 0];
+                    double[,] EsforçosVazios = new double[0, 0];
 
-                    bool excl = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(false, NEd, MyEd, nPontos, xa, ya, EsforçosParaDeterminadoNed1, precisao, yi_, xi_,
-                                                                                    ref yT, nPtosMalha, ref iInt, ref xfin, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea,
-                                                                                    ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos, cont3,
-                                                                                    ref Mx_Neg, ref M2D, ref My_Neg, xT, ref Nrd1, ref Nrd2, ref Ned_para_graf, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, areaB);
-                    // excl selects the pass or fail picture for bending.
-                    if (excl == true)
+                    bool flexaoVerificada = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(false, NEd, MyEd, nPontos, xa, ya, EsforçosVazios, precisao, yi_, xi_,
+                                                                                    ref yT, nPtosMalha, ref iInt, ref xfin, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea,
+                                                                                    ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos, cont3,
+                                                                                    ref Mx_Neg, ref M2D, ref My_Neg, xT, ref Nrd1, ref Nrd2, ref MyMaxParaNed, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, areaB);
+                    // flexaoVerificada selects the pass or fail picture for bending.
+                    if (flexaoVerificada == true)
                     {
                         pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.true3_sem__fundo;
                     }
@@ -481,18 +476,18 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 }
                 else
                 {
-                    double Ned_para_graf = 0;
+                    double MyMaxParaNed = 0;
                     Mydado = MyEd;
                     // Um array vazio apenas para poder ser passado para a função
-                    double[,] EsforçosParaDeterminadoNed1 = new double[0, 0];
+                    double[,] EsforçosVazios = new double[0, 0];
                     
 
-                    bool excl = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(false, NEd, MyEd, nPontos, xa, ya, EsforçosParaDeterminadoNed1, precisao, yi_, xi_, ref yT, nPtosMalha,
-                                                                                    ref iInt, ref xfin, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea,
-                                                                                    ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
-                                                                                    cont3, ref Mx_Neg, ref M2D, ref My_Neg, xT, ref Nrd1, ref Nrd2, ref Ned_para_graf, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, areaB);
+                    bool flexaoVerificada = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(false, NEd, MyEd, nPontos, xa, ya, EsforçosVazios, precisao, yi_, xi_, ref yT, nPtosMalha,
+                                                                                    ref iInt, ref xfin, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea,
+                                                                                    ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
+                                                                                    cont3, ref Mx_Neg, ref M2D, ref My_Neg, xT, ref Nrd1, ref Nrd2, ref MyMaxParaNed, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, areaB);
                     // Determinação do gráfico representado
-                    if (excl == true)
+                    if (flexaoVerificada == true)
                     {
                         pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.true3_sem__fundo;
                     }
@@ -528,13 +523,13 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 // This fills the static EsforçosParaDeterminadoNed through ref. Its
                 // 4·NumIncrementosAngulos rows were sized at the top of this handler from the
                 // current angle interval.
-                bool excl = xd_CoSec_library.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNedNulo, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
-                                                                                   nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea,
-                                                                                   ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
+                bool flexaoVerificada = xd_CoSec_library.SolucaoDesviadaIterativaTOTAL_SECANTE(true, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNedNulo, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
+                                                                                   nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea,
+                                                                                   ref coordenadasPxfin, ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                    cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed, xT, ref Nrd1, ref Nrd2, areaB);
 
                 // Determinação do gráfico representado
-                if (excl == true)
+                if (flexaoVerificada == true)
                 {
                     pictureBox2.Image = Cálculo_de_secções_de_Betão_Armado.Properties.Resources.true3_sem__fundo;
                 }
@@ -586,25 +581,25 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // The library result is in m²/m. Multiplying by 10,000 gives cm²/m, the unit of ASW_s
             // and ASW_s_z, so the test below compares like with like.
             labelASWnecessarioY.Text = (necessarioASW_s*10000).ToString("0.0000");
-            labelcotTETAtransverso_Y.Text = (VerifEsforçoTransverso.cotTETA).ToString("0.00");
-            labelVRDmax_Y.Text = (VerifEsforçoTransverso.VrdMAX).ToString("0.00");
-            labelVRDC_Y.Text = (VerifEsforçoTransverso.Vrdc).ToString("0.00");
+            labelcotTETAtransverso_Y.Text = VerifEsforçoTransverso.cotTETA.ToString("0.00");
+            labelVRDmax_Y.Text = VerifEsforçoTransverso.VrdMAX.ToString("0.00");
+            labelVRDC_Y.Text = VerifEsforçoTransverso.Vrdc.ToString("0.00");
 
             // The same VerifEsforçoTransverso object serves both directions, so the Y labels above
             // are read from its properties before this second call.
-            double ASW_s2 = 0;
+            double necessarioASW_s_z = 0;
             // The second shear direction passes b and h swapped. Its tension area is two
             // intermediate bars plus one bottom bar and one top bar, not a whole face. With the
             // default 10 mm bars that is 4 × 78.5 mm² ≈ 3.14 cm².
-            ASW_s2 = VerifEsforçoTransverso.ArmaduraDeEsforçoTransversoAlma(VzEd, NEd, fck, fcdkN, fydkN, As1 + areaT + areaSup, h, b, cob, gC);
+            necessarioASW_s_z = VerifEsforçoTransverso.ArmaduraDeEsforçoTransversoAlma(VzEd, NEd, fck, fcdkN, fydkN, As1 + areaT + areaSup, h, b, cob, gC);
             verificaçao = false;
-            labelASWnecessarioZ.Text = (ASW_s2*10000).ToString("0.0000");
-            labelcotTETAtransverso_Z.Text = (VerifEsforçoTransverso.cotTETA).ToString("0.00");
-            labelVRDmax_Z.Text = (VerifEsforçoTransverso.VrdMAX).ToString("0.00");
-            labelVRDC_Z.Text = (VerifEsforçoTransverso.Vrdc).ToString("0.00");
+            labelASWnecessarioZ.Text = (necessarioASW_s_z*10000).ToString("0.0000");
+            labelcotTETAtransverso_Z.Text = VerifEsforçoTransverso.cotTETA.ToString("0.00");
+            labelVRDmax_Z.Text = VerifEsforçoTransverso.VrdMAX.ToString("0.00");
+            labelVRDC_Z.Text = VerifEsforçoTransverso.Vrdc.ToString("0.00");
 
             // Both directions need strictly more provided than required area; equality fails.
-            if (ASW_s2*10000 < ASW_s_z && necessarioASW_s*10000 < ASW_s)
+            if (necessarioASW_s_z*10000 < ASW_s_z && necessarioASW_s*10000 < ASW_s)
             {
                 verificaçao = true;
             }
@@ -642,7 +637,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             library.Flexao_Desviada xd_CoSec_library = new library.Flexao_Desviada();
             
             // Parâmetros do aço
-            double fydMPa = 0, fydkN = 0, fyk = 0, EsGpa = 0;
+            double fydMPa = 0, fydkN = 0, fyk = 0, EskN = 0;
             double gSteel = FormParametros.gS;
             library.Steel aco;
             try
@@ -651,7 +646,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 fyk = aco.Fyk;
                 fydMPa = aco.Fyd;
                 fydkN = aco.Fyd * 1000;
-                EsGpa = aco.Es * 1000000;
+                EskN = aco.Es * 1000000;
             }
             catch
             {
@@ -707,9 +702,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double cob = 0;
             try
             {
-                Decimal valorCob;
-                valorCob = numericUpDown1.Value;
-                cob = (double)valorCob / 100;
+                cob = (double)numericUpDown1.Value / 100;
                 if (cob < 0)
                 {
                     throw new System.NotSupportedException();
@@ -819,7 +812,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double[] yi = new double[numberRebar];
             double[] Asi = new double[numberRebar];
             int cs = 0; // count total de varoes
-            int cy = 1; // count da espessura da alma
+            int cy = 1; // count do nível dos varões intermédios
             // Ciclo para a definição dos varões superiores
             for (cs = 0; cs < nVaroesTsup; cs++)
             {
@@ -838,7 +831,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (cs = nVaroesTsup + nVaroesTinf; cs < nVaroesTsup + nVaroesTinf + numPontosIguais; cs++)
             {
                 xi[cs] = xa[0] + cob;
-                yi[cs] = cob + espVaroesTint * cy; ;
+                yi[cs] = cob + espVaroesTint * cy;
                 cy++;
                 Asi[cs] = areaInt;
             }
@@ -847,7 +840,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (cs = numberRebar - nVaroesTint * numPontosIguais / 2; cs < numberRebar; cs++)
             {
                 xi[cs] = xa[3] - cob;
-                yi[cs] = cob + espVaroesTint * cy; ;
+                yi[cs] = cob + espVaroesTint * cy;
                 cy++;
                 Asi[cs] = areaInt;
             }
@@ -870,7 +863,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // Chamada da função que estabelece os pontos que devem ser testados por aquela que trabalha os esforços
             if (radioButtonComposta.Checked == true)
             {
-                double Mxd = 0;
+                double MyMaxParaNed = 0;
                 Mydado = MyEd;
                 int nPtosMalha = xd_CoSec_library.MalhaDePontos(nPontos, xa, ya, precisao, ref yi_, ref xi_, ref area, ref xT, ref yT);
                 double areaB = xd_CoSec_library.AreaPoligon(nPontos, xa, ya, ref xArea, ref yArea);
@@ -880,10 +873,10 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
                 // The first argument is true here and false in btCalcular. listaN and listaM are
                 // passed through ref.
-                bool excl = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(true, NEd, MyEd, nPontos, xa, ya, EsforçosVazios, precisao, yi_, xi_, ref yT, nPtosMalha, ref iInt, ref xfin,
-                                                                                Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin, 
-                                                                                ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
-                                                                                cont3, ref Mx_Neg, ref M2D, ref My_Neg, xT, ref Nrd1, ref Nrd2, ref Mxd, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, areaB);
+                bool flexaoVerificada = xd_CoSec_library.SolucaoIterativaCompostaMyPositivo(true, NEd, MyEd, nPontos, xa, ya, EsforçosVazios, precisao, yi_, xi_, ref yT, nPtosMalha, ref iInt, ref xfin,
+                                                                                Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin, 
+                                                                                ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
+                                                                                cont3, ref Mx_Neg, ref M2D, ref My_Neg, xT, ref Nrd1, ref Nrd2, ref MyMaxParaNed, ref listaN, ref listaM, FormParametros.IntervaloDivRECT, areaB);
             }
             // The same chart form instance is regenerated and shown on every press.
             grafCompostaRect.buttonGERAR_Click(sender, e);
@@ -908,7 +901,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor; // 
 
             // Parâmetros do aço
-            double fydMPa = 0, fydkN = 0, fyk = 0, EsGpa = 0;
+            double fydMPa = 0, fydkN = 0, fyk = 0, EskN = 0;
             double gSteel = FormParametros.gS;
             library.Steel aco;
             try
@@ -917,7 +910,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 fyk = aco.Fyk;
                 fydMPa = aco.Fyd;
                 fydkN = aco.Fyd * 1000;
-                EsGpa = aco.Es * 1000000;
+                EskN = aco.Es * 1000000;
             }
             catch
             {
@@ -974,9 +967,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double cob = 0;
             try
             {
-                Decimal valorCob;
-                valorCob = numericUpDown1.Value;
-                cob = (double)valorCob / 100;
+                cob = (double)numericUpDown1.Value / 100;
                 if (cob < 0)
                 {
                     throw new System.NotSupportedException();
@@ -1083,7 +1074,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double[] yi = new double[numberRebar];
             double[] Asi = new double[numberRebar];
             int cs = 0; // count total de varoes
-            int cy = 1; // count da espessura da alma
+            int cy = 1; // count do nível dos varões intermédios
             // Ciclo para a definição dos varões superiores
             for (cs = 0; cs < nVaroesTsup; cs++)
             {
@@ -1102,7 +1093,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (cs = nVaroesTsup + nVaroesTinf; cs < nVaroesTsup + nVaroesTinf + numPontosIguais; cs++)
             {
                 xi[cs] = xa[0] + cob;
-                yi[cs] = cob + espVaroesTint * cy; ;
+                yi[cs] = cob + espVaroesTint * cy;
                 cy++;
                 Asi[cs] = areaInt;
             }
@@ -1111,7 +1102,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (cs = numberRebar - nVaroesTint * numPontosIguais / 2; cs < numberRebar; cs++)
             {
                 xi[cs] = xa[3] - cob;
-                yi[cs] = cob + espVaroesTint * cy; ;
+                yi[cs] = cob + espVaroesTint * cy;
                 cy++;
                 Asi[cs] = areaInt;
             }
@@ -1143,7 +1134,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // Valores de cálculo da resistência axial
             // Critério de testes: NEd está dentro do intervalo de Nrd (Obrigatoriamente verficado para se verificar a flexão desviada)
             double Nrd_Neg = xd_CoSec_library.NRDneg(Asi, fydkN);
-            double Nrd_Pos = xd_CoSec_library.NRDpos(Asi, fydkN, areaB, fcdkN, Epsc2, EsGpa);
+            double Nrd_Pos = xd_CoSec_library.NRDpos(Asi, fydkN, areaB, fcdkN, Epsc2, EskN);
             // The biaxial diagrams are built only for an axial load strictly between the two
             // limits. A value equal to either limit goes to the message below.
             if (NEd > Nrd_Neg && NEd < Nrd_Pos)
@@ -1155,32 +1146,32 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 double[,] EsforçosParaDeterminadoNed1_0 = new double[1, 1];
 
                 // Chamada da função que trata da flexão desviada !!!  
-                bool excl = xd_CoSec_library.SolucaoDesviadaIterativa0_90SECANTE(false, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed1_0, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
-                                                                                  nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin, 
-                                                                                  ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
+                bool flexaoVerificada = xd_CoSec_library.SolucaoDesviadaIterativa0_90SECANTE(false, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed1_0, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
+                                                                                  nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin, 
+                                                                                  ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                   cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed2, xT);
 
                 // Apenas para possibilitar a chamada da função
                 double[,] EsforçosParaDeterminadoNed2_90 = new double[0, 0];
                 // Only this quadrant call takes Nrd_Neg and Nrd_Pos, and it takes them by ref, so
                 // it can reassign them.
-                bool excl2 = xd_CoSec_library.SolucaoDesviadaIterativa90_180SECANTE(false, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed2_90, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
-                                                                                  nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin,
-                                                                                  ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
+                bool flexaoVerificada2 = xd_CoSec_library.SolucaoDesviadaIterativa90_180SECANTE(false, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed2_90, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
+                                                                                  nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin,
+                                                                                  ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                   cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed1, xT, ref Nrd_Neg, ref Nrd_Pos, areaB);
 
                 // Apenas para possibilitar a chamada da função
                 double[,] EsforçosParaDeterminadoNed3_180 = new double[0, 0];
-                excl2 = xd_CoSec_library.SolucaoDesviadaIterativa180_270SECANTE(false, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed3_180, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
-                                                                                nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin, 
-                                                                                ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
+                flexaoVerificada2 = xd_CoSec_library.SolucaoDesviadaIterativa180_270SECANTE(false, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed3_180, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
+                                                                                nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin, 
+                                                                                ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                 cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed3, xT);
 
                 // Apenas para possibilitar a chamada da função
                 double[,] EsforçosParaDeterminadoNed4_270 = new double[0, 0];
-                excl2 = xd_CoSec_library.SolucaoDesviadaIterativa270_360SECANTE(false, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed4_270, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
-                                                                                nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin, 
-                                                                                ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
+                flexaoVerificada2 = xd_CoSec_library.SolucaoDesviadaIterativa270_360SECANTE(false, 0, 90, NEd, MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed4_270, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
+                                                                                nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin, 
+                                                                                ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                 cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed4, xT);
 
                 grafDesviada.buttonGERAR_Click_1(sender, e);
@@ -1214,7 +1205,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 System.Windows.Forms.Cursor.Current = Cursors.WaitCursor; // 
 
                 // Parâmetros do aço
-                double fydMPa = 0, fydkN = 0, fyk = 0, EsGpa = 0;
+                double fydMPa = 0, fydkN = 0, fyk = 0, EskN = 0;
                 double gSteel = FormParametros.gS;
                 library.Steel aco;
                 try
@@ -1223,7 +1214,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     fyk = aco.Fyk;
                     fydMPa = aco.Fyd;
                     fydkN = aco.Fyd * 1000;
-                    EsGpa = aco.Es * 1000000;
+                    EskN = aco.Es * 1000000;
                 }
                 catch
                 {
@@ -1279,9 +1270,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 double cob = 0;
                 try
                 {
-                    Decimal valorCob;
-                    valorCob = numericUpDown1.Value;
-                    cob = (double)valorCob / 100;
+                    cob = (double)numericUpDown1.Value / 100;
                     if (cob < 0)
                     {
                         throw new System.NotSupportedException();
@@ -1390,7 +1379,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     double[] yi = new double[numberRebar];
                     double[] Asi = new double[numberRebar];
                     int cs = 0; // count total de varoes
-                    int cy = 1; // count da espessura da alma
+                    int cy = 1; // count do nível dos varões intermédios
                     // Ciclo para a definição dos varões superiores
                     for (cs = 0; cs < nVaroesTsup; cs++)
                     {
@@ -1409,7 +1398,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     for (cs = nVaroesTsup + nVaroesTinf; cs < nVaroesTsup + nVaroesTinf + numPontosIguais; cs++)
                     {
                         xi[cs] = xa[0] + cob;
-                        yi[cs] = cob + espVaroesTint * cy; ;
+                        yi[cs] = cob + espVaroesTint * cy;
                         cy++;
                         Asi[cs] = areaInt;
                     }
@@ -1418,7 +1407,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     for (cs = numberRebar - nVaroesTint * numPontosIguais / 2; cs < numberRebar; cs++)
                     {
                         xi[cs] = xa[3] - cob;
-                        yi[cs] = cob + espVaroesTint * cy; ;
+                        yi[cs] = cob + espVaroesTint * cy;
                         cy++;
                         Asi[cs] = areaInt;
                     }
@@ -1438,7 +1427,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
                     // Valores de cálculo da resistência axial
                     double Nrd_Neg = xd_CoSec_library.NRDneg(Asi, fydkN);
-                    double Nrd_Pos = xd_CoSec_library.NRDpos(Asi, fydkN, areaB, fcdkN, Epsc2, EsGpa);
+                    double Nrd_Pos = xd_CoSec_library.NRDpos(Asi, fydkN, areaB, fcdkN, Epsc2, EskN);
 
                     // Escala do intervalo recomendado entre curvas do ábaco
                     double variacaoNrd = Math.Abs(Nrd_Pos - Nrd_Neg);
@@ -1549,8 +1538,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // Odd press counts show the section drawing and even ones the static picture. The
             // counter is static, so it is shared across instances.
             contadorSwitch=contadorSwitch+1;
-            var resultadoSwitch = contadorSwitch % 2;
-            if (resultadoSwitch != 0)
+            if (contadorSwitch % 2 != 0)
             {
                 pictureBoxConfirm.BringToFront();
             }
@@ -1588,9 +1576,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 double cob = 0;
                 try
                 {
-                    Decimal valorCob;
-                    valorCob = numericUpDown1.Value;
-                    cob = (double)valorCob / 100;
+                    cob = (double)numericUpDown1.Value / 100;
                     if (cob < 0)
                     {
                         throw new System.NotSupportedException();
@@ -1656,7 +1642,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 double[] yi = new double[numberRebar];
                 double[] Asi = new double[numberRebar];
                 int cs = 0; // count total de varoes
-                int cy = 1; // count da espessura da alma
+                int cy = 1; // count do nível dos varões intermédios
                 // Ciclo para a definição dos varões superiores
                 for (cs = 0; cs < nVaroesTsup; cs++)
                 {
@@ -1675,7 +1661,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 for (cs = nVaroesTsup + nVaroesTinf; cs < nVaroesTsup + nVaroesTinf + numPontosIguais; cs++)
                 {
                     xi[cs] = xa[0] + cob;
-                    yi[cs] = cob + espVaroesTint * cy; ;
+                    yi[cs] = cob + espVaroesTint * cy;
                     cy++;
                     Asi[cs] = areaInt;
                 }
@@ -1684,7 +1670,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 for (cs = numberRebar - nVaroesTint * numPontosIguais / 2; cs < numberRebar; cs++)
                 {
                     xi[cs] = xa[3] - cob;
-                    yi[cs] = cob + espVaroesTint * cy; ;
+                    yi[cs] = cob + espVaroesTint * cy;
                     cy++;
                     Asi[cs] = areaInt;
                 }
@@ -1752,7 +1738,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor; // 
 
             // Parâmetros do aço
-            double fydMPa = 0, fydkN = 0, fyk = 0, EsGpa = 0;
+            double fydMPa = 0, fydkN = 0, fyk = 0, EskN = 0;
             double gSteel = FormParametros.gS;
             library.Steel aco;
             try
@@ -1761,7 +1747,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 fyk = aco.Fyk;
                 fydMPa = aco.Fyd;
                 fydkN = aco.Fyd * 1000;
-                EsGpa = aco.Es * 1000000;
+                EskN = aco.Es * 1000000;
             }
             catch
             {
@@ -1817,9 +1803,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double cob = 0;
             try
             {
-                Decimal valorCob;
-                valorCob = numericUpDown1.Value;
-                cob = (double)valorCob / 100;
+                cob = (double)numericUpDown1.Value / 100;
                 if (cob < 0)
                 {
                     throw new System.NotSupportedException();
@@ -1926,7 +1910,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             double[] yi = new double[numberRebar];
             double[] Asi = new double[numberRebar];
             int cs = 0; // count total de varoes
-            int cy = 1; // count da espessura da alma
+            int cy = 1; // count do nível dos varões intermédios
             // Ciclo para a definição dos varões superiores
             for (cs = 0; cs < nVaroesTsup; cs++)
             {
@@ -1945,7 +1929,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (cs = nVaroesTsup + nVaroesTinf; cs < nVaroesTsup + nVaroesTinf + numPontosIguais; cs++)
             {
                 xi[cs] = xa[0] + cob;
-                yi[cs] = cob + espVaroesTint * cy; ;
+                yi[cs] = cob + espVaroesTint * cy;
                 cy++;
                 Asi[cs] = areaInt;
             }
@@ -1954,7 +1938,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             for (cs = numberRebar - nVaroesTint * numPontosIguais / 2; cs < numberRebar; cs++)
             {
                 xi[cs] = xa[3] - cob;
-                yi[cs] = cob + espVaroesTint * cy; ;
+                yi[cs] = cob + espVaroesTint * cy;
                 cy++;
                 Asi[cs] = areaInt;
             }
@@ -1983,15 +1967,15 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
             // Valores de cálculo da resistência axial
             double Nrd_Neg = xd_CoSec_library.NRDneg(Asi, fydkN);
-            double Nrd_Pos = xd_CoSec_library.NRDpos(Asi, fydkN, areaB, fcdkN, Epsc2, EsGpa);
+            double Nrd_Pos = xd_CoSec_library.NRDpos(Asi, fydkN, areaB, fcdkN, Epsc2, EskN);
 
             // This is the N step between curves, as entered in the abacus dialog.
-            int nPontosRestantes = Intervalo_ábaco.InterAbaco;
+            int intervaloAbaco = Intervalo_ábaco.InterAbaco;
             double variacaoNrd = Nrd_Pos - Nrd_Neg;
             // This is the number of N levels: the full axial range divided by the step, plus one
             // for the level at N = 0, then truncated. Example: Nrd_Neg −800, Nrd_Pos 2700 and step
             // 500 give 3500 / 500 + 1 = 8.
-            int numPontosEixoX = (int)(variacaoNrd / nPontosRestantes + 1);// +1 Pq sao pontos ao longo do eixo XX (Comeca no zero do eixo XX)
+            int numPontosEixoX = (int)(variacaoNrd / intervaloAbaco + 1);// +1 Pq sao pontos ao longo do eixo XX (Comeca no zero do eixo XX)
             // seguirComAbaco is set false here and true otherwise. The earlier returns leave it
             // unchanged.
             if (numPontosEixoX > 100) // Está estabelecido no maximo para a representação grafica 100 curvas (por causa da cores definidas)
@@ -2016,7 +2000,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             // Nrd_Pos 2700 put 0 to 2500 in slots 0 to 5 and leave 3000 in slot 6.
             for (cs = 0; cs < numPontosEixoX; cs++)
             {
-                NEd_totais[ic] = cs*nPontosRestantes;
+                NEd_totais[ic] = cs*intervaloAbaco;
                 if (NEd_totais[ic] > Nrd_Pos) // Ultrapassou o limite encontrado para a Nrd2
                 {
                     break;
@@ -2036,7 +2020,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                 {
                     break;
                 }
-                NEd_totais[ic] = -1*(cs + 1) * nPontosRestantes;
+                NEd_totais[ic] = -1*(cs + 1) * intervaloAbaco;
                 ic = ic + 1;
             }
 
@@ -2048,10 +2032,10 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
 
             // Começar os ciclos !!! (Determinação de todas as variáveis em tudo o que são casos de combinação de Ned e Med !!!) x 4 !!! (é preciso verificar nos 4 quadrantes)
             int numColunas = 100;
-            double[,] EsforçosParaDeterminadoNed1_Total = new double[NumIncrementosAngulos, 5 * (numColunas)];
-            double[,] EsforçosParaDeterminadoNed2_Total = new double[NumIncrementosAngulos, 5 * (numColunas)];
-            double[,] EsforçosParaDeterminadoNed3_Total = new double[NumIncrementosAngulos, 5 * (numColunas)];
-            double[,] EsforçosParaDeterminadoNed4_Total = new double[NumIncrementosAngulos, 5 * (numColunas)];
+            double[,] EsforçosParaDeterminadoNed1_Total = new double[NumIncrementosAngulos, 5 * numColunas];
+            double[,] EsforçosParaDeterminadoNed2_Total = new double[NumIncrementosAngulos, 5 * numColunas];
+            double[,] EsforçosParaDeterminadoNed3_Total = new double[NumIncrementosAngulos, 5 * numColunas];
+            double[,] EsforçosParaDeterminadoNed4_Total = new double[NumIncrementosAngulos, 5 * numColunas];
             double Mx_Neg = 0, My_Neg = 0, M2D = 0;
             fpro.Show();
             // Progress starts at 5%, and the loop shares out the remaining 95.
@@ -2067,30 +2051,30 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
                     double[,] EsforçosParaDeterminadoNed1_0 = new double[0, 0];
 
                     // Chamada da função que trata da flexão desviada !!!  
-                    bool excl = xd_CoSec_library.SolucaoDesviadaIterativa0_90SECANTE(false, 0, 90, NEd_totais[cs], MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed1_0, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
-                                                                                      nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin,
-                                                                                      ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
+                    bool flexaoVerificada = xd_CoSec_library.SolucaoDesviadaIterativa0_90SECANTE(false, 0, 90, NEd_totais[cs], MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed1_0, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
+                                                                                      nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin,
+                                                                                      ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                       cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed2, xT);
 
                     // Apenas para possibilitar a chamada da função
                     double[,] EsforçosParaDeterminadoNed2_90 = new double[0, 0];
-                    bool excl2 = xd_CoSec_library.SolucaoDesviadaIterativa90_180SECANTE(false, 0, 90, NEd_totais[cs], MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed2_90, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
-                                                                                      nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin,
-                                                                                      ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
+                    bool flexaoVerificada2 = xd_CoSec_library.SolucaoDesviadaIterativa90_180SECANTE(false, 0, 90, NEd_totais[cs], MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed2_90, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
+                                                                                      nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin,
+                                                                                      ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                       cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed1, xT, ref Nrd1, ref Nrd2, areaB);
 
                     // Apenas para possibilitar a chamada da função
                     double[,] EsforçosParaDeterminadoNed3_180 = new double[0, 0];
-                    excl2 = xd_CoSec_library.SolucaoDesviadaIterativa180_270SECANTE(false, 0, 90, NEd_totais[cs], MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed3_180, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
-                                                                                      nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin,
-                                                                                      ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
+                    flexaoVerificada2 = xd_CoSec_library.SolucaoDesviadaIterativa180_270SECANTE(false, 0, 90, NEd_totais[cs], MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed3_180, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
+                                                                                      nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin,
+                                                                                      ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                       cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed3, xT);
 
                     // Apenas para possibilitar a chamada da função
                     double[,] EsforçosParaDeterminadoNed4_270 = new double[0, 0];
-                    excl2 = xd_CoSec_library.SolucaoDesviadaIterativa270_360SECANTE(false, 0, 90, NEd_totais[cs], MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed4_270, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
-                                                                                      nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EsGpa, xArea, yArea, ref coordenadasPxfin,
-                                                                                      ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, (double)intervaloGeracaoAngulos,
+                    flexaoVerificada2 = xd_CoSec_library.SolucaoDesviadaIterativa270_360SECANTE(false, 0, 90, NEd_totais[cs], MyEd, MzEd, nPontos, xa, ya, EsforçosParaDeterminadoNed4_270, precisao, yi_, xi_, ref yi_plot, ref xi_plot, yT,
+                                                                                      nPtosMalha, ref iInt, ref dy, Epscu2, Epsc2, n, fcdMPa, numberRebar, Asi, xi, yi, fydMPa, EskN, xArea, yArea, ref coordenadasPxfin,
+                                                                                      ref coordenadasPyfin, ref coordenadasNxfin, ref coordenadasNyfin, ref dy1, ref MyRd, ref h1, intervaloGeracaoAngulos,
                                                                                       cont2, ref Mx_Neg, ref M2D, ref My_Neg, ref EsforçosParaDeterminadoNed4, xT);
 
                     // The quadrant solvers overwrite the four static tables on every call, so each
@@ -2136,7 +2120,7 @@ namespace Cálculo_de_secções_de_Betão_Armado.Forms_de_Cálculo
             fpro.progressBar1.Value = 100;
             fpro.Close();
             // Aceder ao ábaco !!!
-            abaco.traçar(abaco.pictureBoxGraf,numPontosEixoX, NumIncrementosAngulos, nPontosRestantes, NEd_totais, EsforçosParaDeterminadoNed1_Total, EsforçosParaDeterminadoNed2_Total, EsforçosParaDeterminadoNed3_Total, EsforçosParaDeterminadoNed4_Total, Nrd_Neg, Nrd_Pos, MyEd, MzEd, NEd, intervaloGeracaoAngulos, NumIncrementosAngulos);
+            abaco.traçar(abaco.pictureBoxGraf,numPontosEixoX, NumIncrementosAngulos, intervaloAbaco, NEd_totais, EsforçosParaDeterminadoNed1_Total, EsforçosParaDeterminadoNed2_Total, EsforçosParaDeterminadoNed3_Total, EsforçosParaDeterminadoNed4_Total, Nrd_Neg, Nrd_Pos, MyEd, MzEd, NEd, intervaloGeracaoAngulos, NumIncrementosAngulos);
             abaco.Show();
         }   
     }
