@@ -65,12 +65,12 @@ namespace Tests
                 "<Parametros_de_calculo><GamaC>1.5</GamaC><GamaS>1.15</GamaS><alfaCC>1</alfaCC></Parametros_de_calculo></dim_T>");
             double malha = FormParametros.PrecisaoDivMalhaT;
             FormParametros.PrecisaoDivMalhaT = 0.02;
-            FormPrincipal anterior = ClassOpenClose.F1;
+            FormPrincipal anterior = ClassOpenClose.Principal;
             try
             {
                 using (FormPrincipal principal = new FormPrincipal())
                 {
-                    ClassOpenClose.F1 = principal;
+                    ClassOpenClose.Principal = principal;
                     ClassOpenClose.ReadAuto(ficheiro);
                     FormDimT f = (FormDimT)principal.tabControl1.SelectedTab.Controls[0];
                     Assert.True(f.textBoxEsforçoAxial.Enabled);
@@ -88,7 +88,7 @@ namespace Tests
             }
             finally
             {
-                ClassOpenClose.F1 = anterior;
+                ClassOpenClose.Principal = anterior;
                 FormParametros.PrecisaoDivMalhaT = malha;
                 File.Delete(ficheiro);
             }

@@ -69,7 +69,7 @@ namespace Tests
                 "<Diametro_dos_estribos>8</Diametro_dos_estribos><Espaçamento_dos_estribos>0.15</Espaçamento_dos_estribos></Secção><Esforços><Tipo_de_flexão>Composta</Tipo_de_flexão>" +
                 "<Axial>500</Axial><Momento_Y>100</Momento_Y><Momento_Z>0</Momento_Z><Transverso_Y>50</Transverso_Y><Transverso_Z>0</Transverso_Z></Esforços>" +
                 "<Parametros_de_calculo><GamaC>1.5</GamaC><GamaS>1.15</GamaS><alfaCC>1</alfaCC></Parametros_de_calculo></verif_CIRC>");
-            ClassOpenClose.F1 = principal;
+            ClassOpenClose.Principal = principal;
             ClassOpenClose.xmlRead(file);
             File.Delete(file);
 

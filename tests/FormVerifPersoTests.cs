@@ -106,12 +106,12 @@ namespace Tests
                    "<Esforços><Tipo_de_flexão>Simples</Tipo_de_flexão><Axial>0</Axial><Momento_Y>80</Momento_Y><Momento_Z>0</Momento_Z></Esforços>" +
                    "<Parametros_de_calculo><GamaC>1.5</GamaC><GamaS>1.15</GamaS><alfaCC>1</alfaCC></Parametros_de_calculo></verif_PERSO>";
             File.WriteAllText(ficheiro, xml);
-            FormPrincipal anterior = ClassOpenClose.F1;
+            FormPrincipal anterior = ClassOpenClose.Principal;
             try
             {
                 using (FormPrincipal principal = new FormPrincipal())
                 {
-                    ClassOpenClose.F1 = principal;
+                    ClassOpenClose.Principal = principal;
                     ClassOpenClose.xmlRead(ficheiro);
                     TabPage tab = principal.tabControl1.SelectedTab;
                     Assert.Equal("VerifPerso", tab.Tag);
@@ -127,7 +127,7 @@ namespace Tests
             finally
             {
                 File.Delete(ficheiro);
-                ClassOpenClose.F1 = anterior;
+                ClassOpenClose.Principal = anterior;
                 FormParametros.PrecisaoDivMalha = precisao;
                 FormParametros.gC = gC;
                 FormParametros.gS = gS;

@@ -29,7 +29,7 @@ namespace Tests
             double malha = FormParametros.PrecisaoDivRECTdim, malhaT = FormParametros.PrecisaoDivMalhaT;
             FormParametros.PrecisaoDivRECTdim = FormParametros.PrecisaoDivMalhaT = 0.02;
             FormPrincipal principal = new FormPrincipal();
-            ClassOpenClose.F1 = principal;
+            ClassOpenClose.Principal = principal;
             try
             {
                 ClassOpenClose.xmlRead(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", file));
@@ -64,7 +64,7 @@ namespace Tests
             List<string> mensagens = new List<string>();
             Timer guarda = Ui.FecharMensagens(mensagens);
             FormPrincipal principal = new FormPrincipal();
-            ClassOpenClose.F1 = principal;
+            ClassOpenClose.Principal = principal;
             try
             {
                 ClassOpenClose.xmlRead(ficheiro);

@@ -13,12 +13,12 @@ namespace Cálculo_de_secções_de_Betão_Armado
     {
         /// <summary>
         /// Tabs opened from files are attached to this instance. It starts as a fresh, unshown
-        /// FormPrincipal, so F1 must be set to the running main form before any read, or the tabs
+        /// FormPrincipal, so Principal must be set to the running main form before any read, or the tabs
         /// end up in a hidden window.
         /// </summary>
         static FormPrincipal formPrinc = new FormPrincipal();
 
-        public static FormPrincipal F1
+        public static FormPrincipal Principal
         {
             get
             {

@@ -6,8 +6,8 @@ namespace Cálculo_de_secções_de_Betão_Armado
     static class Program
     {
         /// <summary>
-        /// Starts the main window. ClassOpenClose opens its tabs in F1, so F1 is set before any
-        /// file is read; a path given on the command line opens in a tab.
+        /// Starts the main window. ClassOpenClose opens its tabs in Principal, so Principal is set
+        /// before any file is read; a path given on the command line opens in a tab.
         /// </summary>
         [STAThread]
         static void Main(string[] args)
@@ -15,7 +15,7 @@ namespace Cálculo_de_secções_de_Betão_Armado
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             FormPrincipal principal = new FormPrincipal();
-            ClassOpenClose.F1 = principal;
+            ClassOpenClose.Principal = principal;
             if (args.Length > 0)
             {
                 // Opened once the window is shown, as the Open button would.
