@@ -1409,29 +1409,20 @@ namespace Cálculo_de_secções_de_Betão_Armado
 
                 // Each loop consumes elements while the name keeps its prefix, then leaves pos at
                 // the start of the next block. This only works because the writer emits the blocks
-                // contiguously and in this order.
+                // contiguously and in this order. Every loop tests pos first, so a file whose last
+                // block is not the diameter block (a section without bars) still opens.
                 while (pos < listCH.Count && listCH[pos].Name.Substring(0, 9) == "vertice_X")
                 {                  
                     // The numeric suffix is the 1-based row number, so vertice_X7 goes to row 6.
                     int d = GetInt(listCH[pos].Name.Substring(9));
                     form1.dataGridViewVERTICES.Rows[d - 1].Cells[1].Value = listCH[pos].InnerText; 
                     pos++;
-                    // Stops at the end of the children. Every loop tests pos first, so a file whose
-                    // last block is not the diameter block (a section without bars) still opens.
-                    if (pos >= listCH.Count)
-                    {
-                        break;
-                    }
                 }
                 while (pos < listCH.Count && listCH[pos].Name.Substring(0, 9) == "vertice_Y")
                 {
                     int d = GetInt(listCH[pos].Name.Substring(9));
                     form1.dataGridViewVERTICES.Rows[d - 1].Cells[2].Value = listCH[pos].InnerText;
                     pos++;
-                    if (pos >= listCH.Count)
-                    {
-                        break;
-                    }
                 }
                 // The armadura and diametro prefixes are 10 characters long, against 9 for
                 // vertice.
@@ -1440,30 +1431,18 @@ namespace Cálculo_de_secções_de_Betão_Armado
                     int d = GetInt(listCH[pos].Name.Substring(10));
                     form1.dataGridViewARMADURA.Rows[d - 1].Cells[1].Value = listCH[pos].InnerText;
                     pos++;
-                    if (pos >= listCH.Count)
-                    {
-                        break;
-                    }
                 }
                 while (pos < listCH.Count && listCH[pos].Name.Substring(0, 10) == "armadura_Y")
                 {
                     int d = GetInt(listCH[pos].Name.Substring(10));
                     form1.dataGridViewARMADURA.Rows[d - 1].Cells[2].Value = listCH[pos].InnerText;
                     pos++;
-                    if (pos >= listCH.Count)
-                    {
-                        break;
-                    }
                 }
                 while (pos < listCH.Count && listCH[pos].Name.Substring(0, 10) == "diametro_V")
                 {
                     int d = GetInt(listCH[pos].Name.Substring(10));
                     form1.dataGridViewARMADURA.Rows[d - 1].Cells[3].Value = listCH[pos].InnerText;
                     pos++;
-                    if (pos >= listCH.Count)
-                    {
-                        break;
-                    }
                 }
 
                 /// Ler esforços
